@@ -48,6 +48,12 @@ namespace Windows.UI.Xaml.Documents
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Documents.ContentLink, global::Windows.UI.Xaml.Documents.ContentLinkInvokedEventArgs> _eventSource_Invoked => _Invoked ?? _eventSource_Invoked_Init();
         private ABI.Windows.UI.Xaml.RoutedEventHandlerEventSource _eventSource_LostFocus => _LostFocus ?? _eventSource_LostFocus_Init();
 
+        public ContentLink()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Documents_ContentLink, typeof(global::Windows.UI.Xaml.Documents.IContentLink).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ContentLink(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -226,5 +232,7 @@ namespace Windows.UI.Xaml.Documents
             Interlocked.CompareExchange(ref _LostFocus, new ABI.Windows.UI.Xaml.RoutedEventHandlerEventSource(_objRef_Windows_UI_Xaml_Documents_IContentLink, 39), null);
             return _LostFocus;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IContentLinkStatics => __objRef_Windows_UI_Xaml_Documents_IContentLinkStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.ContentLink", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IContentLinkStatics);
     }
 }

@@ -96,6 +96,12 @@ namespace Windows.UI.Xaml.Documents
         private global::ABI.Windows.UI.Xaml.RoutedEventHandlerEventSource _eventSource_GotFocus => __eventSource_GotFocus ?? Init_GotFocus();
         private global::ABI.Windows.UI.Xaml.RoutedEventHandlerEventSource _eventSource_LostFocus => __eventSource_LostFocus ?? Init_LostFocus();
 
+        public Hyperlink()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Documents_Hyperlink, typeof(global::ABI.Windows.UI.Xaml.Documents.IHyperlink).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="Hyperlink"/> class.
         /// </summary>
@@ -559,5 +565,43 @@ namespace Windows.UI.Xaml.Documents
             _ = global::System.Threading.Interlocked.CompareExchange(ref __eventSource_LostFocus, new global::ABI.Windows.UI.Xaml.RoutedEventHandlerEventSource(_objRef_Windows_UI_Xaml_Documents_IHyperlink4, 17), null);
             return __eventSource_LostFocus;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_IHyperlink2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Documents_IHyperlink2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IHyperlink2), null);
+            return __objRef_Windows_UI_Xaml_Documents_IHyperlink2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_IHyperlink3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Documents_IHyperlink3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IHyperlink3), null);
+            return __objRef_Windows_UI_Xaml_Documents_IHyperlink3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_IHyperlink4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Documents_IHyperlink4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IHyperlink4), null);
+            return __objRef_Windows_UI_Xaml_Documents_IHyperlink4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_IHyperlink5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Documents_IHyperlink5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IHyperlink5), null);
+            return __objRef_Windows_UI_Xaml_Documents_IHyperlink5;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IHyperlinkStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Hyperlink", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IHyperlinkStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IHyperlinkStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Hyperlink", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IHyperlinkStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IHyperlinkStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Hyperlink", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IHyperlinkStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IHyperlinkStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Hyperlink", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IHyperlinkStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IHyperlinkStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Hyperlink", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IHyperlinkStatics2);
     }
 }

@@ -28,7 +28,7 @@ namespace Windows.UI.Xaml.Documents
         {
             // Returns the stored reference when there is one and falls back to Init_IInline when
             // the field is null, which is always the case for subclass instances.
-            get => field ?? Init_IInline();
+            get => field ??= Init_IInline();
             // The init accessor means the reference can be set only during construction, which is
             // where the exact-type check below sets it.
             init => field = value;
@@ -125,6 +125,11 @@ namespace Windows.UI.Xaml.Documents
             // AsValue is called on the IInline property rather than the field, so on a subclass
             // instance the first call here triggers Init_IInline before the value is created.
             return _objRef_Windows_UI_Xaml_Documents_IInline.AsValue();
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_IInline()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IInline);
         }
     }
 }

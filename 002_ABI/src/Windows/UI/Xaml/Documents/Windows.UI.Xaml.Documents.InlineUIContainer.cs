@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml.Documents
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IInlineUIContainer => NativeObjectReference;
 
+        public InlineUIContainer()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Documents_InlineUIContainer, typeof(global::Windows.UI.Xaml.Documents.IInlineUIContainer).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="InlineUIContainer"/> class.
         /// </summary>

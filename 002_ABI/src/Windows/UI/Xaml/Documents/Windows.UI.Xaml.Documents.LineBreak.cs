@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Documents
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ILineBreak => NativeObjectReference;
 
+        public LineBreak()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Documents_LineBreak, typeof(global::Windows.UI.Xaml.Documents.ILineBreak).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="LineBreak"/> class.
         /// </summary>

@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml.Documents
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IRun => NativeObjectReference;
 
+        public Run()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Documents_Run, typeof(global::Windows.UI.Xaml.Documents.IRun).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="Run"/> class.
         /// </summary>
@@ -72,5 +78,7 @@ namespace Windows.UI.Xaml.Documents
             get => global::ABI.Windows.UI.Xaml.Documents.IRunMethods.Text(_objRef_Windows_UI_Xaml_Documents_IRun);
             set => global::ABI.Windows.UI.Xaml.Documents.IRunMethods.Text(_objRef_Windows_UI_Xaml_Documents_IRun, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IRunStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Run", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IRunStatics);
     }
 }

@@ -11,7 +11,7 @@ namespace Windows.UI.Xaml.Documents
         /// <summary>
         /// Gets the default <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance for interface interactions.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ISpan { get => field ?? MakeObjectReference_Windows_UI_Xaml_Documents_ISpan(); init => field = value; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ISpan { get => field ??= MakeObjectReference_Windows_UI_Xaml_Documents_ISpan(); init => field = value; }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="Span"/> class.
@@ -71,6 +71,11 @@ namespace Windows.UI.Xaml.Documents
         {
             get => global::ABI.Windows.UI.Xaml.Documents.ISpanMethods.Inlines(_objRef_Windows_UI_Xaml_Documents_ISpan);
             set => global::ABI.Windows.UI.Xaml.Documents.ISpanMethods.Inlines(_objRef_Windows_UI_Xaml_Documents_ISpan, value);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_UI_Xaml_Documents_ISpan()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Documents.ISpan).GUID);
         }
     }
 }

@@ -41,15 +41,15 @@ namespace Windows.UI.Xaml.Documents
             init => _textElementObjRef = value;
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ITextElement2 => _textElement2ObjRef ?? (_textElement2ObjRef =
-            NativeObjectReference.AsInterface(global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElement2));
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElement2));
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ITextElement3 => _textElement3ObjRef ?? (_textElement3ObjRef =
-            NativeObjectReference.AsInterface(global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElement3));
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElement3));
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ITextElement4 => _textElement4ObjRef ?? (_textElement4ObjRef =
-            NativeObjectReference.AsInterface(global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElement4));
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElement4));
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ITextElement5 => _textElement5ObjRef ?? (_textElement5ObjRef =
-            NativeObjectReference.AsInterface(global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElement5));
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElement5));
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ITextElementOverrides => _textElementOverridesObjRef ?? (_textElementOverridesObjRef =
-            NativeObjectReference.AsInterface(global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElementOverrides));
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElementOverrides));
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Documents.TextElement, global::Windows.UI.Xaml.Input.AccessKeyDisplayDismissedEventArgs> _eventSource_AccessKeyDisplayDismissed => _accessKeyDisplayDismissedSource ?? CreateEventSource_AccessKeyDisplayDismissed();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Documents.TextElement, global::Windows.UI.Xaml.Input.AccessKeyDisplayRequestedEventArgs> _eventSource_AccessKeyDisplayRequested => _accessKeyDisplayRequestedSource ?? CreateEventSource_AccessKeyDisplayRequested();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Documents.TextElement, global::Windows.UI.Xaml.Input.AccessKeyInvokedEventArgs> _eventSource_AccessKeyInvoked => _accessKeyInvokedSource ?? CreateEventSource_AccessKeyInvoked();
@@ -202,7 +202,7 @@ namespace Windows.UI.Xaml.Documents
         }
         public object FindName(string name)
         {
-            var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FindName(_objRef_Windows_UI_Xaml_Documents_ITextElement, name);
+            object __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FindName(_objRef_Windows_UI_Xaml_Documents_ITextElement, name);
             return __retval;
         }
         public event global::System.EventHandler<global::Windows.UI.Xaml.Documents.TextElement, global::Windows.UI.Xaml.Input.AccessKeyDisplayDismissedEventArgs> AccessKeyDisplayDismissed
@@ -237,7 +237,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement3Methods.AccessKey(_objRef_Windows_UI_Xaml_Documents_ITextElement3);
+                string __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement3Methods.AccessKey(_objRef_Windows_UI_Xaml_Documents_ITextElement3);
                 return __retval;
             }
             set
@@ -249,7 +249,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.AccessKeyScopeOwner(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
+                global::Windows.UI.Xaml.DependencyObject __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.AccessKeyScopeOwner(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
                 return __retval;
             }
             set
@@ -261,7 +261,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement3Methods.AllowFocusOnInteraction(_objRef_Windows_UI_Xaml_Documents_ITextElement3);
+                bool __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement3Methods.AllowFocusOnInteraction(_objRef_Windows_UI_Xaml_Documents_ITextElement3);
                 return __retval;
             }
             set
@@ -273,7 +273,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.CharacterSpacing(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                int __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.CharacterSpacing(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
             set
@@ -285,7 +285,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.ContentEnd(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                global::Windows.UI.Xaml.Documents.TextPointer __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.ContentEnd(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
         }
@@ -293,7 +293,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.ContentStart(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                global::Windows.UI.Xaml.Documents.TextPointer __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.ContentStart(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
         }
@@ -301,7 +301,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.ElementEnd(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                global::Windows.UI.Xaml.Documents.TextPointer __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.ElementEnd(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
         }
@@ -309,7 +309,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.ElementStart(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                global::Windows.UI.Xaml.Documents.TextPointer __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.ElementStart(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
         }
@@ -317,7 +317,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement3Methods.ExitDisplayModeOnAccessKeyInvoked(_objRef_Windows_UI_Xaml_Documents_ITextElement3);
+                bool __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement3Methods.ExitDisplayModeOnAccessKeyInvoked(_objRef_Windows_UI_Xaml_Documents_ITextElement3);
                 return __retval;
             }
             set
@@ -329,7 +329,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FontFamily(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                global::Windows.UI.Xaml.Media.FontFamily __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FontFamily(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
             set
@@ -341,7 +341,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FontSize(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                double __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FontSize(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
             set
@@ -353,7 +353,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FontStretch(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                global::Windows.UI.Text.FontStretch __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FontStretch(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
             set
@@ -365,7 +365,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FontStyle(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                global::Windows.UI.Text.FontStyle __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FontStyle(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
             set
@@ -377,7 +377,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FontWeight(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                global::Windows.UI.Text.FontWeight __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.FontWeight(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
             set
@@ -389,7 +389,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.Foreground(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                global::Windows.UI.Xaml.Media.Brush __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.Foreground(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
             set
@@ -401,7 +401,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.IsAccessKeyScope(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
+                bool __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.IsAccessKeyScope(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
                 return __retval;
             }
             set
@@ -413,7 +413,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement2Methods.IsTextScaleFactorEnabled(_objRef_Windows_UI_Xaml_Documents_ITextElement2);
+                bool __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement2Methods.IsTextScaleFactorEnabled(_objRef_Windows_UI_Xaml_Documents_ITextElement2);
                 return __retval;
             }
             set
@@ -425,7 +425,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.KeyTipHorizontalOffset(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
+                double __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.KeyTipHorizontalOffset(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
                 return __retval;
             }
             set
@@ -437,7 +437,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.KeyTipPlacementMode(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
+                global::Windows.UI.Xaml.Input.KeyTipPlacementMode __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.KeyTipPlacementMode(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
                 return __retval;
             }
             set
@@ -449,7 +449,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.KeyTipVerticalOffset(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
+                double __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.KeyTipVerticalOffset(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
                 return __retval;
             }
             set
@@ -461,7 +461,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.Language(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                string __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.Language(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
             set
@@ -473,7 +473,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.Name(_objRef_Windows_UI_Xaml_Documents_ITextElement);
+                string __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods.Name(_objRef_Windows_UI_Xaml_Documents_ITextElement);
                 return __retval;
             }
         }
@@ -481,7 +481,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.TextDecorations(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
+                global::Windows.UI.Text.TextDecorations __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement4Methods.TextDecorations(_objRef_Windows_UI_Xaml_Documents_ITextElement4);
                 return __retval;
             }
             set
@@ -493,7 +493,7 @@ namespace Windows.UI.Xaml.Documents
         {
             get
             {
-                var __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement5Methods.XamlRoot(_objRef_Windows_UI_Xaml_Documents_ITextElement5);
+                global::Windows.UI.Xaml.XamlRoot __retval = global::ABI.Windows.UI.Xaml.Documents.ITextElement5Methods.XamlRoot(_objRef_Windows_UI_Xaml_Documents_ITextElement5);
                 return __retval;
             }
             set

@@ -21,13 +21,13 @@ namespace Windows.UI.Xaml.Media
 
         new private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IAcrylicBrush
         {
-            get => field ?? Windows_UI_Xaml_Media_IAcrylicBrushMethods.IIDQueryAndAddRef(this, NativeObjectReference);
+            get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IAcrylicBrush);
             init => field = value;
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IAcrylicBrush2
         {
-            get => field ?? Windows_UI_Xaml_Media_IAcrylicBrush2Methods.IIDQueryAndAddRef(this, NativeObjectReference);
+            get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IAcrylicBrush2);
         }
 
         /// <summary>

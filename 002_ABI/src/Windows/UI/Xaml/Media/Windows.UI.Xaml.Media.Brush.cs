@@ -20,18 +20,18 @@ namespace Windows.UI.Xaml.Media
 
         new private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IBrush
         {
-            get => field ?? Windows_UI_Xaml_Media_IBrushMethods.IIDQueryAndAddRef(this, NativeObjectReference);
+            get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IBrush);
             init => field = value;
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IBrushOverrides2
         {
-            get => field ?? Windows_UI_Xaml_Media_IBrushOverrides2Methods.IIDQueryAndAddRef(this, null);
+            get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IBrushOverrides2);
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_IAnimationObject
         {
-            get => field ?? Windows_UI_Composition_IAnimationObjectMethods.IIDQueryAndAddRef(this, null);
+            get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Composition.IAnimationObject).GUID);
         }
 
         /// <summary>

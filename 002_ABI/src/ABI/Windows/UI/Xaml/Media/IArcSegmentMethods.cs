@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
-    internal static class IArcSegmentMethods
+    internal static partial class IArcSegmentMethods
     {
         public static unsafe bool IsLargeArc(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -16,7 +16,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
         public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries>(ref NavigationModeEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in NavigationModeEntries.Entries);
         }
     }
     internal static unsafe partial class NavigationModeReferenceImpl
@@ -60,6 +60,8 @@ namespace ABI.Windows.UI.Xaml.Navigation
 {
     public static unsafe class NavigationStoppedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Navigation.NavigationStoppedEventHandler value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, NavigationStoppedEventHandlerImpl.Vtable);
+
         public static global::Windows.UI.Xaml.Navigation.NavigationStoppedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.Navigation.NavigationStoppedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<NavigationStoppedEventHandlerCallback>(value);
@@ -107,7 +109,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
         public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer<global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries>(ref global::ABI.Windows.UI.Xaml.Navigation.NavigationStoppedEventHandlerEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Navigation.NavigationStoppedEventHandlerEntries.Entries);
         }
     }
     internal static unsafe partial class NavigationStoppedEventHandlerImpl

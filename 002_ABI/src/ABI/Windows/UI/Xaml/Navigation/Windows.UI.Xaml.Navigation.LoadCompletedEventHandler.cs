@@ -9,6 +9,8 @@ namespace ABI.Windows.UI.Xaml.Navigation;
 
 public static class LoadCompletedEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Navigation.LoadCompletedEventHandler value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, LoadCompletedEventHandlerImpl.Vtable);
+
     public static unsafe global::Windows.UI.Xaml.Navigation.LoadCompletedEventHandler ConvertToManaged(void* value)
     {
         return (global::Windows.UI.Xaml.Navigation.LoadCompletedEventHandler)(object)WindowsRuntimeDelegateMarshaller.ConvertToManaged<LoadCompletedEventHandlerComWrappersCallback>(value);

@@ -9,6 +9,8 @@ namespace ABI.Windows.UI.Xaml.Navigation;
 
 public static class NavigatedEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Navigation.NavigatedEventHandler value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, NavigatedEventHandlerImpl.Vtable);
+
     public static unsafe global::Windows.UI.Xaml.Navigation.NavigatedEventHandler ConvertToManaged(void* value)
     {
         return (global::Windows.UI.Xaml.Navigation.NavigatedEventHandler)(object)WindowsRuntimeDelegateMarshaller.ConvertToManaged<NavigatedEventHandlerComWrappersCallback>(value);

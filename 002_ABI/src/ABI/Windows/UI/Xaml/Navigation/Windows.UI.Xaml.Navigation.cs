@@ -110,6 +110,8 @@ namespace ABI.Windows.UI.Xaml.Navigation
     /// <summary>ABI.Windows.UI.Xaml.Navigation.NavigatingCancelEventHandlerMarshaller</summary>
     public static class NavigatingCancelEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Navigation.NavigatingCancelEventHandler value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, NavigatingCancelEventHandlerImpl.Vtable);
+
         public static unsafe global::Windows.UI.Xaml.Navigation.NavigatingCancelEventHandler ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Navigation.NavigatingCancelEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Navigation.NavigatingCancelEventHandlerCallback>(value);
     }
 
@@ -421,6 +423,8 @@ namespace ABI.Windows.UI.Xaml.Navigation
     /// <summary>ABI.Windows.UI.Xaml.Navigation.NavigationFailedEventHandlerMarshaller</summary>
     public static class NavigationFailedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Navigation.NavigationFailedEventHandler value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, NavigationFailedEventHandlerImpl.Vtable);
+
         public static unsafe global::Windows.UI.Xaml.Navigation.NavigationFailedEventHandler ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Navigation.NavigationFailedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Navigation.NavigationFailedEventHandlerCallback>(value);
     }
 

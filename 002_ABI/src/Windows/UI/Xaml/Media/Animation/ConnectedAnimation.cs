@@ -33,12 +33,12 @@ public sealed class ConnectedAnimation : global::WindowsRuntime.WindowsRuntimeOb
     /// Queried from the native object on first use and cached. The two-argument TryStart,
     /// SetAnimationComponent and IsScaleAnimationEnabled all route through it.
     /// </summary>
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IConnectedAnimation2 => field ??= NativeObjectReference.As<global::ABI.Windows.UI.Xaml.Media.Animation.IConnectedAnimation2.Vftbl>();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IConnectedAnimation2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IConnectedAnimation2);
     /// <summary>
     /// Queried and cached the same way as the second interface; only the Configuration property
     /// uses it.
     /// </summary>
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IConnectedAnimation3 => field ??= NativeObjectReference.As<global::ABI.Windows.UI.Xaml.Media.Animation.IConnectedAnimation3.Vftbl>();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IConnectedAnimation3 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IConnectedAnimation3);
 
     /// <summary>
     /// Stays null until a handler is first added or removed; after that it holds the single source

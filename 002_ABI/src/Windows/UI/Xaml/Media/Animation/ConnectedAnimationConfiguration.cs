@@ -98,9 +98,9 @@ public class ConnectedAnimationConfiguration : global::WindowsRuntime.WindowsRun
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IConnectedAnimationConfiguration
     {
         // When the field is empty, the native object is queried by this interface's IID, and the
-        // result is wrapped and cached. A derived instance, such as one created through the direct
+        // result is cached. A derived instance, such as one created through the direct
         // configuration, therefore still gets a reference to this base interface.
-        get => field ??= new(NativeObjectReference.As(in global::ABI.Windows.UI.Xaml.Media.Animation.IConnectedAnimationConfiguration.IID));
+        get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IConnectedAnimationConfiguration);
         init;
     }
 

@@ -36,6 +36,20 @@ namespace Windows.UI.Xaml.Media.Animation
             }
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IBeginStoryboardStatics
+        {
+            get
+            {
+                var objRef = _objRef_Windows_UI_Xaml_Media_Animation_IBeginStoryboardStatics_field;
+                if (objRef is not null && objRef.IsInCurrentContext)
+                {
+                    return objRef;
+                }
+
+                return _objRef_Windows_UI_Xaml_Media_Animation_IBeginStoryboardStatics_field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.BeginStoryboard", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IBeginStoryboardStatics);
+            }
+        }
+
         public static global::Windows.UI.Xaml.DependencyProperty StoryboardProperty
         {
             get

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
-    internal static class IColorKeyFrameMethods
+    internal static partial class IColorKeyFrameMethods
     {
         public static unsafe global::Windows.UI.Color Value(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
-    internal static class IConnectedAnimationMethods
+    internal static partial class IConnectedAnimationMethods
     {
         public static unsafe void Cancel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
-    internal static class IDoubleKeyFrameMethods
+    internal static partial class IDoubleKeyFrameMethods
     {
         public static unsafe double Value(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
-    internal static class IEasingFunctionBaseMethods
+    internal static partial class IEasingFunctionBaseMethods
     {
         public static unsafe double Ease(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, double normalizedTime)
         {

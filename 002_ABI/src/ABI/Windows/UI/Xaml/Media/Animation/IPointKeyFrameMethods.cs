@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
-    internal static class IPointKeyFrameMethods
+    internal static partial class IPointKeyFrameMethods
     {
         public static unsafe global::Windows.Foundation.Point Value(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

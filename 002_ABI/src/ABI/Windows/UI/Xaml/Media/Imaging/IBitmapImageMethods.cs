@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
-    internal static class IBitmapImageMethods
+    internal static partial class IBitmapImageMethods
     {
         public static unsafe int DecodePixelHeight(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

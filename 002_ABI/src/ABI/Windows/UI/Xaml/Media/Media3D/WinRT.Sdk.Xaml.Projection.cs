@@ -398,6 +398,8 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
     }
     public static class DownloadProgressEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Imaging.DownloadProgressEventHandler value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, DownloadProgressEventHandlerImpl.Vtable);
+
         public unsafe static global::Windows.UI.Xaml.Media.Imaging.DownloadProgressEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.Media.Imaging.DownloadProgressEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Media.Imaging.DownloadProgressEventHandlerCallback>(value);
@@ -555,6 +557,54 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
                 return new global::Windows.UI.Xaml.Media.Imaging.DownloadProgressEventHandler(
                     (sender, e) => base.TargetDelegate.Invoke(sender, e));
             }
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Media.Imaging
+{
+    internal static class IBitmapImage2Methods
+    {
+        public static unsafe global::Windows.UI.Xaml.Media.Imaging.DecodePixelType DecodePixelType(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Media.Imaging.DecodePixelType)__retval;
+        }
+
+        public static unsafe void DecodePixelType(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.Media.Imaging.DecodePixelType value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int>)(*(void***)thisPtr)[7])(thisPtr, (int)value);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Media.Imaging
+{
+    internal static partial class IBitmapImageMethods
+    {
+        public static unsafe global::Windows.UI.Xaml.Media.Imaging.BitmapCreateOptions CreateOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            uint __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, uint*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Media.Imaging.BitmapCreateOptions)__retval;
+        }
+
+        public static unsafe void CreateOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.Media.Imaging.BitmapCreateOptions value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, int>)(*(void***)thisPtr)[7])(thisPtr, (uint)value);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
     }
 }
