@@ -894,3 +894,111 @@ namespace ABI.Windows.UI.Xaml.Documents
         }
     }
 }
+
+namespace ABI.Windows.UI.Xaml.Documents
+{
+    public static unsafe class BlockMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Documents.Block value)
+        {
+            if (value is not null)
+            {
+                return value.GetDefaultInterface();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.UI.Xaml.Documents.Block ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Documents.Block)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<BlockUnsealedComWrappersCallback>(value);
+    }
+
+    internal sealed class BlockComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class BlockUnsealedComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Documents
+{
+    public static unsafe class BlockCollectionMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Documents.BlockCollection value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.UI.Xaml.Documents.BlockCollection ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Documents.BlockCollection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BlockCollectionComWrappersCallback>(value);
+    }
+
+    internal sealed class BlockCollectionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class BlockCollectionComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Documents
+{
+    public static unsafe class BoldMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Documents.Bold value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.UI.Xaml.Documents.Bold ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Documents.Bold)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BoldComWrappersCallback>(value);
+    }
+
+    internal sealed class BoldComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class BoldComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Documents
+{
+    public static unsafe class ContactContentLinkProviderMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Documents.ContactContentLinkProvider value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.UI.Xaml.Documents.ContactContentLinkProvider ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Documents.ContactContentLinkProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ContactContentLinkProviderComWrappersCallback>(value);
+    }
+
+    internal sealed class ContactContentLinkProviderComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class ContactContentLinkProviderComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
