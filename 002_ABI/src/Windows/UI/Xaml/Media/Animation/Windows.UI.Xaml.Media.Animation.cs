@@ -546,13 +546,10 @@ namespace Windows.UI.Xaml.Media.Animation
         /// <inheritdoc/>
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_")]
-        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
-
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_(null)), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Transition_(null)), null);
             return __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_;
         }
     }
