@@ -7,7 +7,7 @@ namespace Windows.UI.Xaml;
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.DependencyPropertyChangedEventArgs")]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[ABI.Windows.UI.Xaml.DependencyPropertyChangedEventArgsProxy]
+[ABI.Windows.UI.Xaml.DependencyPropertyChangedEventArgsComWrappersMarshaller]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.IDependencyPropertyChangedEventArgs))]
 public sealed class DependencyPropertyChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
 {

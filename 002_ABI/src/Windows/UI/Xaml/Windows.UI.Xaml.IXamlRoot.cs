@@ -9,7 +9,7 @@ namespace Windows.UI.Xaml
         bool IsHostVisible { get; }
         double RasterizationScale { get; }
         global::Windows.Foundation.Size Size { get; }
-        global::Windows.UI.Xaml.UIContext UIContext { get; }
+        global::Windows.UI.UIContext UIContext { get; }
 
         event global::System.EventHandler<global::Windows.UI.Xaml.XamlRoot, global::Windows.UI.Xaml.XamlRootChangedEventArgs> Changed;
     }

@@ -101,7 +101,7 @@ public sealed unsafe partial class TriggerActionCollection :
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_ => __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_ ?? MakeObjRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_();
 
     public TriggerActionCollection()
-        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_TriggerActionCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_TriggerAction>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_TriggerActionCollection, in IID_System_Collections_Generic_IList_Windows_UI_Xaml_TriggerAction_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
     {
     }
 
@@ -194,5 +194,82 @@ public sealed unsafe partial class TriggerActionCollection :
     {
         _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_(null)), null);
         return __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_;
+    }
+}
+
+/// <summary>
+/// Written from its callers (TriggerActionCollection, TriggerActionMarshaller and the classes that derive from it)
+/// in the form of TriggerBase: an unsealed class of no members of its own.
+/// </summary>
+[global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.TriggerAction")]
+[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
+[global::ABI.Windows.UI.Xaml.TriggerActionComWrappersMarshallerAttribute]
+[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.ITriggerAction))]
+public unsafe partial class TriggerAction : global::Windows.UI.Xaml.DependencyObject
+{
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Xaml_ITriggerAction;
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ITriggerAction
+    {
+        get => __objRef_Windows_UI_Xaml_ITriggerAction ?? MakeObjRef_Windows_UI_Xaml_ITriggerAction();
+        init => __objRef_Windows_UI_Xaml_ITriggerAction = value;
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TriggerAction"/> class.
+    /// </summary>
+    protected internal TriggerAction(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+    {
+        if (GetType() == typeof(TriggerAction))
+        {
+            _objRef_Windows_UI_Xaml_ITriggerAction = NativeObjectReference;
+        }
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TriggerAction"/> class.
+    /// </summary>
+    protected TriggerAction(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, in iid, marshalingType)
+    {
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TriggerAction"/> class.
+    /// </summary>
+    protected TriggerAction(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, in iid, marshalingType)
+    {
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TriggerAction"/> class.
+    /// </summary>
+    protected TriggerAction(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+    {
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TriggerAction"/> class.
+    /// </summary>
+    protected TriggerAction(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+    {
+    }
+
+    /// <inheritdoc/>
+    protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(TriggerAction);
+
+    /// <inheritdoc/>
+    protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
+
+    internal new global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
+    {
+        return _objRef_Windows_UI_Xaml_ITriggerAction.AsValue();
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_ITriggerAction()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_ITriggerAction, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_ITriggerAction), null);
+        return __objRef_Windows_UI_Xaml_ITriggerAction;
     }
 }

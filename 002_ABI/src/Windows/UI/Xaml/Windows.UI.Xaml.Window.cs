@@ -134,7 +134,7 @@ namespace Windows.UI.Xaml
 
         public global::Windows.UI.Core.CoreDispatcher Dispatcher => global::ABI.Windows.UI.Xaml.IWindowMethods.Dispatcher(_objRef_Windows_UI_Xaml_IWindow);
 
-        public global::Windows.UI.Xaml.UIContext UIContext => global::ABI.Windows.UI.Xaml.IWindow4Methods.UIContext(_objRef_Windows_UI_Xaml_IWindow4);
+        public global::Windows.UI.UIContext UIContext => global::ABI.Windows.UI.Xaml.IWindow4Methods.UIContext(_objRef_Windows_UI_Xaml_IWindow4);
 
         public bool Visible => global::ABI.Windows.UI.Xaml.IWindowMethods.Visible(_objRef_Windows_UI_Xaml_IWindow);
 

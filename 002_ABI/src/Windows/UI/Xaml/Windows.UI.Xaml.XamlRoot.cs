@@ -68,7 +68,7 @@ namespace Windows.UI.Xaml
         public bool IsHostVisible => global::ABI.Windows.UI.Xaml.IXamlRootMethods.IsHostVisible(_objRef_Windows_UI_Xaml_IXamlRoot);
         public double RasterizationScale => global::ABI.Windows.UI.Xaml.IXamlRootMethods.RasterizationScale(_objRef_Windows_UI_Xaml_IXamlRoot);
         public global::Windows.Foundation.Size Size => global::ABI.Windows.UI.Xaml.IXamlRootMethods.Size(_objRef_Windows_UI_Xaml_IXamlRoot);
-        public Windows.UI.Xaml.UIContext UIContext => global::ABI.Windows.UI.Xaml.IXamlRootMethods.UIContext(_objRef_Windows_UI_Xaml_IXamlRoot);
+        public global::Windows.UI.UIContext UIContext => global::ABI.Windows.UI.Xaml.IXamlRootMethods.UIContext(_objRef_Windows_UI_Xaml_IXamlRoot);
 
         /// <summary>
         /// Keeps the rarely taken creation path out of the getter. If two threads race here, both

@@ -166,6 +166,19 @@ namespace Windows.UI.Xaml
     }
 
     /// <summary>
+    /// Written from its callers (the properties of type Duration, DurationMarshaller and its boxed
+    /// value): the length of time and the kind of duration it is.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Duration>")]
+    [global::ABI.Windows.UI.Xaml.DurationComWrappersMarshaller]
+    public struct Duration
+    {
+        public global::System.TimeSpan TimeSpan { get; set; }
+        public global::Windows.UI.Xaml.DurationType Type { get; set; }
+    }
+
+    /// <summary>
     /// This is a flags enum on uint. Application is 0x80000000, the top bit; that value exceeds
     /// int.MaxValue (2147483647), which is why the underlying type is uint. Auto is 0xffffffff,
     /// with every bit set. So Auto.HasFlag(Application) is true and (Auto &amp; Application) ==
@@ -360,6 +373,25 @@ namespace Windows.UI.Xaml
         Titling = 6
     }
 
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.FontEastAsianLanguage>")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.UI.Xaml.FontEastAsianLanguageComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.UI.Xaml.FontEastAsianLanguage>))]
+    public enum FontEastAsianLanguage : int
+    {
+        Normal = 0,
+        HojoKanji = 1,
+        Jis04 = 2,
+        Jis78 = 3,
+        Jis83 = 4,
+        Jis90 = 5,
+        NlcKanji = 6,
+        Simplified = 7,
+        Traditional = 8,
+        TraditionalNames = 9
+    }
+
     /// <summary>
     /// The name is plural, but the type has no Flags attribute, and ORing members lands on an
     /// unrelated one. For example, Full | Half is 1 | 2 = 3, which is Proportional.
@@ -458,6 +490,19 @@ namespace Windows.UI.Xaml
         Auto = 0,
         Pixel = 1,
         Star = 2
+    }
+
+    /// <summary>
+    /// Written from its callers (the properties of type GridLength, GridLengthMarshaller and its boxed
+    /// value): a number and the unit it is counted in.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.GridLength>")]
+    [global::ABI.Windows.UI.Xaml.GridLengthComWrappersMarshaller]
+    public struct GridLength
+    {
+        public double Value { get; set; }
+        public global::Windows.UI.Xaml.GridUnitType GridUnitType { get; set; }
     }
 
     /// <summary>
@@ -619,6 +664,26 @@ namespace Windows.UI.Xaml
             get;
             set;
         }
+    }
+
+    /// <summary>
+    /// The default interface of BringIntoViewRequestedEventArgs, its members in the order of the vtable
+    /// slots that IBringIntoViewRequestedEventArgsMethods calls. The files give no GUID for it, so it
+    /// carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("4F473BD1-8DB6-550C-A3C5-9E12FCA8CE70")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
+    internal interface IBringIntoViewRequestedEventArgs
+    {
+        bool AnimationDesired { get; set; }
+        bool Handled { get; set; }
+        double HorizontalAlignmentRatio { get; }
+        double HorizontalOffset { get; set; }
+        global::Windows.UI.Xaml.UIElement TargetElement { get; set; }
+        global::Windows.Foundation.Rect TargetRect { get; set; }
+        double VerticalAlignmentRatio { get; }
+        double VerticalOffset { get; set; }
     }
 
     /// <summary>

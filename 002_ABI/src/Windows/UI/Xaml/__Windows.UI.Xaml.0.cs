@@ -169,6 +169,18 @@ namespace Windows.UI.Xaml
     };
 
     /// <summary>
+    /// The default interface of DragUIOverride; callers name it only as that class's default interface and use no
+    /// member of it. The files give no GUID for it, so it carries the one derived from its runtime name as
+    /// ABI.InterfaceIIDs derives those.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.GuidAttribute("0C37B18B-C2A2-53D0-A5D9-B748F78D1945")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IDragUIOverride
+    {
+    };
+
+    /// <summary>
     /// DropResult carries the operation the target performed, such as Copy, Move or None. A source
     /// can use it to decide whether to remove the original after a Move.
     /// </summary>
@@ -343,6 +355,18 @@ namespace Windows.UI.Xaml
     };
 
     /// <summary>
+    /// The default interface of RoutedEvent; callers name it only as that class's default interface and use no
+    /// member of it. The files give no GUID for it, so it carries the one derived from its runtime name as
+    /// ABI.InterfaceIIDs derives those.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.GuidAttribute("AD6F3BFF-B9C6-5AAE-B120-376B7F9F08EE")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IRoutedEvent
+    {
+    };
+
+    /// <summary>
     /// OriginalSource is the object that first raised the event. As the event routes upward, it can
     /// differ from the element whose handler is running.
     /// </summary>
@@ -455,6 +479,18 @@ namespace Windows.UI.Xaml
     {
         global::Windows.UI.Xaml.PropertyPath Path { get; set; }
         object Target { get; set; }
+    };
+
+    /// <summary>
+    /// The default interface of TriggerAction; callers name it only as that class's default interface and use no
+    /// member of it. The files give no GUID for it, so it carries the one derived from its runtime name as
+    /// ABI.InterfaceIIDs derives those.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.GuidAttribute("F96A4B2E-CBDF-5092-8BCD-D48DA4B4E47A")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface ITriggerAction
+    {
     };
 
     /// <summary>

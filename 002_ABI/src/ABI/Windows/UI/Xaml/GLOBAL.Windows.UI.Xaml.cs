@@ -5,7 +5,6 @@ using System.Runtime.InteropServices.Marshalling;
 using System.Diagnostics.CodeAnalysis;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using WindowsRuntime.Xaml;
 using ComInterfaceEntry = System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry;
 namespace ABI.Windows.UI.Xaml
 {

@@ -378,6 +378,11 @@ namespace ABI.Windows.UI.Xaml
     
     public static class PropertyChangedCallbackMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.PropertyChangedCallback? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.PropertyChangedCallbackImpl.Vtable);
+        }
+
         public unsafe static global::Windows.UI.Xaml.PropertyChangedCallback ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.PropertyChangedCallback)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<PropertyChangedCallbackComWrappersCallback>(value);

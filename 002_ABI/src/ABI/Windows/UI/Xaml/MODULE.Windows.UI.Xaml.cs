@@ -5,7 +5,6 @@ using System.Runtime.InteropServices.Marshalling;
 using System.Diagnostics.CodeAnalysis;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using WindowsRuntime.Xaml;
 using ComInterfaceEntry = System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry;
 namespace ABI.Windows.UI.Xaml
 {
@@ -153,6 +152,11 @@ namespace ABI.Windows.UI.Xaml
 {
     public static class DragEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.DragEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.DragEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.DragEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.DragEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.DragEventHandlerComWrappersCallback>(value);

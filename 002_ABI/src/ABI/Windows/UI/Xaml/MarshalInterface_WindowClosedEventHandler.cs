@@ -16,6 +16,11 @@ namespace ABI.Windows.UI.Xaml
     /// </summary>
     public static class WindowClosedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.WindowClosedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.WindowClosedEventHandlerImpl.Vtable);
+        }
+
         /// <inheritdoc cref="IComInterfaceDynamicMarshaller{T}.ConvertToManaged"/>
         public static unsafe global::Windows.UI.Xaml.WindowClosedEventHandler ConvertToManaged(void* value)
         {

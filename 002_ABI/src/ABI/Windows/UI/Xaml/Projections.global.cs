@@ -106,7 +106,7 @@ namespace ABI.Windows.UI.Xaml
         /// <param name="thisPtr">This pointer.</param>
         /// <param name="result">The pointer to the result to fill.</param>
         /// <returns>The <c>HRESULT</c>.</returns>
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -244,7 +244,7 @@ namespace ABI.Windows.UI.Xaml
         /// <param name="thisPtr">This pointer.</param>
         /// <param name="result">The pointer to the result to fill.</param>
         /// <returns>The <c>HRESULT</c>.</returns>
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -382,7 +382,7 @@ namespace ABI.Windows.UI.Xaml
         /// <param name="thisPtr">This pointer.</param>
         /// <param name="result">The pointer to the result to fill.</param>
         /// <returns>The <c>HRESULT</c>.</returns>
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -520,7 +520,7 @@ namespace ABI.Windows.UI.Xaml
         /// <param name="thisPtr">This pointer.</param>
         /// <param name="result">The pointer to the result to fill.</param>
         /// <returns>The <c>HRESULT</c>.</returns>
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -658,7 +658,7 @@ namespace ABI.Windows.UI.Xaml
         /// <param name="thisPtr">This pointer.</param>
         /// <param name="result">The pointer to the result to fill.</param>
         /// <returns>The <c>HRESULT</c>.</returns>
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -796,7 +796,7 @@ namespace ABI.Windows.UI.Xaml
         /// <param name="thisPtr">This pointer.</param>
         /// <param name="result">The pointer to the result to fill.</param>
         /// <returns>The <c>HRESULT</c>.</returns>
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -832,6 +832,420 @@ namespace ABI.Windows.UI.Xaml
         public static global::Windows.UI.Xaml.FontNumeralStyle? UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.FontNumeralStyle>(value);
+        }
+    }
+
+    /// <summary>
+    /// Marshaller class for <see cref="global::Windows.UI.Xaml.TextAlignment"/>.
+    /// </summary>
+    public static unsafe class TextAlignmentMarshaller
+    {
+        /// <summary>
+        /// Unboxes a value from the specified <c>IInspectable</c> pointer as <see cref="global::Windows.UI.Xaml.TextAlignment?"/>.
+        /// </summary>
+        /// <param name="value">The <c>IInspectable</c> pointer to unbox.</param>
+        /// <returns>The resulting <see cref="global::Windows.UI.Xaml.TextAlignment?"/> value (or <see langword="null"/>).</returns>
+        public static global::Windows.UI.Xaml.TextAlignment? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.TextAlignment>(value);
+        }
+    }
+
+    internal static class TextAlignmentReferenceEntries
+    {
+        /// <summary>
+        /// The set of reference interface entries for <c>Windows.UI.Xaml.TextAlignment</c>.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries = new()
+        {
+            IReferenceValue = {
+                IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_TextAlignmentReference,
+                Vtable = TextAlignmentReferenceVtable.Vtable
+            },
+
+            IPropertyValue = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue,
+                Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable
+            },
+
+            IStringable = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable,
+                Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable
+            },
+
+            IWeakReferenceSource = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource,
+                Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable
+            },
+
+            IMarshal = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal,
+                Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable
+            },
+
+            IAgileObject = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject,
+                Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable
+            },
+
+            IInspectable = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable,
+                Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable
+            },
+
+            IUnknown = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown,
+                Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable
+            }
+        };
+    }
+
+    /// <summary>
+    /// A type representing a <c>ComWrappers</c> marshaller for <c>Windows.UI.Xaml.TextAlignment</c>.
+    /// </summary>
+    internal sealed unsafe class TextAlignmentComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref Unsafe.AsRef(in TextAlignmentReferenceEntries.Entries));
+        }
+    }
+
+    /// <summary>
+    /// Provides a value type proxy implementation for the reference implementation of <see cref="global::Windows.UI.Xaml.TextAlignment"/>.
+    /// </summary>
+    internal static partial class TextAlignmentReferenceVtable
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe TextAlignmentReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        /// <summary>
+        /// The vtable for the IReference`1&lt;TextAlignment&gt; implementation.
+        /// </summary>
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Unsafe.AsRef(in Vftbl));
+        }
+
+        /// <summary>
+        /// Gets the projected value for the reference instance.
+        /// </summary>
+        /// <param name="thisPtr">This pointer.</param>
+        /// <param name="result">The pointer to the result to fill.</param>
+        /// <returns>The <c>HRESULT</c>.</returns>
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.UI.Xaml.TextAlignment __result = (global::Windows.UI.Xaml.TextAlignment)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)__result;
+
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Marshaller class for <see cref="global::Windows.UI.Xaml.TextLineBounds"/>.
+    /// </summary>
+    public static unsafe class TextLineBoundsMarshaller
+    {
+        /// <summary>
+        /// Unboxes a value from the specified <c>IInspectable</c> pointer as <see cref="global::Windows.UI.Xaml.TextLineBounds?"/>.
+        /// </summary>
+        /// <param name="value">The <c>IInspectable</c> pointer to unbox.</param>
+        /// <returns>The resulting <see cref="global::Windows.UI.Xaml.TextLineBounds?"/> value (or <see langword="null"/>).</returns>
+        public static global::Windows.UI.Xaml.TextLineBounds? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.TextLineBounds>(value);
+        }
+    }
+
+    internal static class TextLineBoundsReferenceEntries
+    {
+        /// <summary>
+        /// The set of reference interface entries for <c>Windows.UI.Xaml.TextLineBounds</c>.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries = new()
+        {
+            IReferenceValue = {
+                IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_TextLineBoundsReference,
+                Vtable = TextLineBoundsReferenceVtable.Vtable
+            },
+
+            IPropertyValue = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue,
+                Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable
+            },
+
+            IStringable = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable,
+                Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable
+            },
+
+            IWeakReferenceSource = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource,
+                Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable
+            },
+
+            IMarshal = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal,
+                Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable
+            },
+
+            IAgileObject = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject,
+                Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable
+            },
+
+            IInspectable = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable,
+                Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable
+            },
+
+            IUnknown = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown,
+                Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable
+            }
+        };
+    }
+
+    /// <summary>
+    /// A type representing a <c>ComWrappers</c> marshaller for <c>Windows.UI.Xaml.TextLineBounds</c>.
+    /// </summary>
+    internal sealed unsafe class TextLineBoundsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref Unsafe.AsRef(in TextLineBoundsReferenceEntries.Entries));
+        }
+    }
+
+    /// <summary>
+    /// Provides a value type proxy implementation for the reference implementation of <see cref="global::Windows.UI.Xaml.TextLineBounds"/>.
+    /// </summary>
+    internal static partial class TextLineBoundsReferenceVtable
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe TextLineBoundsReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        /// <summary>
+        /// The vtable for the IReference`1&lt;TextLineBounds&gt; implementation.
+        /// </summary>
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Unsafe.AsRef(in Vftbl));
+        }
+
+        /// <summary>
+        /// Gets the projected value for the reference instance.
+        /// </summary>
+        /// <param name="thisPtr">This pointer.</param>
+        /// <param name="result">The pointer to the result to fill.</param>
+        /// <returns>The <c>HRESULT</c>.</returns>
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.UI.Xaml.TextLineBounds __result = (global::Windows.UI.Xaml.TextLineBounds)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)__result;
+
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Marshaller class for <see cref="global::Windows.UI.Xaml.TextReadingOrder"/>.
+    /// </summary>
+    public static unsafe class TextReadingOrderMarshaller
+    {
+        /// <summary>
+        /// Unboxes a value from the specified <c>IInspectable</c> pointer as <see cref="global::Windows.UI.Xaml.TextReadingOrder?"/>.
+        /// </summary>
+        /// <param name="value">The <c>IInspectable</c> pointer to unbox.</param>
+        /// <returns>The resulting <see cref="global::Windows.UI.Xaml.TextReadingOrder?"/> value (or <see langword="null"/>).</returns>
+        public static global::Windows.UI.Xaml.TextReadingOrder? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.TextReadingOrder>(value);
+        }
+    }
+
+    internal static class TextReadingOrderReferenceEntries
+    {
+        /// <summary>
+        /// The set of reference interface entries for <c>Windows.UI.Xaml.TextReadingOrder</c>.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries = new()
+        {
+            IReferenceValue = {
+                IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_TextReadingOrderReference,
+                Vtable = TextReadingOrderReferenceVtable.Vtable
+            },
+
+            IPropertyValue = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue,
+                Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable
+            },
+
+            IStringable = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable,
+                Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable
+            },
+
+            IWeakReferenceSource = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource,
+                Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable
+            },
+
+            IMarshal = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal,
+                Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable
+            },
+
+            IAgileObject = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject,
+                Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable
+            },
+
+            IInspectable = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable,
+                Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable
+            },
+
+            IUnknown = {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown,
+                Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable
+            }
+        };
+    }
+
+    /// <summary>
+    /// A type representing a <c>ComWrappers</c> marshaller for <c>Windows.UI.Xaml.TextReadingOrder</c>.
+    /// </summary>
+    internal sealed unsafe class TextReadingOrderComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref Unsafe.AsRef(in TextReadingOrderReferenceEntries.Entries));
+        }
+    }
+
+    /// <summary>
+    /// Provides a value type proxy implementation for the reference implementation of <see cref="global::Windows.UI.Xaml.TextReadingOrder"/>.
+    /// </summary>
+    internal static partial class TextReadingOrderReferenceVtable
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe TextReadingOrderReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        /// <summary>
+        /// The vtable for the IReference`1&lt;TextReadingOrder&gt; implementation.
+        /// </summary>
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Unsafe.AsRef(in Vftbl));
+        }
+
+        /// <summary>
+        /// Gets the projected value for the reference instance.
+        /// </summary>
+        /// <param name="thisPtr">This pointer.</param>
+        /// <param name="result">The pointer to the result to fill.</param>
+        /// <returns>The <c>HRESULT</c>.</returns>
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.UI.Xaml.TextReadingOrder __result = (global::Windows.UI.Xaml.TextReadingOrder)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)__result;
+
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
         }
     }
 }

@@ -15,6 +15,11 @@ namespace ABI.Windows.UI.Xaml
 {
     public static class SizeChangedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.SizeChangedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.SizeChangedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.SizeChangedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.SizeChangedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.SizeChangedEventHandlerComWrappersCallback>(value);
@@ -63,7 +68,7 @@ namespace ABI.Windows.UI.Xaml
         public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.UI.Xaml.SizeChangedEventHandlerInterfaceEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.SizeChangedEventHandlerInterfaceEntries.Entries);
         }
     }
 }

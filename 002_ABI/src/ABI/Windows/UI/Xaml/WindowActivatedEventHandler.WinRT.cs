@@ -13,6 +13,11 @@ namespace ABI.Windows.UI.Xaml;
 /// </summary>
 public static unsafe class WindowActivatedEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.WindowActivatedEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.WindowActivatedEventHandlerImpl.Vtable);
+    }
+
     /// <inheritdoc cref="WindowsRuntimeDelegateMarshaller.ConvertToManaged"/>
     public static global::Windows.UI.Xaml.WindowActivatedEventHandler ConvertToManaged(void* value)
     {

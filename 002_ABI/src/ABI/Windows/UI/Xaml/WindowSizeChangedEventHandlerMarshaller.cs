@@ -16,6 +16,11 @@ namespace ABI.Windows.UI.Xaml
     /// </summary>
     public static class WindowSizeChangedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.WindowSizeChangedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.WindowSizeChangedEventHandlerImpl.Vtable);
+        }
+
         /// <inheritdoc cref="IComInterfaceDynamicMarshaller{T}.ConvertToManaged"/>
         public static unsafe global::Windows.UI.Xaml.WindowSizeChangedEventHandler ConvertToManaged(void* value)
         {

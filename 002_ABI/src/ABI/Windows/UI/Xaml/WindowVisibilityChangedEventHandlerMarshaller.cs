@@ -16,6 +16,11 @@ namespace ABI.Windows.UI.Xaml
     /// </summary>
     public static class WindowVisibilityChangedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.WindowVisibilityChangedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.WindowVisibilityChangedEventHandlerImpl.Vtable);
+        }
+
         /// <inheritdoc cref="IComInterfaceDynamicMarshaller{T}.ConvertToManaged"/>
         public static unsafe global::Windows.UI.Xaml.WindowVisibilityChangedEventHandler ConvertToManaged(void* value)
         {

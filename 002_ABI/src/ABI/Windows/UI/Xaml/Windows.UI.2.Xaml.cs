@@ -16,6 +16,11 @@ namespace ABI.Windows.UI.Xaml
     /// </summary>
     public static class CreateDefaultValueCallbackMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.CreateDefaultValueCallback? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.CreateDefaultValueCallbackImpl.Vtable);
+        }
+
         /// <summary>
         /// Creates a <see cref="global::Windows.UI.Xaml.CreateDefaultValueCallback"/> from the given value.
         /// </summary>
@@ -498,6 +503,11 @@ namespace ABI.Windows.UI.Xaml
     /// </summary>
     public static class DependencyPropertyChangedCallbackMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.DependencyPropertyChangedCallback? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.DependencyPropertyChangedCallbackImpl.Vtable);
+        }
+
         /// <summary>
         /// Creates a <see cref="global::Windows.UI.Xaml.DependencyPropertyChangedCallback"/> from the given value.
         /// </summary>
@@ -738,6 +748,11 @@ namespace ABI.Windows.UI.Xaml
     /// </summary>
     public static class DependencyPropertyChangedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.DependencyPropertyChangedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.DependencyPropertyChangedEventHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Creates a <see cref="global::Windows.UI.Xaml.DependencyPropertyChangedEventHandler"/> from the given value.
         /// </summary>

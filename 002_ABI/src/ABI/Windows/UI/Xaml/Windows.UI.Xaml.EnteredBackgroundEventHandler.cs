@@ -21,6 +21,11 @@ namespace ABI.Windows.UI.Xaml
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0009:Member access should be qualified.", Justification = "Explicit qualification is avoided for projected types to reduce generated code.")]
     public static class EnteredBackgroundEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.EnteredBackgroundEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.EnteredBackgroundEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.EnteredBackgroundEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.EnteredBackgroundEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.EnteredBackgroundEventHandlerComWrappersCallback>(value);

@@ -255,6 +255,11 @@ namespace ABI.Windows.UI.Xaml
 
     public static class BindingFailedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.BindingFailedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.BindingFailedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.BindingFailedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.BindingFailedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<BindingFailedEventHandlerComWrappersCallback>(value);

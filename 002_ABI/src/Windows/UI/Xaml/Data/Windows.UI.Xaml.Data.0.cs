@@ -3,7 +3,7 @@ namespace Windows.UI.Xaml.Data
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Data.ItemIndexRange")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
-    [global::ABI.Windows.UI.Xaml.Data.ItemIndexRangeMarshaller]
+    [global::ABI.Windows.UI.Xaml.Data.ItemIndexRangeComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Data.IItemIndexRange))]
     public partial class ItemIndexRange : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -32,4 +32,33 @@ namespace Windows.UI.Xaml.Markup
         global::Windows.UI.Xaml.Markup.IXamlType TargetType { get; }
         global::Windows.UI.Xaml.Markup.IXamlType Type { get; }
     }
+
+    /// <summary>
+    /// Written from its callers (IXamlMember, IXamlType2, IXamlMetadataProvider and the ABI IXamlTypeAdapter, whose
+    /// members it declares, in the order the Do_Abi_ functions of IXamlTypeImpl give). The GUID is the one
+    /// IXamlTypeAdapter gives it.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.GuidAttribute("7920EAB1-A2E5-479A-BD50-6CEF3C0B4970")]
+    public interface IXamlType
+    {
+        global::Windows.UI.Xaml.Markup.IXamlType BaseType { get; }
+        global::Windows.UI.Xaml.Markup.IXamlMember ContentProperty { get; }
+        string FullName { get; }
+        bool IsArray { get; }
+        bool IsCollection { get; }
+        bool IsConstructible { get; }
+        bool IsDictionary { get; }
+        bool IsMarkupExtension { get; }
+        bool IsBindable { get; }
+        global::Windows.UI.Xaml.Markup.IXamlType ItemType { get; }
+        global::Windows.UI.Xaml.Markup.IXamlType KeyType { get; }
+        global::System.Type UnderlyingType { get; }
+        object ActivateInstance();
+        object CreateFromString(string value);
+        global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name);
+        void AddToVector(object instance, object value);
+        void AddToMap(object instance, object key, object value);
+        void RunInitializer();
+    }
 }

@@ -5,6 +5,11 @@ namespace ABI.Windows.UI.Xaml.Data;
 /// </summary>
 public static class CurrentChangingEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Data.CurrentChangingEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Data.CurrentChangingEventHandlerImpl.Vtable);
+    }
+
     /// <summary>
     /// Converts an unmanaged value to a managed value.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Hosting;
 
 using global::WindowsRuntime.InteropServices;
-using System.Runtime.CompilerServices;
+using global::System.Runtime.CompilerServices;
 using WindowsRuntime;
 using global::WindowsRuntime.InteropServices.Marshalling;
 using global::System.Runtime.InteropServices.Marshalling;

@@ -26,3 +26,19 @@ public static class DesktopWindowXamlSourceMarshaller
         return (global::Windows.UI.Xaml.Hosting.DesktopWindowXamlSource)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DesktopWindowXamlSourceComWrappersCallback>(value);
     }
 }
+
+internal sealed class XamlSourceFocusNavigationResultAbi : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
+internal sealed class XamlSourceFocusNavigationResultComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
+
+public static class XamlSourceFocusNavigationResultMarshaller
+{
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationResult value)
+    {
+        return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+    }
+
+    public static unsafe global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationResult ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<XamlSourceFocusNavigationResultComWrappersCallback>(value);
+    }
+}

@@ -37,4 +37,20 @@ namespace ABI.Windows.UI.Xaml.Hosting
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
     }
+
+    internal sealed class XamlUIPresenterComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
+    internal sealed class XamlUIPresenterComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
+
+    public static class XamlUIPresenterMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Hosting.XamlUIPresenter value)
+        {
+            return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Hosting.XamlUIPresenter ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Hosting.XamlUIPresenter)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<XamlUIPresenterComWrappersCallback>(value);
+        }
+    }
 }

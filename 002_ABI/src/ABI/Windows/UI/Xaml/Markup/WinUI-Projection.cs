@@ -477,6 +477,11 @@ namespace ABI.Windows.UI.Xaml.Input
 
     public static class DoubleTappedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Input.DoubleTappedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Input.DoubleTappedEventHandlerImpl.Vtable);
+        }
+
         public unsafe static global::Windows.UI.Xaml.Input.DoubleTappedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.Input.DoubleTappedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<DoubleTappedEventHandlerComWrappersCallback>(value);

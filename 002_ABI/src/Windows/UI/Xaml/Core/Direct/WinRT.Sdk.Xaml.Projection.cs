@@ -286,6 +286,35 @@ namespace Windows.UI.Xaml.Core.Direct
         /// </summary>
         XamlUICommand = 969,
     }
+
+    /// <summary>
+    /// Written from its callers (the ABI IXamlDirectObjectImpl and IXamlDirectObjectMarshaller): they name the interface
+    /// and use no member of it. The files give no GUID for it, so it carries the one derived from its runtime name as
+    /// ABI.InterfaceIIDs derives those.
+    /// </summary>
+    [WindowsRuntime.WindowsRuntimeMetadata("Windows.UI.Xaml.Core.Direct.XamlDirectContract")]
+    [global::System.Runtime.InteropServices.Guid("14543971-B10E-52B1-B7E2-F92AC4FFD5AB")]
+    public interface IXamlDirectObject
+    {
+    }
+
+    /// <summary>
+    /// Written from its callers (XamlDirectMarshaller and its ComWrappers callback): a sealed runtime class
+    /// of no members of its own.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.UI.Xaml.Core.Direct.XamlDirectContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Core.Direct.XamlDirect")]
+    [global::ABI.Windows.UI.Xaml.Core.Direct.XamlDirectComWrappersMarshaller]
+    public sealed class XamlDirect : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        internal XamlDirect(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+    }
 }
 
 namespace Windows.UI.Xaml.Data
@@ -372,6 +401,31 @@ namespace Windows.UI.Xaml.Data
 
     }
     /// <summary>
+    /// Written from its callers (ICollectionViewFactory, ICollectionViewSource and the ABI ICollectionViewImpl, whose
+    /// Do_Abi_ functions give the members' vtable order). The GUID is the one ICollectionViewDynamicImpl gives it.
+    /// </summary>
+    [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("8BE8BFE4-DBEF-44DF-8126-A31A89121DDC")]
+    public interface ICollectionView : global::Windows.Foundation.Collections.IObservableVector<object>
+    {
+        object CurrentItem { get; }
+        int CurrentPosition { get; }
+        bool IsCurrentAfterLast { get; }
+        bool IsCurrentBeforeFirst { get; }
+        global::Windows.Foundation.Collections.IObservableVector<object> CollectionGroups { get; }
+        bool HasMoreItems { get; }
+        event global::System.EventHandler<object> CurrentChanged;
+        event global::Windows.UI.Xaml.Data.CurrentChangingEventHandler CurrentChanging;
+        bool MoveCurrentTo(object item);
+        bool MoveCurrentToPosition(int index);
+        bool MoveCurrentToFirst();
+        bool MoveCurrentToLast();
+        bool MoveCurrentToNext();
+        bool MoveCurrentToPrevious();
+        global::Windows.Foundation.IAsyncOperation<global::Windows.UI.Xaml.Data.LoadMoreItemsResult> LoadMoreItemsAsync(uint count);
+    }
+
+    /// <summary>
     /// This contract has a single method that returns an ICollectionView. It does not say whether
     /// each call returns a new view or a shared one, so callers should not assume either.
     /// </summary>
@@ -432,6 +486,16 @@ namespace Windows.UI.Xaml.Data
         global::System.Boolean IsCancelable { get; }
 
     }
+    /// <summary>
+    /// The interface ICustomPropertyProvider returns; callers name it and use no member of it. The files give no GUID for
+    /// it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+    /// </summary>
+    [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("4FF6B660-3311-5B2E-A3B2-11F24F9A6CA3")]
+    public interface ICustomProperty
+    {
+    }
+
     /// <summary>
     /// This public contract lets an object describe its properties to callers by name at run time.
     /// GetCustomProperty looks a property up by a string, GetStringRepresentation returns text for

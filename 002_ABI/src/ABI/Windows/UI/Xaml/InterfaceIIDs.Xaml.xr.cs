@@ -1,0 +1,196 @@
+namespace ABI
+{
+    /// <summary>The IIDs that the files of the Xaml root, Data, Hosting and Markup name as <c>global::ABI.InterfaceIIDs.IID_...</c> and the generated table beside does not declare.</summary>
+    internal static partial class InterfaceIIDs
+    {
+        /// <summary>The IID of <c>Windows.Foundation.IClosable</c>, the interface that <c>System.IDisposable</c> stands for (as the host stand-in gives it).</summary>
+        internal static readonly global::System.Guid IID_System_IDisposable = new("30D5A829-7FA4-4026-83BB-D75BAE4EA99E");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.BindingFailedEventHandler</c>, the GUID its delegate declares.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_BindingFailedEventHandler = new("136B1782-54BA-420D-A1AA-82828721CDE6");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.SuspendingEventHandler</c>, the GUID its delegate declares.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_SuspendingEventHandler = new("23429465-E36A-40E2-B139-A4704602A6E1");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.ITriggerAction</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ITriggerAction = FromName("Windows.UI.Xaml.ITriggerAction");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ApplicationTheme&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ApplicationThemeReference = GetReference("Windows.UI.Xaml.ApplicationTheme");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.AutomationTextAttributesEnum&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_AutomationTextAttributesEnumReference = GetReference("Windows.UI.Xaml.AutomationTextAttributesEnum");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.BindingFailedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_BindingFailedEventHandlerReference = GetReference("Windows.UI.Xaml.BindingFailedEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.CornerRadius&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_CornerRadiusReference = GetReference("Windows.UI.Xaml.CornerRadius");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.CreateDefaultValueCallback&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_CreateDefaultValueCallbackReference = GetReference("Windows.UI.Xaml.CreateDefaultValueCallback");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Data.BindingMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Data_BindingModeReference = GetReference("Windows.UI.Xaml.Data.BindingMode");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Data.CurrentChangingEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Data_CurrentChangingEventHandlerReference = GetReference("Windows.UI.Xaml.Data.CurrentChangingEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Data.LoadMoreItemsResult&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Data_LoadMoreItemsResultReference = GetReference("Windows.UI.Xaml.Data.LoadMoreItemsResult");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Data.RelativeSourceMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Data_RelativeSourceModeReference = GetReference("Windows.UI.Xaml.Data.RelativeSourceMode");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Data.UpdateSourceTrigger&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Data_UpdateSourceTriggerReference = GetReference("Windows.UI.Xaml.Data.UpdateSourceTrigger");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.DependencyPropertyChangedCallback&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_DependencyPropertyChangedCallbackReference = GetReference("Windows.UI.Xaml.DependencyPropertyChangedCallback");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.DependencyPropertyChangedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_DependencyPropertyChangedEventHandlerReference = GetReference("Windows.UI.Xaml.DependencyPropertyChangedEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.DragEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_DragEventHandlerReference = GetReference("Windows.UI.Xaml.DragEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Duration&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_DurationReference = GetReference("Windows.UI.Xaml.Duration");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.DurationType&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_DurationTypeReference = GetReference("Windows.UI.Xaml.DurationType");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ElementHighContrastAdjustment&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ElementHighContrastAdjustmentReference = GetReference("Windows.UI.Xaml.ElementHighContrastAdjustment");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ElementSoundKind&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ElementSoundKindReference = GetReference("Windows.UI.Xaml.ElementSoundKind");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ElementSoundMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ElementSoundModeReference = GetReference("Windows.UI.Xaml.ElementSoundMode");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ElementSoundPlayerState&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ElementSoundPlayerStateReference = GetReference("Windows.UI.Xaml.ElementSoundPlayerState");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ElementSpatialAudioMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ElementSpatialAudioModeReference = GetReference("Windows.UI.Xaml.ElementSpatialAudioMode");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ElementTheme&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ElementThemeReference = GetReference("Windows.UI.Xaml.ElementTheme");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.EnteredBackgroundEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_EnteredBackgroundEventHandlerReference = GetReference("Windows.UI.Xaml.EnteredBackgroundEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ExceptionRoutedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ExceptionRoutedEventHandlerReference = GetReference("Windows.UI.Xaml.ExceptionRoutedEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.FlowDirection&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_FlowDirectionReference = GetReference("Windows.UI.Xaml.FlowDirection");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.FocusState&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_FocusStateReference = GetReference("Windows.UI.Xaml.FocusState");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.FocusVisualKind&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_FocusVisualKindReference = GetReference("Windows.UI.Xaml.FocusVisualKind");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.FontCapitals&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_FontCapitalsReference = GetReference("Windows.UI.Xaml.FontCapitals");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.FontEastAsianLanguage&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_FontEastAsianLanguageReference = GetReference("Windows.UI.Xaml.FontEastAsianLanguage");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.FontEastAsianWidths&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_FontEastAsianWidthsReference = GetReference("Windows.UI.Xaml.FontEastAsianWidths");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.FontFraction&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_FontFractionReference = GetReference("Windows.UI.Xaml.FontFraction");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.FontNumeralAlignment&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_FontNumeralAlignmentReference = GetReference("Windows.UI.Xaml.FontNumeralAlignment");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.FontNumeralStyle&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_FontNumeralStyleReference = GetReference("Windows.UI.Xaml.FontNumeralStyle");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.FontVariants&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_FontVariantsReference = GetReference("Windows.UI.Xaml.FontVariants");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.GridLength&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_GridLengthReference = GetReference("Windows.UI.Xaml.GridLength");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.GridUnitType&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_GridUnitTypeReference = GetReference("Windows.UI.Xaml.GridUnitType");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.HorizontalAlignment&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_HorizontalAlignmentReference = GetReference("Windows.UI.Xaml.HorizontalAlignment");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Hosting.DesignerAppViewState&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Hosting_DesignerAppViewStateReference = GetReference("Windows.UI.Xaml.Hosting.DesignerAppViewState");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationReason&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Hosting_XamlSourceFocusNavigationReasonReference = GetReference("Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationReason");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Input.DoubleTappedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_DoubleTappedEventHandlerReference = GetReference("Windows.UI.Xaml.Input.DoubleTappedEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.LeavingBackgroundEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_LeavingBackgroundEventHandlerReference = GetReference("Windows.UI.Xaml.LeavingBackgroundEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.LineStackingStrategy&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_LineStackingStrategyReference = GetReference("Windows.UI.Xaml.LineStackingStrategy");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Markup.XamlBinaryWriterErrorInformation&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Markup_XamlBinaryWriterErrorInformationReference = GetReference("Windows.UI.Xaml.Markup.XamlBinaryWriterErrorInformation");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Markup.XmlnsDefinition&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Markup_XmlnsDefinitionReference = GetReference("Windows.UI.Xaml.Markup.XmlnsDefinition");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.OpticalMarginAlignment&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_OpticalMarginAlignmentReference = GetReference("Windows.UI.Xaml.OpticalMarginAlignment");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.PropertyChangedCallback&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_PropertyChangedCallbackReference = GetReference("Windows.UI.Xaml.PropertyChangedCallback");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.RoutedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_RoutedEventHandlerReference = GetReference("Windows.UI.Xaml.RoutedEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.SizeChangedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_SizeChangedEventHandlerReference = GetReference("Windows.UI.Xaml.SizeChangedEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Thickness&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ThicknessReference = GetReference("Windows.UI.Xaml.Thickness");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.UnhandledExceptionEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_UnhandledExceptionEventHandlerReference = GetReference("Windows.UI.Xaml.UnhandledExceptionEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Vector3TransitionComponents&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Vector3TransitionComponentsReference = GetReference("Windows.UI.Xaml.Vector3TransitionComponents");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.WindowClosedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_WindowClosedEventHandlerReference = GetReference("Windows.UI.Xaml.WindowClosedEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.WindowSizeChangedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_WindowSizeChangedEventHandlerReference = GetReference("Windows.UI.Xaml.WindowSizeChangedEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.WindowVisibilityChangedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_WindowVisibilityChangedEventHandlerReference = GetReference("Windows.UI.Xaml.WindowVisibilityChangedEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.TextAlignment&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_TextAlignmentReference = GetReference("Windows.UI.Xaml.TextAlignment");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.TextLineBounds&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_TextLineBoundsReference = GetReference("Windows.UI.Xaml.TextLineBounds");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.TextReadingOrder&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_TextReadingOrderReference = GetReference("Windows.UI.Xaml.TextReadingOrder");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.TextWrapping&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_TextWrappingReference = GetReference("Windows.UI.Xaml.TextWrapping");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.SuspendingEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_SuspendingEventHandlerReference = GetReference("Windows.UI.Xaml.SuspendingEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;T&gt;</c> for the type of that runtime name in this assembly (found by name, so that the table compiles while the type is left out; a left-out type gets the GUID derived from its name).</summary>
+        private static global::System.Guid GetReference(string name)
+            => typeof(InterfaceIIDs).Assembly.GetType(name) is { } type ? global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(type) : FromName(name);
+    }
+}
