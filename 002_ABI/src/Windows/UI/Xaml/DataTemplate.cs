@@ -142,5 +142,19 @@ namespace Windows.UI.Xaml
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IDataTemplateStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.DataTemplate", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IDataTemplateStatics2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDefaultObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IDataTemplate).GUID), null);
+            return _defaultObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeElementFactoryObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _elementFactoryObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IElementFactory).GUID), null);
+            return _elementFactoryObjectReference;
+        }
     }
 }

@@ -108,5 +108,26 @@ namespace Windows.UI.Xaml
             global::System.Threading.Interlocked.CompareExchange(ref _bindingFailedEventSource, new ABI.Windows.UI.Xaml.BindingFailedEventHandlerEventSource(_default, 12), null);
             return _bindingFailedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDebugSettings2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _debugSettings2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IDebugSettings2), null);
+            return _debugSettings2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDebugSettings3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _debugSettings3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IDebugSettings3), null);
+            return _debugSettings3ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDebugSettings4ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _debugSettings4ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IDebugSettings4), null);
+            return _debugSettings4ObjectReference;
+        }
     }
 }

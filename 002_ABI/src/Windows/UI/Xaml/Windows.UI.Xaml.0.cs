@@ -17,17 +17,17 @@ namespace Windows.UI.Xaml
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IResourceDictionary
         {
-            get => _resourceDictionaryReference ??= GetReferenceForQI(in global::Windows.UI.Xaml.IResourceDictionary.IID);
+            get => _resourceDictionaryReference ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IResourceDictionary).GUID);
             init => _resourceDictionaryReference = value;
         }
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IDictionary_object__object_
         {
-            get => _dictionaryReference ??= GetReferenceForQI(in IID_System_Collections_Generic_IDictionary_object__object_(null));
+            get => _dictionaryReference ??= NativeObjectReference.As(in IID_System_Collections_Generic_IDictionary_object__object_(null));
         }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_object__object__
         {
-            get => _enumerableReference ??= GetReferenceForQI(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_object__object__(null));
+            get => _enumerableReference ??= NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_object__object__(null));
         }
         protected internal ResourceDictionary(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -15,7 +15,7 @@ namespace Windows.UI.Xaml
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IRoutedEventArgs
         {
-            get => _routedEventArgsReference ??= GetReferenceForQI(in global::Windows.UI.Xaml.IRoutedEventArgs.IID);
+            get => _routedEventArgsReference ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IRoutedEventArgs).GUID);
             init => _routedEventArgsReference = value;
         }
 

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml
 {
-    internal static class IBringIntoViewRequestedEventArgsMethods
+    internal static partial class IBringIntoViewRequestedEventArgsMethods
     {
         public static unsafe bool AnimationDesired(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

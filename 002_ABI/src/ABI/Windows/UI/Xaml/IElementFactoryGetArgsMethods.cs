@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml
 {
-    internal static class IElementFactoryGetArgsMethods
+    internal static partial class IElementFactoryGetArgsMethods
     {
         public static unsafe object Data(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

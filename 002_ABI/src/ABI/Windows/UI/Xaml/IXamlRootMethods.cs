@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml
 {
-    internal static class IXamlRootMethods
+    internal static partial class IXamlRootMethods
     {
         public static unsafe bool IsHostVisible(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

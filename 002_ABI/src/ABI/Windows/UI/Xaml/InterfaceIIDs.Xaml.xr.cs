@@ -15,6 +15,15 @@ namespace ABI
         /// <summary>The IID of <c>Windows.UI.Xaml.ITriggerAction</c> (derived from the name).</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_ITriggerAction = FromName("Windows.UI.Xaml.ITriggerAction");
 
+        /// <summary>The IID of <c>Windows.UI.Xaml.IDebugSettings2</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IDebugSettings2 = FromName("Windows.UI.Xaml.IDebugSettings2");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.IDebugSettings3</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IDebugSettings3 = FromName("Windows.UI.Xaml.IDebugSettings3");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.IDebugSettings4</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IDebugSettings4 = FromName("Windows.UI.Xaml.IDebugSettings4");
+
         /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ApplicationTheme&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_ApplicationThemeReference = GetReference("Windows.UI.Xaml.ApplicationTheme");
 
@@ -188,6 +197,24 @@ namespace ABI
 
         /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.SuspendingEventHandler&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_SuspendingEventHandlerReference = GetReference("Windows.UI.Xaml.SuspendingEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Core.Direct.XamlEventIndex&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Core_Direct_XamlEventIndexReference = GetReference("Windows.UI.Xaml.Core.Direct.XamlEventIndex");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Core.Direct.XamlPropertyIndex&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Core_Direct_XamlPropertyIndexReference = GetReference("Windows.UI.Xaml.Core.Direct.XamlPropertyIndex");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Core.Direct.XamlTypeIndex&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Core_Direct_XamlTypeIndexReference = GetReference("Windows.UI.Xaml.Core.Direct.XamlTypeIndex");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.VerticalAlignment&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_VerticalAlignmentReference = GetReference("Windows.UI.Xaml.VerticalAlignment");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Visibility&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_VisibilityReference = GetReference("Windows.UI.Xaml.Visibility");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.WindowActivatedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_WindowActivatedEventHandlerReference = GetReference("Windows.UI.Xaml.WindowActivatedEventHandler");
 
         /// <summary>The IID of <c>IReference&lt;T&gt;</c> for the type of that runtime name in this assembly (found by name, so that the table compiles while the type is left out; a left-out type gets the GUID derived from its name).</summary>
         private static global::System.Guid GetReference(string name)

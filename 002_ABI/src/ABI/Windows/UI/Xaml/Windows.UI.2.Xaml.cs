@@ -90,6 +90,43 @@ namespace ABI.Windows.UI.Xaml
 
     static partial class CreateDefaultValueCallbackImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static CreateDefaultValueCallbackVftbl Vftbl;
+
+        static unsafe CreateDefaultValueCallbackImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Vftbl.Invoke = &Invoke;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct CreateDefaultValueCallbackVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> Invoke;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr, void** result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.CreateDefaultValueCallback>((ComInterfaceDispatch*)thisPtr).Invoke()).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
         public static unsafe IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -39,4 +39,18 @@ namespace Windows.UI.Xaml.Markup
             return (XmlNamespace?.GetHashCode() ?? 0) ^ (Namespace?.GetHashCode() ?? 0);
         }
     }
+
+    /// <summary>
+    /// Written from its callers (the boxed value's vtable in ABI WinUI-Projection.cs and XamlBinaryWriterErrorInformationMarshaller):
+    /// where in which input stream the binary writer met an error.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Markup.XamlBinaryWriterErrorInformation>")]
+    [ABI.Windows.UI.Xaml.Markup.XamlBinaryWriterErrorInformationComWrappersMarshaller]
+    public struct XamlBinaryWriterErrorInformation
+    {
+        public uint InputStreamIndex { get; set; }
+        public uint LineNumber { get; set; }
+        public uint LinePosition { get; set; }
+    }
 }

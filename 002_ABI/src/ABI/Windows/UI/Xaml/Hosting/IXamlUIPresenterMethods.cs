@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Hosting
 {
-    internal static class IXamlUIPresenterMethods
+    internal static partial class IXamlUIPresenterMethods
     {
         public static unsafe void SetSize(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, int width, int height)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Markup
 {
-    internal static class IXamlMemberMethods
+    internal static partial class IXamlMemberMethods
     {
         public static unsafe object GetValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, object instance)
         {

@@ -12,6 +12,9 @@ namespace ABI.Windows.UI.Xaml.Core.Direct
         {
             *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
         }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
+
 
         /// <summary>
         /// Gets a pointer to the vtable for <see cref="global::Windows.UI.Xaml.Core.Direct.IXamlDirectObject"/>.
