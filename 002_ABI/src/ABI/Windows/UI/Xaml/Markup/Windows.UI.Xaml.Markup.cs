@@ -71,10 +71,51 @@ namespace ABI.Windows.UI.Xaml.Markup
 
     public static partial class IComponentConnector2Impl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IComponentConnector2Vftbl Vftbl;
+
+        static unsafe IComponentConnector2Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetBindingConnector_0 = &Do_Abi_GetBindingConnector_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IComponentConnector2Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int, void*, void**, int> GetBindingConnector_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetBindingConnector_0(void* thisPtr, int connectionId, void* target, void** result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IComponentConnector2>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IComponentConnector>.ConvertToUnmanaged(ThisPtr.GetBindingConnector(connectionId, WindowsRuntimeObjectMarshaller.ConvertToManaged(target)!)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 
@@ -172,10 +213,51 @@ namespace ABI.Windows.UI.Xaml.Markup
 
     public static partial class IMarkupExtensionOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IMarkupExtensionOverridesVftbl Vftbl;
+
+        static unsafe IMarkupExtensionOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.ProvideValue_0 = &Do_Abi_ProvideValue_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IMarkupExtensionOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> ProvideValue_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_ProvideValue_0(void* thisPtr, void** result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *result = WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(ThisPtr.ProvideValue()).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 
@@ -239,10 +321,109 @@ namespace ABI.Windows.UI.Xaml.Markup
 
     public static partial class IXamlMemberImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IXamlMemberVftbl Vftbl;
+
+        static unsafe IXamlMemberImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_IsAttachable_0 = &Do_Abi_get_IsAttachable_0;
+            Vftbl.get_IsDependencyProperty_1 = &Do_Abi_get_IsDependencyProperty_1;
+            Vftbl.get_IsReadOnly_2 = &Do_Abi_get_IsReadOnly_2;
+            Vftbl.GetValue_3 = &Do_Abi_GetValue_3;
+            Vftbl.get_Type_4 = &Do_Abi_get_Type_4;
+            Vftbl.get_Name_5 = &Do_Abi_get_Name_5;
+            Vftbl.get_TargetType_6 = &Do_Abi_get_TargetType_6;
+            Vftbl.SetValue_7 = &Do_Abi_SetValue_7;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IXamlMemberVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsAttachable_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsDependencyProperty_1;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsReadOnly_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> GetValue_3;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Type_4;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Name_5;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_TargetType_6;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> SetValue_7;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetValue_3(void* thisPtr, void* instance, void** result)
+        {
+            *result = default;
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlMember>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *result = WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(ThisPtr.GetValue(WindowsRuntimeObjectMarshaller.ConvertToManaged(instance)!)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Type_4(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlMember>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *value = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlType>.ConvertToUnmanaged(ThisPtr.Type).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Name_5(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlMember>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *value = HStringMarshaller.ConvertToUnmanaged(ThisPtr.Name);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_TargetType_6(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlMember>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *value = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlType>.ConvertToUnmanaged(ThisPtr.TargetType).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
