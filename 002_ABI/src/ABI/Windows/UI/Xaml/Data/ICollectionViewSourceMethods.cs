@@ -81,7 +81,7 @@ namespace ABI.Windows.UI.Xaml.Data
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             try
             {
-                return global::ABI.Windows.UI.Xaml.Data.ICollectionViewMarshaller.ConvertToManaged(__retval);
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Data.ICollectionView>.ConvertToManaged(__retval);
             }
             finally
             {

@@ -511,7 +511,7 @@ namespace ABI.Windows.UI.Xaml.Markup
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             try
             {
-                return global::ABI.Windows.UI.Xaml.Markup.IXamlTypeMarshaller.ConvertToManaged(__retval);
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlType>.ConvertToManaged(__retval);
             }
             finally
             {
@@ -528,7 +528,7 @@ namespace ABI.Windows.UI.Xaml.Markup
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             try
             {
-                return global::ABI.Windows.UI.Xaml.Markup.IXamlTypeMarshaller.ConvertToManaged(__retval);
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlType>.ConvertToManaged(__retval);
             }
             finally
             {
