@@ -3,9 +3,6 @@ namespace ABI
     /// <summary>The IIDs that the files of the Xaml root, Data, Hosting and Markup name as <c>global::ABI.InterfaceIIDs.IID_...</c> and the generated table beside does not declare.</summary>
     internal static partial class InterfaceIIDs
     {
-        /// <summary>The IID of <c>Windows.Foundation.IClosable</c>, the interface that <c>System.IDisposable</c> stands for (as the host stand-in gives it).</summary>
-        internal static readonly global::System.Guid IID_System_IDisposable = new("30D5A829-7FA4-4026-83BB-D75BAE4EA99E");
-
         /// <summary>The IID of <c>Windows.UI.Xaml.BindingFailedEventHandler</c>, the GUID its delegate declares.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_BindingFailedEventHandler = new("136B1782-54BA-420D-A1AA-82828721CDE6");
 
@@ -137,9 +134,6 @@ namespace ABI
 
         /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationReason&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Hosting_XamlSourceFocusNavigationReasonReference = GetReference("Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationReason");
-
-        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Input.DoubleTappedEventHandler&gt;</c>.</summary>
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_DoubleTappedEventHandlerReference = GetReference("Windows.UI.Xaml.Input.DoubleTappedEventHandler");
 
         /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.LeavingBackgroundEventHandler&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_LeavingBackgroundEventHandlerReference = GetReference("Windows.UI.Xaml.LeavingBackgroundEventHandler");
