@@ -1,6 +1,6 @@
 namespace ABI
 {
-    /// <summary>The IIDs that the files of the Xaml root, Data, Hosting and Markup name as <c>global::ABI.InterfaceIIDs.IID_...</c> and the generated table beside does not declare.</summary>
+    /// <summary>The IIDs that the files of the Xaml root, Data, Hosting, Markup, Core.Direct and Printing name as <c>global::ABI.InterfaceIIDs.IID_...</c> and the generated table beside does not declare.</summary>
     internal static partial class InterfaceIIDs
     {
         /// <summary>The IID of <c>Windows.UI.Xaml.BindingFailedEventHandler</c>, the GUID its delegate declares.</summary>
@@ -209,6 +209,30 @@ namespace ABI
 
         /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.WindowActivatedEventHandler&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_WindowActivatedEventHandlerReference = GetReference("Windows.UI.Xaml.WindowActivatedEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ApplicationHighContrastAdjustment&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ApplicationHighContrastAdjustmentReference = GetReference("Windows.UI.Xaml.ApplicationHighContrastAdjustment");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ApplicationInitializationCallback&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ApplicationInitializationCallbackReference = GetReference("Windows.UI.Xaml.ApplicationInitializationCallback");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.ApplicationRequiresPointerMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ApplicationRequiresPointerModeReference = GetReference("Windows.UI.Xaml.ApplicationRequiresPointerMode");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Printing.AddPagesEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Printing_AddPagesEventHandlerReference = GetReference("Windows.UI.Xaml.Printing.AddPagesEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Printing.GetPreviewPageEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Printing_GetPreviewPageEventHandlerReference = GetReference("Windows.UI.Xaml.Printing.GetPreviewPageEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Printing.PaginateEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Printing_PaginateEventHandlerReference = GetReference("Windows.UI.Xaml.Printing.PaginateEventHandler");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Printing.PreviewPageCountType&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Printing_PreviewPageCountTypeReference = GetReference("Windows.UI.Xaml.Printing.PreviewPageCountType");
+
+        /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.VisualStateChangedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_VisualStateChangedEventHandlerReference = GetReference("Windows.UI.Xaml.VisualStateChangedEventHandler");
 
         /// <summary>The IID of <c>IReference&lt;T&gt;</c> for the type of that runtime name in this assembly (found by name, so that the table compiles while the type is left out; a left-out type gets the GUID derived from its name).</summary>
         private static global::System.Guid GetReference(string name)
