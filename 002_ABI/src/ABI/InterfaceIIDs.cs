@@ -1,7 +1,7 @@
 // Stand-in for the IID table that the files name as ABI.InterfaceIIDs (made per app by the build tool): the GUID that a file gives the interface of that name, else that of an interface of that name declared at run time, else a GUID derived from the interface's runtime name.
 namespace ABI
 {
-    internal static class InterfaceIIDs
+    internal static partial class InterfaceIIDs
     {
         internal static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionSurface = Get("Windows.UI.Composition.ICompositionSurface");
         internal static readonly global::System.Guid IID_Windows_UI_Text_IFontWeightsStatics = Get("Windows.UI.Text.IFontWeightsStatics");

@@ -1,6 +1,5 @@
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using WindowsRuntime.Internal;
 
 #pragma warning disable 0169 // The field '...' is never used
 #pragma warning disable 0649 // Field '...' is never assigned to, and will always have its default value null

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using WindowsRuntime.Internal;
 
 #pragma warning disable 0169 // The field '...' is never used
 #pragma warning disable 0649 // Field '...' is never assigned to, and will always have its default value null
@@ -265,6 +264,18 @@ namespace Windows.UI.Xaml.Input
         private sealed class CreateInstance_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_1 Instance = new CreateInstance_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Input.InputScopeName.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Input.InputScopeName.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Input_IInputScopeNameFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.nameValue, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IInputScopeNameFactory => _cachedFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Input.InputScopeName", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IInputScopeNameFactory);

@@ -9,8 +9,6 @@
  * carries its own Guid and contract version, which is how the native side identifies it.
  */
 using ABI.System;
-using ABI.System.Collections.Generic;
-using ABI.System.Numerics;
 #pragma warning disable CS0169 // The field is never used
 #pragma warning disable CS0649 // Field is never assigned to, and will always have its default value
 #pragma warning disable CA2020 // Prevent smart enum warning for enums that do not have matching values

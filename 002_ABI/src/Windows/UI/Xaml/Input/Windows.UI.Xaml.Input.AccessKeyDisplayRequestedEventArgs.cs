@@ -51,7 +51,7 @@ namespace Windows.UI.Xaml.Input
         {
             return false;
         }
-        public System.String PressedKeys
+        public global::System.String PressedKeys
         {
             get
             {

@@ -51,7 +51,7 @@ namespace Windows.UI.Xaml.Input
         {
             return false;
         }
-        public System.Boolean Handled
+        public global::System.Boolean Handled
         {
             get
             {

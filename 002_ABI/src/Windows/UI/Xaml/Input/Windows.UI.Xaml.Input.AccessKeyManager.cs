@@ -37,7 +37,7 @@ namespace Windows.UI.Xaml.Input
                 ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::System.Object, global::System.Object>>)global::ABI.Windows.UI.Xaml.Input.IAccessKeyManagerStaticsMethods.IsDisplayModeEnabledChanged(_objRef_Windows_UI_Xaml_Input_IAccessKeyManagerStatics, _objRef_Windows_UI_Xaml_Input_IAccessKeyManagerStatics)).Unsubscribe(value);
             }
         }
-        public static System.Boolean AreKeyTipsEnabled
+        public static global::System.Boolean AreKeyTipsEnabled
         {
             get
             {
@@ -48,7 +48,7 @@ namespace Windows.UI.Xaml.Input
                 global::ABI.Windows.UI.Xaml.Input.IAccessKeyManagerStatics2Methods.AreKeyTipsEnabled(_objRef_Windows_UI_Xaml_Input_IAccessKeyManagerStatics2, value);
             }
         }
-        public static System.Boolean IsDisplayModeEnabled
+        public static global::System.Boolean IsDisplayModeEnabled
         {
             get
             {

@@ -33,7 +33,7 @@ namespace Windows.UI.Xaml.Input
         {
             return false;
         }
-        public System.Boolean CanExecute
+        public global::System.Boolean CanExecute
         {
             get
             {

@@ -34,14 +34,14 @@ namespace Windows.UI.Xaml.Input
         {
             return base.IsOverridableInterface(in iid);
         }
-        public System.Char Character
+        public global::System.Char Character
         {
             get
             {
                 return global::ABI.Windows.UI.Xaml.Input.ICharacterReceivedRoutedEventArgsMethods.Character(_objRef_Windows_UI_Xaml_Input_ICharacterReceivedRoutedEventArgs);
             }
         }
-        public System.Boolean Handled
+        public global::System.Boolean Handled
         {
             get
             {

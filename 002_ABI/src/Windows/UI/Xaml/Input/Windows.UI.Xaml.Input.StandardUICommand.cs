@@ -38,6 +38,29 @@ public partial class StandardUICommand : global::Windows.UI.Xaml.Input.XamlUICom
         public static readonly StandardUICommand.CreateInstanceWithKind_3 Instance = new();
 
         public CreateInstanceWithKind_3() { }
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+        {
+            innerInterface = null;
+            retval = null;
+            ref global::Windows.UI.Xaml.Input.StandardUICommand.CreateInstanceWithKind_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Input.StandardUICommand.CreateInstanceWithKind_3Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Input_IStandardUICommandFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            void* __innerInterface = null;
+            void* __retval = null;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.kind, __baseInterface, &__innerInterface, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                innerInterface = __innerInterface;
+                retval = __retval;
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+            }
+        }
     }
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IStandardUICommand { get => _iStandardUICommand ?? CreateIStandardUICommandObjectReference(); init => _iStandardUICommand = value; }

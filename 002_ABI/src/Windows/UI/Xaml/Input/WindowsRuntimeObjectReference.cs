@@ -111,7 +111,7 @@ namespace Windows.UI.Xaml.Input
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.UI.Xaml.Input.ManipulationCompletedRoutedEventArgs")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.UI.Xaml.Input.IManipulationCompletedRoutedEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.UI.Xaml.Input.ManipulationCompletedRoutedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Input.IManipulationCompletedRoutedEventArgs))]
     public sealed class ManipulationCompletedRoutedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs
     {
@@ -189,7 +189,7 @@ namespace Windows.UI.Xaml.Input
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.UI.Xaml.Input.ManipulationDeltaRoutedEventArgs")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.UI.Xaml.Input.IManipulationDeltaRoutedEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.UI.Xaml.Input.ManipulationDeltaRoutedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Input.IManipulationDeltaRoutedEventArgs))]
     public sealed class ManipulationDeltaRoutedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs
     {
@@ -277,7 +277,7 @@ namespace Windows.UI.Xaml.Input
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.UI.Xaml.Input.ManipulationInertiaStartingRoutedEventArgs")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.UI.Xaml.Input.IManipulationInertiaStartingRoutedEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.UI.Xaml.Input.ManipulationInertiaStartingRoutedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Input.IManipulationInertiaStartingRoutedEventArgs))]
     public sealed class ManipulationInertiaStartingRoutedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs
     {
@@ -473,7 +473,7 @@ namespace Windows.UI.Xaml.Input
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.UI.Xaml.Input.ManipulationStartedRoutedEventArgs")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.UI.Xaml.Input.IManipulationStartedRoutedEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.UI.Xaml.Input.ManipulationStartedRoutedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Input.IManipulationStartedRoutedEventArgs))]
     public partial class ManipulationStartedRoutedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs
     {

@@ -6,6 +6,21 @@ using WindowsRuntime.InteropServices.Marshalling;
 
 namespace ABI.Windows.UI.Xaml.Automation
 {
+    public static class AutomationAnnotationMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Automation.AutomationAnnotation value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+
+        public static unsafe global::Windows.UI.Xaml.Automation.AutomationAnnotation ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Automation.AutomationAnnotation)WindowsRuntimeObjectMarshaller.ConvertToManaged<AutomationAnnotationComWrappersCallback>(value);
+    }
+
+    internal sealed class AutomationAnnotationComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class AutomationAnnotationComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
     internal static class AutomationFlowDirectionsReferenceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute]

@@ -1,9 +1,9 @@
 namespace ABI.Windows.UI.Xaml.Input;
 
 using global::WindowsRuntime.InteropServices;
-using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
 using WindowsRuntime;
 using global::WindowsRuntime.InteropServices.Marshalling;
 using global::System.Runtime.InteropServices.Marshalling;

@@ -99,7 +99,7 @@ namespace Windows.UI.Xaml.Automation.Peers
         {
             global::ABI.Windows.UI.Xaml.Automation.Peers.IAutomationPeerMethods.RaiseAutomationEvent(_objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeer, eventId);
         }
-        public void RaisePropertyChangedEvent(global::Windows.UI.Xaml.Automation.Peers.AutomationProperty automationProperty, global::System.Object oldValue, global::System.Object newValue)
+        public void RaisePropertyChangedEvent(global::Windows.UI.Xaml.Automation.AutomationProperty automationProperty, global::System.Object oldValue, global::System.Object newValue)
         {
             global::ABI.Windows.UI.Xaml.Automation.Peers.IAutomationPeerMethods.RaisePropertyChangedEvent(_objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeer, automationProperty, oldValue, newValue);
         }

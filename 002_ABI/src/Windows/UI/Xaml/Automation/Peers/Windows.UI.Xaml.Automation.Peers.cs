@@ -10,10 +10,10 @@ namespace Windows.UI.Xaml.Automation.Peers
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _activationFactoryReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Xaml_Automation_Peers_AutomationPeerAnnotation_statics;
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationFactory;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.AutomationPeerAnnotation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationFactory);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotation => NativeObjectReference;
 
-        public AutomationPeerAnnotation(global::Windows.UI.Xaml.Automation.Peers.AnnotationType type)
+        public AutomationPeerAnnotation(global::Windows.UI.Xaml.Automation.AnnotationType type)
             : this(new CreateWithTypeCallbackArgs(type))
         {
         }
@@ -23,7 +23,7 @@ namespace Windows.UI.Xaml.Automation.Peers
         {
         }
 
-        public AutomationPeerAnnotation(global::Windows.UI.Xaml.Automation.Peers.AnnotationType type, global::Windows.UI.Xaml.Automation.Peers.AutomationPeer peer)
+        public AutomationPeerAnnotation(global::Windows.UI.Xaml.Automation.AnnotationType type, global::Windows.UI.Xaml.Automation.Peers.AutomationPeer peer)
             : this(new CreateWithPeerCallbackArgs(type, peer))
         {
         }
@@ -78,7 +78,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             set => global::ABI.Windows.UI.Xaml.Automation.Peers.IAutomationPeerAnnotationMethods.Peer(_objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotation, value);
         }
 
-        public global::Windows.UI.Xaml.Automation.Peers.AnnotationType Type
+        public global::Windows.UI.Xaml.Automation.AnnotationType Type
         {
             get => global::ABI.Windows.UI.Xaml.Automation.Peers.IAutomationPeerAnnotationMethods.Type(_objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotation);
             set => global::ABI.Windows.UI.Xaml.Automation.Peers.IAutomationPeerAnnotationMethods.Type(_objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotation, value);
@@ -86,9 +86,9 @@ namespace Windows.UI.Xaml.Automation.Peers
 
         private readonly ref struct CreateWithTypeCallbackArgs
         {
-            public readonly global::Windows.UI.Xaml.Automation.Peers.AnnotationType type;
+            public readonly global::Windows.UI.Xaml.Automation.AnnotationType type;
 
-            public CreateWithTypeCallbackArgs(global::Windows.UI.Xaml.Automation.Peers.AnnotationType type)
+            public CreateWithTypeCallbackArgs(global::Windows.UI.Xaml.Automation.AnnotationType type)
             {
                     this.type = type;
             }
@@ -101,14 +101,26 @@ namespace Windows.UI.Xaml.Automation.Peers
             }
 
             public static readonly CreateWithTypeCallback Instance = new CreateWithTypeCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Automation.Peers.AutomationPeerAnnotation.CreateWithTypeCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.AutomationPeerAnnotation.CreateWithTypeCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.type, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateWithPeerCallbackArgs
         {
-            public readonly global::Windows.UI.Xaml.Automation.Peers.AnnotationType type;
+            public readonly global::Windows.UI.Xaml.Automation.AnnotationType type;
             public readonly global::Windows.UI.Xaml.Automation.Peers.AutomationPeer peer;
 
-            public CreateWithPeerCallbackArgs(global::Windows.UI.Xaml.Automation.Peers.AnnotationType type, global::Windows.UI.Xaml.Automation.Peers.AutomationPeer peer)
+            public CreateWithPeerCallbackArgs(global::Windows.UI.Xaml.Automation.AnnotationType type, global::Windows.UI.Xaml.Automation.Peers.AutomationPeer peer)
             {
                     this.type = type;
                     this.peer = peer;
@@ -122,6 +134,19 @@ namespace Windows.UI.Xaml.Automation.Peers
             }
 
             public static readonly CreateWithPeerCallback Instance = new CreateWithPeerCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Automation.Peers.AutomationPeerAnnotation.CreateWithPeerCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.AutomationPeerAnnotation.CreateWithPeerCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __peer = global::ABI.Windows.UI.Xaml.Automation.Peers.AutomationPeerMarshaller.ConvertToUnmanaged(args.peer);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, (int)args.type, __peer.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.AutomationPeerAnnotation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationStatics);
