@@ -48,3 +48,22 @@ namespace Windows.UI.Xaml.Input
         }
     }
 }
+
+namespace ABI.Windows.UI.Xaml.Input
+{
+    internal static partial class IContextRequestedEventArgsMethods
+    {
+        public static unsafe bool TryGetPosition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.UIElement relativeTo, out global::Windows.Foundation.Point point)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __relativeTo = global::ABI.Windows.UI.Xaml.UIElementMarshaller.ConvertToUnmanaged(relativeTo);
+            global::Windows.Foundation.Point __point = default;
+            byte __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.Foundation.Point*, byte*, int>)(*(void***)thisPtr)[6])(thisPtr, __relativeTo.GetThisPtrUnsafe(), &__point, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            point = __point;
+            return __retval != 0;
+        }
+    }
+}

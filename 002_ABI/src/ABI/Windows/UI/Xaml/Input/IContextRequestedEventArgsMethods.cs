@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Input
 {
-    internal static class IContextRequestedEventArgsMethods
+    internal static partial class IContextRequestedEventArgsMethods
     {
         public static unsafe bool Handled(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Automation.Provider
 {
-    internal static class IScrollProviderMethods
+    internal static partial class IScrollProviderMethods
     {
         public static unsafe void SetScrollPercent(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, double horizontalPercent, double verticalPercent)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Automation.Provider
 {
-    internal static class IToggleProviderMethods
+    internal static partial class IToggleProviderMethods
     {
         public static unsafe void Toggle(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

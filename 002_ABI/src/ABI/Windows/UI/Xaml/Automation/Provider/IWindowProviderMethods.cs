@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Automation.Provider
 {
-    internal static class IWindowProviderMethods
+    internal static partial class IWindowProviderMethods
     {
         public static unsafe void Close(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
