@@ -8,13 +8,15 @@ internal static class IAutomationPropertiesStatics2Methods
     [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.UI.Xaml.UIElement> ConvertToManagedUIElementList([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-UIElement>Marshaller, WinRT.Interop")] object _, void* value);
 
-    public static unsafe void GetAccessibilityView(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.DependencyObject element)
+    public static unsafe global::Windows.UI.Xaml.Automation.Peers.AccessibilityView GetAccessibilityView(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.DependencyObject element)
     {
         using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
         void* thisPtr = thisValue.GetThisPtrUnsafe();
         using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __element = global::ABI.Windows.UI.Xaml.DependencyObjectMarshaller.ConvertToUnmanaged(element);
-        int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[6])(thisPtr, __element.GetThisPtrUnsafe());
+        int __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, __element.GetThisPtrUnsafe(), &__retval);
         global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        return (global::Windows.UI.Xaml.Automation.Peers.AccessibilityView)__retval;
     }
 
     public static unsafe global::Windows.UI.Xaml.DependencyProperty AccessibilityViewProperty(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

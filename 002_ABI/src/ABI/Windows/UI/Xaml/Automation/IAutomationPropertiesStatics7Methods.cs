@@ -2,13 +2,15 @@ namespace ABI.Windows.UI.Xaml.Automation
 {
     internal static class IAutomationPropertiesStatics7Methods
     {
-        public static unsafe void GetHeadingLevel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.DependencyObject element)
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel GetHeadingLevel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.DependencyObject element)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __element = global::ABI.Windows.UI.Xaml.DependencyObjectMarshaller.ConvertToUnmanaged(element);
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[6])(thisPtr, __element.GetThisPtrUnsafe());
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, __element.GetThisPtrUnsafe(), &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel)__retval;
         }
 
         public static unsafe global::Windows.UI.Xaml.DependencyProperty HeadingLevelProperty(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

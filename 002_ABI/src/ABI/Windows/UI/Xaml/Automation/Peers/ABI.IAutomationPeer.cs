@@ -49,12 +49,14 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
             }
         }
 
-        public static unsafe void GetAutomationControlType(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationControlType GetAutomationControlType(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[11])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[11])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Automation.Peers.AutomationControlType)__retval;
         }
 
         public static unsafe string GetAutomationId(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
@@ -230,12 +232,14 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
             }
         }
 
-        public static unsafe void GetOrientation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationOrientation GetOrientation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[23])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[23])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Automation.Peers.AutomationOrientation)__retval;
         }
 
         public static unsafe bool HasKeyboardFocus(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
@@ -368,12 +372,14 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
             }
         }
 
-        public static unsafe void GetLiveSetting(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationLiveSetting GetLiveSetting(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[36])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[36])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Automation.Peers.AutomationLiveSetting)__retval;
         }
 
         public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationPeer EventsSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
@@ -474,6 +480,38 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
             int hr = ((delegate* unmanaged[MemberFunction]<void*, int, byte*, int>)(*(void***)thisPtr)[6])(thisPtr, (int)eventId, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return __retval != 0;
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Automation.Peers
+{
+    internal static partial class IAutomationPeer4Methods
+    {
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationLandmarkType GetLandmarkType(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Automation.Peers.AutomationLandmarkType)__retval;
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Automation.Peers
+{
+    internal static partial class IAutomationPeer8Methods
+    {
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel GetHeadingLevel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel)__retval;
         }
     }
 }

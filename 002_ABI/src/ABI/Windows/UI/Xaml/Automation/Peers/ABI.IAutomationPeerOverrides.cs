@@ -49,12 +49,14 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
             }
         }
 
-        public static unsafe void GetAutomationControlTypeCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationControlType GetAutomationControlTypeCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[9])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[9])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Automation.Peers.AutomationControlType)__retval;
         }
 
         public static unsafe string GetAutomationIdCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
@@ -230,12 +232,14 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
             }
         }
 
-        public static unsafe void GetOrientationCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationOrientation GetOrientationCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[21])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[21])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Automation.Peers.AutomationOrientation)__retval;
         }
 
         public static unsafe bool HasKeyboardFocusCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
@@ -343,12 +347,14 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
             }
         }
 
-        public static unsafe void GetLiveSettingCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationLiveSetting GetLiveSettingCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[32])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[32])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Automation.Peers.AutomationLiveSetting)__retval;
         }
 
         public static unsafe object GetPatternCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.Automation.Peers.PatternInterface patternInterface)
@@ -366,6 +372,38 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
             {
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Automation.Peers
+{
+    internal static partial class IAutomationPeerOverrides4Methods
+    {
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationLandmarkType GetLandmarkTypeCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Automation.Peers.AutomationLandmarkType)__retval;
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Automation.Peers
+{
+    internal static partial class IAutomationPeerOverrides8Methods
+    {
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel GetHeadingLevelCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel)__retval;
         }
     }
 }

@@ -1,13 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
-    internal static class IAutomationPeer8Methods
+    internal static partial class IAutomationPeer8Methods
     {
-        public static unsafe void GetHeadingLevel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
-        {
-            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
-            void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[6])(thisPtr);
-            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
-        }
     }
 }
