@@ -100,3 +100,12 @@ namespace ABI.Windows.UI.Xaml.Automation
         }
     }
 }
+
+namespace ABI
+{
+    internal static partial class InterfaceIIDs
+    {
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.ExpandCollapseState&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_ExpandCollapseStateReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.ExpandCollapseState));
+    }
+}

@@ -480,3 +480,27 @@ namespace ABI.Windows.UI.Xaml.Automation
         public static unsafe global::System.Nullable<global::Windows.UI.Xaml.Automation.DockPosition> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Automation.DockPosition>(value);
     }
 }
+
+namespace ABI
+{
+    internal static partial class InterfaceIIDs
+    {
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.AutomationFlowDirections&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_AutomationFlowDirectionsReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.AutomationFlowDirections));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.AutomationOutlineStyles&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_AutomationOutlineStylesReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.AutomationOutlineStyles));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.AutomationStyleId&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_AutomationStyleIdReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.AutomationStyleId));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.AutomationTextDecorationLineStyle&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_AutomationTextDecorationLineStyleReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.AutomationTextDecorationLineStyle));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.AutomationTextEditChangeType&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_AutomationTextEditChangeTypeReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.AutomationTextEditChangeType));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.DockPosition&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_DockPositionReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.DockPosition));
+    }
+}

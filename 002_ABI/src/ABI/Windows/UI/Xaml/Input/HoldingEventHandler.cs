@@ -16,6 +16,10 @@ namespace ABI.Windows.UI.Xaml.Input
 {
     public static class HoldingEventHandlerMarshaller
     {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Input.HoldingEventHandler value)
+        {
+            return WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Input.HoldingEventHandlerImpl.Vtable);
+        }
         public static unsafe global::Windows.UI.Xaml.Input.HoldingEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.Input.HoldingEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Input.HoldingEventHandlerComWrappersCallback>(value);
@@ -167,5 +171,14 @@ namespace ABI.Windows.UI.Xaml.Input
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
+    }
+}
+
+namespace ABI
+{
+    internal static partial class InterfaceIIDs
+    {
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Input.HoldingEventHandler&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_HoldingEventHandlerReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Input.HoldingEventHandler));
     }
 }

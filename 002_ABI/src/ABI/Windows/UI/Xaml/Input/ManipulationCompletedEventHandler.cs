@@ -30,6 +30,16 @@ namespace ABI.Windows.UI.Xaml.Input
     public static class ManipulationCompletedEventHandlerMarshaller
     {
         /// <summary>
+        /// Converts a managed value to an unmanaged value (the delegate exposed through its vtable).
+        /// </summary>
+        /// <param name="value">The managed value to convert.</param>
+        /// <returns>The unmanaged value.</returns>
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Input.ManipulationCompletedEventHandler value)
+        {
+            return WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Input.ManipulationCompletedEventHandlerImpl.Vtable);
+        }
+
+        /// <summary>
         /// Converts an unmanaged value to a managed value.
         /// </summary>
         /// <param name="value">The unmanaged value to convert.</param>
@@ -37,46 +47,6 @@ namespace ABI.Windows.UI.Xaml.Input
         public static unsafe global::Windows.UI.Xaml.Input.ManipulationCompletedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.Input.ManipulationCompletedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<ManipulationCompletedEventHandlerCallback>(value);
-        }
-    }
-}
-
-namespace ABI.Windows.UI.Xaml.Input
-{
-    using global::System;
-    using global::System.Diagnostics.CodeAnalysis;
-    using global::System.Runtime.CompilerServices;
-    using global::System.Runtime.InteropServices;
-    using global::WindowsRuntime;
-    using global::WindowsRuntime.InteropServices;
-    using global::Windows.UI.Xaml.Input;
-    using global::Windows.Foundation;
-
-    static class ManipulationCompletedEventHandlerEntries
-    {
-        [FixedAddressValueType]
-        public static readonly DelegateReferenceInterfaceEntries Entries;
-
-        static unsafe ManipulationCompletedEventHandlerEntries()
-        {
-            Entries.Delegate.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_ManipulationCompletedEventHandler;
-            Entries.Delegate.Vtable = global::ABI.Windows.UI.Xaml.Input.ManipulationCompletedEventHandlerImpl.Vtable;
-            Entries.DelegateReference.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_ManipulationCompletedEventHandlerReference;
-            Entries.DelegateReference.Vtable = global::ABI.Windows.UI.Xaml.Input.ManipulationCompletedEventHandlerReferenceImpl.Vtable;
-            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 }

@@ -553,3 +553,24 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         }
     }
 }
+
+namespace ABI
+{
+    internal static partial class InterfaceIIDs
+    {
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.Peers.AccessibilityView&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_AccessibilityViewReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.Peers.AccessibilityView));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.Peers.AutomationControlType&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_AutomationControlTypeReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.Peers.AutomationControlType));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.Peers.AutomationEvents&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_AutomationEventsReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.Peers.AutomationEvents));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_AutomationHeadingLevelReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.Peers.AutomationLandmarkType&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_AutomationLandmarkTypeReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.Peers.AutomationLandmarkType));
+    }
+}

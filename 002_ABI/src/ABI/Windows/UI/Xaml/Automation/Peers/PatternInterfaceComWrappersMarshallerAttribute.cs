@@ -56,3 +56,12 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         }
     }
 }
+
+namespace ABI
+{
+    internal static partial class InterfaceIIDs
+    {
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.Peers.PatternInterface&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_PatternInterfaceReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.Peers.PatternInterface));
+    }
+}

@@ -128,3 +128,12 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
 #pragma warning restore CS1591
 #pragma warning restore CA1416
 #pragma warning restore CA1417
+
+namespace ABI
+{
+    internal static partial class InterfaceIIDs
+    {
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.Peers.AutomationStructureChangeType&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_AutomationStructureChangeTypeReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.Peers.AutomationStructureChangeType));
+    }
+}

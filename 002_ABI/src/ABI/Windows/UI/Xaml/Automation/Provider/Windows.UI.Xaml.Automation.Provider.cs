@@ -31,10 +31,47 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 
     public static partial class IObjectModelProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IObjectModelProviderVftbl Vftbl;
+
+        static unsafe IObjectModelProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetUnderlyingObjectModel_0 = &Do_Abi_GetUnderlyingObjectModel_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IObjectModelProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetUnderlyingObjectModel_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetUnderlyingObjectModel_0(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                object __result = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IObjectModelProvider>((ComInterfaceDispatch*)thisPtr).GetUnderlyingObjectModel();
+                *result = WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 
@@ -562,10 +599,55 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 
     public static partial class ISelectionItemProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISelectionItemProviderVftbl Vftbl;
+
+        static unsafe ISelectionItemProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_IsSelected_0 = &Do_Abi_get_IsSelected_0;
+            Vftbl.get_SelectionContainer_1 = &Do_Abi_get_SelectionContainer_1;
+            Vftbl.AddToSelection_2 = &Do_Abi_AddToSelection_2;
+            Vftbl.RemoveFromSelection_3 = &Do_Abi_RemoveFromSelection_3;
+            Vftbl.Select_4 = &Do_Abi_Select_4;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISelectionItemProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsSelected_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_SelectionContainer_1;
+            public delegate* unmanaged[MemberFunction]<void*, int> AddToSelection_2;
+            public delegate* unmanaged[MemberFunction]<void*, int> RemoveFromSelection_3;
+            public delegate* unmanaged[MemberFunction]<void*, int> Select_4;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_SelectionContainer_1(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.ISelectionItemProvider>((ComInterfaceDispatch*)thisPtr).SelectionContainer;
+                *value = IRawElementProviderSimpleMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
