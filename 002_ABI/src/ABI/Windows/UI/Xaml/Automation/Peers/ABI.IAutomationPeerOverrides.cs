@@ -12,7 +12,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
     internal static class IAutomationPeerOverridesMethods
     {
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IList<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> ConvertToManagedAutomationPeerList([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Automation-Peers-AutomationPeer>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe string GetAcceleratorKeyCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

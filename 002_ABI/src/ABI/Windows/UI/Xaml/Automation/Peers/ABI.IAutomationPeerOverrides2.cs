@@ -12,7 +12,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
     internal static class IAutomationPeerOverrides2Methods
     {
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IReadOnlyList<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> ConvertToManagedAutomationPeerReadOnlyList([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-UI-Xaml-Automation-Peers-AutomationPeer>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe void ShowContextMenuCore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
