@@ -48,3 +48,12 @@ namespace ABI.Windows.UI.Xaml.Input
     {
     }
 }
+
+namespace ABI
+{
+    internal static partial class InterfaceIIDs
+    {
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Input.DoubleTappedEventHandler&gt;</c>, which the interface entries of the boxed delegate name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_DoubleTappedEventHandlerReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Input.DoubleTappedEventHandler));
+    }
+}
