@@ -326,7 +326,7 @@ namespace Windows.UI.Xaml.Controls
         {
             get; set;
         }
-        global::Windows.UI.Xaml.UIElementCollection Children
+        global::Windows.UI.Xaml.Controls.UIElementCollection Children
         {
             get;
         }

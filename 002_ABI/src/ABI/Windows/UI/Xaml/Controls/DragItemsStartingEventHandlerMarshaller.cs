@@ -11,13 +11,6 @@ using global::Windows.UI.Xaml.Controls;
 namespace ABI.Windows.UI.Xaml.Controls;
 
 /// <summary>
-/// Defines the COM wrappers callback for 'Windows.UI.Xaml.Controls.DragItemsStartingEventArgs'.
-/// </summary>
-internal sealed class DragItemsStartingEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
-{
-}
-
-/// <summary>
 /// Marshaller stub for the managed type with native type 'Windows.UI.Xaml.Controls.DragItemsStartingEventHandler'.
 /// </summary>
 public static class DragItemsStartingEventHandlerMarshaller
