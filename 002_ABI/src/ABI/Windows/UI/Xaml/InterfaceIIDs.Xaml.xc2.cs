@@ -282,6 +282,15 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.ZoomMode&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ZoomModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.ZoomMode");
 
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.ContextMenuOpeningEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ContextMenuOpeningEventHandlerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.ContextMenuOpeningEventHandler");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.DragItemsStartingEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_DragItemsStartingEventHandlerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.DragItemsStartingEventHandler");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.Primitives.PlacementMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_PlacementModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.Primitives.PlacementMode");
+
         /// <summary>The IID of <c>IReference`1</c> of the type of that name in this assembly, else the one derived from the name of that instantiation.</summary>
         private static global::System.Guid ControlsReferenceIID(string name)
         {

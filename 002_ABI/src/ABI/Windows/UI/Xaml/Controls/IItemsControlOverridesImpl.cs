@@ -9,6 +9,45 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static partial class IItemsControlOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IItemsControlOverridesVftbl Vftbl;
+
+        static unsafe IItemsControlOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.IsItemItsOwnContainerOverride_0 = &Do_Abi_IsItemItsOwnContainerOverride_0;
+            Vftbl.GetContainerForItemOverride_1 = &Do_Abi_GetContainerForItemOverride_1;
+            Vftbl.ClearContainerForItemOverride_2 = &Do_Abi_ClearContainerForItemOverride_2;
+            Vftbl.PrepareContainerForItemOverride_3 = &Do_Abi_PrepareContainerForItemOverride_3;
+            Vftbl.OnItemsChanged_4 = &Do_Abi_OnItemsChanged_4;
+            Vftbl.OnItemContainerStyleChanged_5 = &Do_Abi_OnItemContainerStyleChanged_5;
+            Vftbl.OnItemContainerStyleSelectorChanged_6 = &Do_Abi_OnItemContainerStyleSelectorChanged_6;
+            Vftbl.OnItemTemplateChanged_7 = &Do_Abi_OnItemTemplateChanged_7;
+            Vftbl.OnItemTemplateSelectorChanged_8 = &Do_Abi_OnItemTemplateSelectorChanged_8;
+            Vftbl.OnGroupStyleSelectorChanged_9 = &Do_Abi_OnGroupStyleSelectorChanged_9;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IItemsControlOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, bool*, int> IsItemItsOwnContainerOverride_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetContainerForItemOverride_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> ClearContainerForItemOverride_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> PrepareContainerForItemOverride_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> OnItemsChanged_4;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnItemContainerStyleChanged_5;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnItemContainerStyleSelectorChanged_6;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnItemTemplateChanged_7;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnItemTemplateSelectorChanged_8;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnGroupStyleSelectorChanged_9;
+        }
+
 
         public static unsafe nint Vtable
         {
@@ -26,6 +65,23 @@ namespace ABI.Windows.UI.Xaml.Controls
             {
                 __result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr).IsItemItsOwnContainerOverride((object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(item));
                 *result = __result;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvMemberFunction)})]
+        private static unsafe int Do_Abi_GetContainerForItemOverride_1(void* thisPtr, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                *result = global::ABI.Windows.UI.Xaml.DependencyObjectMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr).GetContainerForItemOverride()).DetachThisPtrUnsafe();
             }
             catch (Exception __exception__)
             {

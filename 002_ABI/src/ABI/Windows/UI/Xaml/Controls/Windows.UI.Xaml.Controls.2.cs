@@ -127,14 +127,14 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResult.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 var ____return_value__ = (global::Windows.UI.Xaml.Controls.InkToolbarMenuKind)(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr));
                 *(int*)result = (int)____return_value__;
-                return global::WindowsRuntime.InteropServices.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -344,14 +344,14 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResult.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 var ____return_value__ = (global::Windows.UI.Xaml.Controls.InkToolbarStencilKind)(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr));
                 *(int*)result = (int)____return_value__;
-                return global::WindowsRuntime.InteropServices.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -431,14 +431,14 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResult.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 var ____return_value__ = (global::Windows.UI.Xaml.Controls.InkToolbarToggle)(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr));
                 *(int*)result = (int)____return_value__;
-                return global::WindowsRuntime.InteropServices.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -544,14 +544,14 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResult.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 var ____return_value__ = (global::Windows.UI.Xaml.Controls.InkToolbarTool)(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr));
                 *(int*)result = (int)____return_value__;
-                return global::WindowsRuntime.InteropServices.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {

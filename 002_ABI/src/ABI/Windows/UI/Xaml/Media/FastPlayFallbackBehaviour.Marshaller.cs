@@ -71,7 +71,7 @@ internal static partial class FastPlayFallbackBehaviourReferenceVtable
     {
         if (result == null)
         {
-            return global::WindowsRuntime.InteropServices.ExceptionHelpers.E_POINTER;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -76,7 +76,7 @@ internal static partial class FillRuleReferenceVtable
     {
         if (result == null)
         {
-            return global::WindowsRuntime.InteropServices.ExceptionHelpers.E_POINTER;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

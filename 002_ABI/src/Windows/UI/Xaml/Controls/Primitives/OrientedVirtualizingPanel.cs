@@ -23,14 +23,14 @@ namespace Windows.UI.Xaml.Controls.Primitives
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateOrientedVirtualizingPanelObjRef()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _orientedVirtualizingPanelObjRef, NativeObjectReference.As(in typeof(global::Windows.UI.Xaml.Controls.Primitives.IOrientedVirtualizingPanel).GUID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _orientedVirtualizingPanelObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IOrientedVirtualizingPanel).GUID), null);
             return _orientedVirtualizingPanelObjRef;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateScrollSnapPointsInfoObjRef()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _scrollSnapPointsInfoObjRef, NativeObjectReference.As(in typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).GUID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _scrollSnapPointsInfoObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).GUID), null);
             return _scrollSnapPointsInfoObjRef;
         }
 

@@ -43,14 +43,14 @@ namespace Windows.UI.Xaml.Controls.Primitives
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateICarouselPanelObjectReference()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCarouselPanelObjectReference, NativeObjectReference.As(in typeof(global::Windows.UI.Xaml.Controls.Primitives.ICarouselPanel).GUID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCarouselPanelObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.ICarouselPanel).GUID), null);
             return _iCarouselPanelObjectReference;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIScrollSnapPointsInfoObjectReference()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _iScrollSnapPointsInfoObjectReference, NativeObjectReference.As(in typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).GUID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iScrollSnapPointsInfoObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).GUID), null);
             return _iScrollSnapPointsInfoObjectReference;
         }
 
