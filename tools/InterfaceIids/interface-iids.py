@@ -36,7 +36,7 @@ for root in ("001_ABI/src", ROOT):
 
 with open(OUT, "w") as f:
     f.write("// Stand-in for the IID table that the files name as ABI.InterfaceIIDs (made per app by the build tool): the GUID that a file gives the interface of that name, else that of an interface of that name declared at run time, else a GUID derived from the interface's runtime name.\n")
-    f.write("namespace ABI\n{\n    internal static class InterfaceIIDs\n    {\n")
+    f.write("namespace ABI\n{\n    internal static partial class InterfaceIIDs\n    {\n")
     for name in names:
         value = f"new(\"{given[name]}\")" if name in given else f"Get(\"{name.replace('_', '.')}\")"
         f.write(f"        internal static readonly global::System.Guid IID_{name} = {value};\n")
