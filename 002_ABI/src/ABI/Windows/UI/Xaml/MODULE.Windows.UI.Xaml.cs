@@ -5,7 +5,6 @@ using System.Runtime.InteropServices.Marshalling;
 using System.Diagnostics.CodeAnalysis;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using WindowsRuntime.Xaml;
 using ComInterfaceEntry = System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry;
 namespace ABI.Windows.UI.Xaml
 {
@@ -153,6 +152,11 @@ namespace ABI.Windows.UI.Xaml
 {
     public static class DragEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.DragEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.DragEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.DragEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.DragEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.DragEventHandlerComWrappersCallback>(value);
@@ -476,6 +480,39 @@ namespace ABI.Windows.UI.Xaml
         public static unsafe global::Windows.UI.Xaml.ElementFactoryGetArgs ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.ElementFactoryGetArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.ElementFactoryGetArgsComWrappersCallback>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml
+{
+    /// <summary>The members of IElementFactoryGetArgsMethods that name a type declared in files left out of the build, kept in one of those files so that the class compiles as it stands until they come in.</summary>
+    internal static partial class IElementFactoryGetArgsMethods
+    {
+        public static unsafe global::Windows.UI.Xaml.UIElement Parent(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.UI.Xaml.UIElementMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe void Parent(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.UIElement value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __value = global::ABI.Windows.UI.Xaml.UIElementMarshaller.ConvertToUnmanaged(value);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[9])(thisPtr, __value.GetThisPtrUnsafe());
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
     }
 }

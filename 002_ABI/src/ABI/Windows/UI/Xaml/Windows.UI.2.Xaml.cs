@@ -16,6 +16,11 @@ namespace ABI.Windows.UI.Xaml
     /// </summary>
     public static class CreateDefaultValueCallbackMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.CreateDefaultValueCallback? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.CreateDefaultValueCallbackImpl.Vtable);
+        }
+
         /// <summary>
         /// Creates a <see cref="global::Windows.UI.Xaml.CreateDefaultValueCallback"/> from the given value.
         /// </summary>
@@ -85,6 +90,43 @@ namespace ABI.Windows.UI.Xaml
 
     static partial class CreateDefaultValueCallbackImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static CreateDefaultValueCallbackVftbl Vftbl;
+
+        static unsafe CreateDefaultValueCallbackImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Vftbl.Invoke = &Invoke;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct CreateDefaultValueCallbackVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> Invoke;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr, void** result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.CreateDefaultValueCallback>((ComInterfaceDispatch*)thisPtr).Invoke()).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
         public static unsafe IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -498,6 +540,11 @@ namespace ABI.Windows.UI.Xaml
     /// </summary>
     public static class DependencyPropertyChangedCallbackMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.DependencyPropertyChangedCallback? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.DependencyPropertyChangedCallbackImpl.Vtable);
+        }
+
         /// <summary>
         /// Creates a <see cref="global::Windows.UI.Xaml.DependencyPropertyChangedCallback"/> from the given value.
         /// </summary>
@@ -738,6 +785,11 @@ namespace ABI.Windows.UI.Xaml
     /// </summary>
     public static class DependencyPropertyChangedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.DependencyPropertyChangedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.DependencyPropertyChangedEventHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Creates a <see cref="global::Windows.UI.Xaml.DependencyPropertyChangedEventHandler"/> from the given value.
         /// </summary>

@@ -6,6 +6,21 @@ using WindowsRuntime.InteropServices.Marshalling;
 
 namespace ABI.Windows.UI.Xaml.Automation
 {
+    public static class AutomationAnnotationMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Automation.AutomationAnnotation value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+
+        public static unsafe global::Windows.UI.Xaml.Automation.AutomationAnnotation ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Automation.AutomationAnnotation)WindowsRuntimeObjectMarshaller.ConvertToManaged<AutomationAnnotationComWrappersCallback>(value);
+    }
+
+    internal sealed class AutomationAnnotationComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class AutomationAnnotationComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
     internal static class AutomationFlowDirectionsReferenceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute]
@@ -463,5 +478,29 @@ namespace ABI.Windows.UI.Xaml.Automation
     public static class DockPositionMarshaller
     {
         public static unsafe global::System.Nullable<global::Windows.UI.Xaml.Automation.DockPosition> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Automation.DockPosition>(value);
+    }
+}
+
+namespace ABI
+{
+    internal static partial class InterfaceIIDs
+    {
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.AutomationFlowDirections&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_AutomationFlowDirectionsReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.AutomationFlowDirections));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.AutomationOutlineStyles&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_AutomationOutlineStylesReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.AutomationOutlineStyles));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.AutomationStyleId&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_AutomationStyleIdReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.AutomationStyleId));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.AutomationTextDecorationLineStyle&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_AutomationTextDecorationLineStyleReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.AutomationTextDecorationLineStyle));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.AutomationTextEditChangeType&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_AutomationTextEditChangeTypeReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.AutomationTextEditChangeType));
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Automation.DockPosition&gt;</c>, which the interface entries of the boxed value name.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_DockPositionReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Xaml.Automation.DockPosition));
     }
 }

@@ -11,17 +11,15 @@ using global::Windows.UI.Xaml.Controls;
 namespace ABI.Windows.UI.Xaml.Controls;
 
 /// <summary>
-/// Defines the COM wrappers callback for 'Windows.UI.Xaml.Controls.DragItemsStartingEventArgs'.
-/// </summary>
-internal sealed class DragItemsStartingEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
-{
-}
-
-/// <summary>
 /// Marshaller stub for the managed type with native type 'Windows.UI.Xaml.Controls.DragItemsStartingEventHandler'.
 /// </summary>
 public static class DragItemsStartingEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.DragItemsStartingEventHandler value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.DragItemsStartingEventHandlerImpl.Vtable);
+    }
+
     /// <summary>
     /// Convert a native value to a managed value.
     /// </summary>

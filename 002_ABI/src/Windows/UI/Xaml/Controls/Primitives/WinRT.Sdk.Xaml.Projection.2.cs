@@ -35,4 +35,10 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IItemsChangedEventArgsMethods.Position(_objRef_Windows_UI_Xaml_Controls_Primitives_IItemsChangedEventArgs);
         }
     }
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::System.Runtime.InteropServices.GuidAttribute("3B562925-08E1-5E18-9041-CB71D6C7D7D6")]
+    internal interface IItemsChangedEventArgs
+    {
+    }
 }
