@@ -106,6 +106,13 @@ notifier.Terminate();
 WindowsRuntime.Host.Signals.Set("jobs-ready");
 Console.WriteLine($"  signals: jobs-ready, jobs-other, jobs-ready after Terminate: the handler ran {signalled} time(s)");
 
+Console.WriteLine("Job 12, deriving from a XAML class: a C# class derived from Windows.UI.Xaml.Controls.Control, measured by the host's layout");
+Badge badge = new("jobs");
+(float width, float height) = WindowsRuntime.Host.Layout.Measure(badge, 100, 30);
+Console.WriteLine($"  Measure(badge \"jobs\", 100 x 30) = {width} x {height}: OnApplyTemplate ran {badge.TemplatesApplied} time(s), MeasureOverride was offered {badge.Offered.Width} x {badge.Offered.Height}");
+(width, height) = WindowsRuntime.Host.Layout.Measure(badge, 20, 30);
+Console.WriteLine($"  Measure again in 20 x 30 = {width} x {height}, no larger than offered; OnApplyTemplate ran {badge.TemplatesApplied} time(s) in all");
+
 Console.WriteLine("Job 13, window-handle helpers: DataTransferManagerExtensions, PrintManagerExtensions");
 nint window = WindowsRuntime.Host.AppWindows.Open();
 Windows.ApplicationModel.DataTransfer.DataTransferManagerExtensions.ShowShareUIForWindow(window);
@@ -151,4 +158,24 @@ internal sealed class HalvesRounder : Windows.Globalization.NumberFormatting.INu
     public float RoundSingle(float value) => MathF.Round(value * 2) / 2;
 
     public double RoundDouble(double value) => Math.Round(value * 2) / 2;
+}
+
+/// <summary>A control written in C#: the host's layout calls its overrides; it wants ten units of width a character.</summary>
+internal sealed class Badge(string text) : Windows.UI.Xaml.Controls.Control
+{
+    public int TemplatesApplied { get; private set; }
+
+    public Windows.Foundation.Size Offered { get; private set; }
+
+    protected override void OnApplyTemplate()
+    {
+        TemplatesApplied++;
+        base.OnApplyTemplate();
+    }
+
+    protected override Windows.Foundation.Size MeasureOverride(Windows.Foundation.Size availableSize)
+    {
+        Offered = availableSize;
+        return new Windows.Foundation.Size(text.Length * 10, 20);
+    }
 }

@@ -174,6 +174,17 @@ public class JobTests
     }
 
     [Fact]
+    public void Job12_DeriveFromXamlClass_Control()
+    {
+        Badge badge = new("jobs");
+
+        Assert.Equal((40f, 20f), Layout.Measure(badge, 100, 30));
+        Assert.Equal(new Size(100, 30), badge.Offered);
+        Assert.Equal((20f, 20f), Layout.Measure(badge, 20, 30));
+        Assert.Equal(1, badge.TemplatesApplied);
+    }
+
+    [Fact]
     public void Job13_WindowHandle_ShareAndPrintUIForWindow()
     {
         nint window = AppWindows.Open();
@@ -200,5 +211,24 @@ public class JobTests
         public float RoundSingle(float value) => MathF.Round(value * 2) / 2;
 
         public double RoundDouble(double value) => Math.Round(value * 2) / 2;
+    }
+
+    private sealed class Badge(string text) : Windows.UI.Xaml.Controls.Control
+    {
+        public int TemplatesApplied { get; private set; }
+
+        public Size Offered { get; private set; }
+
+        protected override void OnApplyTemplate()
+        {
+            TemplatesApplied++;
+            base.OnApplyTemplate();
+        }
+
+        protected override Size MeasureOverride(Size availableSize)
+        {
+            Offered = availableSize;
+            return new Size(text.Length * 10, 20);
+        }
     }
 }

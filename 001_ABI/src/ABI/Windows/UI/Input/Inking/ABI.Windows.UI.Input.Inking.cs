@@ -37,6 +37,53 @@ namespace ABI.Windows.UI.Input.Inking
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name="CreateMarshaler2")]
         internal static extern WindowsRuntimeObjectReferenceValue RecognitionResultsToAbi([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-UI-Input-Inking-InkRecognitionResult>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.InkRecognitionResult> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IInkStrokeContainerVftbl Vftbl;
+
+        static unsafe IInkStrokeContainerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_BoundingRect_0 = &Do_Abi_get_BoundingRect_0;
+            Vftbl.AddStroke_1 = &Do_Abi_AddStroke_1;
+            Vftbl.DeleteSelected_2 = &Do_Abi_DeleteSelected_2;
+            Vftbl.MoveSelected_3 = &Do_Abi_MoveSelected_3;
+            Vftbl.SelectWithPolyLine_4 = &Do_Abi_SelectWithPolyLine_4;
+            Vftbl.SelectWithLine_5 = &Do_Abi_SelectWithLine_5;
+            Vftbl.CopySelectedToClipboard_6 = &Do_Abi_CopySelectedToClipboard_6;
+            Vftbl.PasteFromClipboard_7 = &Do_Abi_PasteFromClipboard_7;
+            Vftbl.CanPasteFromClipboard_8 = &Do_Abi_CanPasteFromClipboard_8;
+            Vftbl.LoadAsync_9 = &Do_Abi_LoadAsync_9;
+            Vftbl.SaveAsync_10 = &Do_Abi_SaveAsync_10;
+            Vftbl.UpdateRecognitionResults_11 = &Do_Abi_UpdateRecognitionResults_11;
+            Vftbl.GetStrokes_12 = &Do_Abi_GetStrokes_12;
+            Vftbl.GetRecognitionResults_13 = &Do_Abi_GetRecognitionResults_13;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IInkStrokeContainerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Rect*, int> get_BoundingRect_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> AddStroke_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Rect*, int> DeleteSelected_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point, global::Windows.Foundation.Rect*, int> MoveSelected_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.Foundation.Rect*, int> SelectWithPolyLine_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point, global::Windows.Foundation.Point, global::Windows.Foundation.Rect*, int> SelectWithLine_5;
+            public delegate* unmanaged[MemberFunction]<void*, int> CopySelectedToClipboard_6;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point, global::Windows.Foundation.Rect*, int> PasteFromClipboard_7;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> CanPasteFromClipboard_8;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> LoadAsync_9;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> SaveAsync_10;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> UpdateRecognitionResults_11;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetStrokes_12;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRecognitionResults_13;
+        }
+
 
         public unsafe static nint Vtable
         {
@@ -45,12 +92,162 @@ namespace ABI.Windows.UI.Input.Inking
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_BoundingRect_0(void* thisPtr, global::Windows.Foundation.Rect* result)
+        {
+            *result = default;
+            try
+            {
+                *result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).BoundingRect;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_DeleteSelected_2(void* thisPtr, global::Windows.Foundation.Rect* result)
+        {
+            *result = default;
+            try
+            {
+                *result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).DeleteSelected();
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_MoveSelected_3(void* thisPtr, global::Windows.Foundation.Point translation, global::Windows.Foundation.Rect* result)
+        {
+            *result = default;
+            try
+            {
+                *result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).MoveSelected(translation);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_SelectWithPolyLine_4(void* thisPtr, void* polyline, global::Windows.Foundation.Rect* result)
+        {
+            *result = default;
+            try
+            {
+                *result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).SelectWithPolyLine(global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::System.Collections.Generic.IEnumerable<global::Windows.Foundation.Point>>.ConvertToManaged(polyline));
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_SelectWithLine_5(void* thisPtr, global::Windows.Foundation.Point from, global::Windows.Foundation.Point to, global::Windows.Foundation.Rect* result)
+        {
+            *result = default;
+            try
+            {
+                *result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).SelectWithLine(from, to);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_PasteFromClipboard_7(void* thisPtr, global::Windows.Foundation.Point position, global::Windows.Foundation.Rect* result)
+        {
+            *result = default;
+            try
+            {
+                *result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).PasteFromClipboard(position);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_LoadAsync_9(void* thisPtr, void* inputStream, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.IAsyncActionWithProgress<ulong>>.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).LoadAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IInputStream>.ConvertToManaged(inputStream))).DetachThisPtrUnsafe();
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_SaveAsync_10(void* thisPtr, void* outputStream, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.IAsyncOperationWithProgress<uint, uint>>.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).SaveAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IOutputStream>.ConvertToManaged(outputStream))).DetachThisPtrUnsafe();
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetStrokes_12(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.InkStroke>>.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).GetStrokes()).DetachThisPtrUnsafe();
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetRecognitionResults_13(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.InkRecognitionResult>>.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).GetRecognitionResults()).DetachThisPtrUnsafe();
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         private static unsafe int Do_Abi_AddStroke_1(void* thisPtr, void* stroke)
         {
             try
             {
                 ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).AddStroke(InkStrokeMarshaller.ConvertToManaged(stroke));
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -64,7 +261,7 @@ namespace ABI.Windows.UI.Input.Inking
             try
             {
                 ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).CopySelectedToClipboard();
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -81,7 +278,7 @@ namespace ABI.Windows.UI.Input.Inking
             {
                 __canPaste = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).CanPasteFromClipboard();
                 *canPaste = __canPaste;
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -95,7 +292,7 @@ namespace ABI.Windows.UI.Input.Inking
             try
             {
                 ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkStrokeContainer>((ComWrappers.ComInterfaceDispatch*)thisPtr).UpdateRecognitionResults(RecognitionResultsFromAbi(null, recognitionResults));
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -337,13 +534,13 @@ namespace ABI.Windows.UI.Input.Inking
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
                 var __this = (global::Windows.UI.Input.Inking.InkDrawingAttributesKind)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(global::Windows.UI.Input.Inking.InkDrawingAttributesKind*)result = __this;
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -479,13 +676,13 @@ namespace ABI.Windows.UI.Input.Inking
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
                 var __this = (global::Windows.UI.Input.Inking.InkHighContrastAdjustment)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(global::Windows.UI.Input.Inking.InkHighContrastAdjustment*)result = __this;
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
