@@ -12,6 +12,8 @@ public sealed partial class AutomationConnection :
     {
     }
 
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_UIAutomation_IAutomationConnection => NativeObjectReference;
+
     public string AppUserModelId => global::ABI.Windows.UI.UIAutomation.IAutomationConnectionMethods.AppUserModelId(_objRef_Windows_UI_UIAutomation_IAutomationConnection);
     public string ExecutableFileName => global::ABI.Windows.UI.UIAutomation.IAutomationConnectionMethods.ExecutableFileName(_objRef_Windows_UI_UIAutomation_IAutomationConnection);
     public bool IsRemoteSystem => global::ABI.Windows.UI.UIAutomation.IAutomationConnectionMethods.IsRemoteSystem(_objRef_Windows_UI_UIAutomation_IAutomationConnection);}

@@ -12,4 +12,6 @@ public sealed partial class AutomationConnectionBoundObject :
     {
     }
 
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_UIAutomation_IAutomationConnectionBoundObject => NativeObjectReference;
+
     public global::Windows.UI.UIAutomation.AutomationConnection Connection => global::ABI.Windows.UI.UIAutomation.IAutomationConnectionBoundObjectMethods.Connection(_objRef_Windows_UI_UIAutomation_IAutomationConnectionBoundObject);}

@@ -12,6 +12,8 @@ public sealed partial class AutomationElement :
     {
     }
 
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_UIAutomation_IAutomationElement => NativeObjectReference;
+
     public string AppUserModelId => global::ABI.Windows.UI.UIAutomation.IAutomationElementMethods.AppUserModelId(_objRef_Windows_UI_UIAutomation_IAutomationElement);
     public string ExecutableFileName => global::ABI.Windows.UI.UIAutomation.IAutomationElementMethods.ExecutableFileName(_objRef_Windows_UI_UIAutomation_IAutomationElement);
     public bool IsRemoteSystem => global::ABI.Windows.UI.UIAutomation.IAutomationElementMethods.IsRemoteSystem(_objRef_Windows_UI_UIAutomation_IAutomationElement);}
