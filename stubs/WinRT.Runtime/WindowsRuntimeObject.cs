@@ -110,7 +110,7 @@ public abstract unsafe class WindowsRuntimeObject : ICustomQueryInterface
     /// </summary>
     internal WindowsRuntimeObjectReference GetObjectReferenceForType(Type interfaceType)
     {
-        Guid iid = interfaceType.IsConstructedGenericType ? WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetGenericInstantiationIID(interfaceType) : interfaceType.GUID;
+        Guid iid = WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetQueryIID(interfaceType);
         ConcurrentDictionary<Guid, WindowsRuntimeObjectReference> interfaces = _interfaces ?? System.Threading.Interlocked.CompareExchange(ref _interfaces, new(), null) ?? _interfaces;
         return interfaces.GetOrAdd(iid, static (id, self) => (self.InnerObjectReference is { } inner && self.IsOverridableInterface(in id) ? inner : self.NativeObjectReference).As(in id), this);
     }

@@ -349,7 +349,7 @@ internal sealed class NativeInspectable : WindowsRuntimeObject, IDynamicInterfac
     bool IDynamicInterfaceCastable.IsInterfaceImplemented(RuntimeTypeHandle interfaceType, bool throwIfNotImplemented)
     {
         Type type = Type.GetTypeFromHandle(interfaceType);
-        if (ProjectedTypes.GetDynamicInterfaceImplementation(type) is not null && NativeObjectReference.TryAs(type.IsConstructedGenericType ? WindowsRuntimeTypeSignature.GetGenericInstantiationIID(type) : type.GUID, out WindowsRuntimeObjectReference reference))
+        if (ProjectedTypes.GetDynamicInterfaceImplementation(type) is not null && NativeObjectReference.TryAs(WindowsRuntimeTypeSignature.GetQueryIID(type), out WindowsRuntimeObjectReference reference))
         {
             reference.Dispose();
             return true;

@@ -32,6 +32,10 @@ internal static class WindowsRuntimeTypeSignature
     public static Guid GetGenericInstantiationIID(Type constructedType)
         => GenericInstantiationIids.GetOrAdd(constructedType, static t => CreateIID(GetSignature(t)));
 
+    /// <summary>Gets the IID to query a native object for an interface type: a constructed generic's parameterized IID, else the type's GUID.</summary>
+    public static Guid GetQueryIID(Type interfaceType)
+        => interfaceType.IsConstructedGenericType ? GetGenericInstantiationIID(interfaceType) : interfaceType.GUID;
+
     /// <summary>Gets the IID of <c>IReferenceArray&lt;T&gt;</c> for an element type.</summary>
     public static Guid GetReferenceArrayIID(Type elementType)
         => CreateIID($"pinterface({{{PIID_IReferenceArray:D}}};{GetSignature(elementType)})");
