@@ -113,7 +113,7 @@ Console.WriteLine($"  Measure(badge \"jobs\", 100 x 30) = {width} x {height}: On
 (width, height) = WindowsRuntime.Host.Layout.Measure(badge, 20, 30);
 Console.WriteLine($"  Measure again in 20 x 30 = {width} x {height}, no larger than offered; OnApplyTemplate ran {badge.TemplatesApplied} time(s) in all");
 
-Console.WriteLine("Job 13, window-handle helpers: DataTransferManagerExtensions, PrintManagerExtensions");
+Console.WriteLine("Job 13, window-handle helpers: DataTransferManagerExtensions, PrintManagerExtensions, UserConsentVerifierExtensions, WebAuthenticationCoreManagerExtensions");
 nint window = WindowsRuntime.Host.AppWindows.Open();
 Windows.ApplicationModel.DataTransfer.DataTransferManagerExtensions.ShowShareUIForWindow(window);
 WindowsRuntime.Host.AppWindows.Answer(window, 1);
@@ -124,6 +124,22 @@ while (printed.Status == Windows.Foundation.AsyncStatus.Started)
 }
 
 Console.WriteLine($"  ShowPrintUIForWindowAsync, the user printed: {printed.Status}, result {printed.GetResults()}");
+Windows.Foundation.IAsyncOperation<Windows.Security.Credentials.UI.UserConsentVerificationResult> verified = Windows.Security.Credentials.UI.UserConsentVerifierExtensions.RequestVerificationForWindowAsync(window, "Run the jobs?");
+while (verified.Status == Windows.Foundation.AsyncStatus.Started)
+{
+    System.Threading.Thread.Sleep(10);
+}
+
+Console.WriteLine($"  RequestVerificationForWindowAsync, no answer from the user: {verified.GetResults()}");
+Windows.Security.Authentication.Web.Core.WebTokenRequest tokenRequest = new(new Windows.Security.Credentials.WebAccountProvider("jobs-provider", "Jobs", null), "jobs.read", "jobs-client");
+WindowsRuntime.Host.AppWindows.Answer(window, 3);
+Windows.Foundation.IAsyncOperation<Windows.Security.Authentication.Web.Core.WebTokenRequestResult> token = Windows.Security.Authentication.Web.Core.WebAuthenticationCoreManagerExtensions.RequestTokenForWindowAsync(window, tokenRequest);
+while (token.Status == Windows.Foundation.AsyncStatus.Started)
+{
+    System.Threading.Thread.Sleep(10);
+}
+
+Console.WriteLine($"  RequestTokenForWindowAsync, the user's answer 3: ResponseStatus = {token.GetResults().ResponseStatus}");
 Console.WriteLine($"  the dialogs shown over window 0x{window:X}: [{string.Join(", ", WindowsRuntime.Host.AppWindows.Requests(window))}]");
 WindowsRuntime.Host.AppWindows.Close(window);
 try

@@ -185,7 +185,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job13_WindowHandle_ShareAndPrintUIForWindow()
+    public void Job13_WindowHandle_DialogsForWindow()
     {
         nint window = AppWindows.Open();
 
@@ -194,8 +194,17 @@ public class JobTests
         IAsyncOperation<bool> printed = Windows.Graphics.Printing.PrintManagerExtensions.ShowPrintUIForWindowAsync(window);
         SpinWait.SpinUntil(() => printed.Status != AsyncStatus.Started, TimeSpan.FromSeconds(10));
 
+        AppWindows.Answer(window, 0);
+        IAsyncOperation<Windows.Security.Credentials.UI.UserConsentVerificationResult> verified = Windows.Security.Credentials.UI.UserConsentVerifierExtensions.RequestVerificationForWindowAsync(window, "Run?");
+        SpinWait.SpinUntil(() => verified.Status != AsyncStatus.Started, TimeSpan.FromSeconds(10));
+        Windows.Security.Authentication.Web.Core.WebTokenRequest request = new(new Windows.Security.Credentials.WebAccountProvider("p", "P", null), "read", "client");
+        IAsyncOperation<Windows.Security.Authentication.Web.Core.WebTokenRequestResult> token = Windows.Security.Authentication.Web.Core.WebAuthenticationCoreManagerExtensions.RequestTokenForWindowAsync(window, request);
+        SpinWait.SpinUntil(() => token.Status != AsyncStatus.Started, TimeSpan.FromSeconds(10));
+
         Assert.True(printed.GetResults());
-        Assert.Equal(["share", "print"], AppWindows.Requests(window));
+        Assert.Equal(Windows.Security.Credentials.UI.UserConsentVerificationResult.Verified, verified.GetResults());
+        Assert.Equal(Windows.Security.Authentication.Web.Core.WebTokenRequestStatus.UserCancel, token.GetResults().ResponseStatus);
+        Assert.Equal(["share", "print", "verify: Run?", "token: p, read"], AppWindows.Requests(window));
     }
 
     private sealed class HalvesRounder : INumberRounder

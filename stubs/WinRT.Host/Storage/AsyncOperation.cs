@@ -1,4 +1,4 @@
-// Part of the host stand-in: an asynchronous operation (IAsyncOperation<uint>, <bool> or of a 32-bit enum, IAsyncInfo) that runs on the thread pool.
+// Part of the host stand-in: an asynchronous operation (IAsyncOperation<uint>, <bool>, of a 32-bit enum or of a runtime class, IAsyncInfo) that runs on the thread pool.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -49,11 +49,17 @@ internal sealed unsafe class AsyncOperation : HostObject
         new(IID_IAsyncInfo, AsyncInfoVtable),
     ];
 
+    private static readonly nint ObjectOperationVtable = Vtable(
+        (nint)(delegate* unmanaged[MemberFunction]<void*, void*, int>)&SetCompleted,
+        (nint)(delegate* unmanaged[MemberFunction]<void*, void**, int>)&GetCompleted,
+        (nint)(delegate* unmanaged[MemberFunction]<void*, void**, int>)&GetResultsObject);
+
     private static int nextId;
 
     private readonly uint id = (uint)Interlocked.Increment(ref nextId);
     private int status;
     private uint result;
+    private HostObject resultObject;
     private int errorCode;
     private string errorMessage;
     private nint handler;
@@ -77,6 +83,17 @@ internal sealed unsafe class AsyncOperation : HostObject
     /// <summary>Starts an IAsyncOperation of a 32-bit enum (<paramref name="iid"/> is its IID) whose result the work computes on a thread-pool thread.</summary>
     public static nint StartInt32(string className, Guid iid, Func<int> work)
         => Start(new AsyncOperation(className, [new(iid, UInt32OperationVtable), new(IID_IAsyncInfo, AsyncInfoVtable)]), () => (uint)work());
+
+    /// <summary>Starts an IAsyncOperation of a runtime class (<paramref name="iid"/> is its IID) whose result object the work makes on a thread-pool thread.</summary>
+    public static nint StartObject(string className, Guid iid, Func<HostObject> work)
+    {
+        AsyncOperation operation = new(className, [new(iid, ObjectOperationVtable), new(IID_IAsyncInfo, AsyncInfoVtable)]);
+        return Start(operation, () =>
+        {
+            operation.resultObject = work();
+            return 0;
+        });
+    }
 
     private static nint Start(AsyncOperation operation, Func<uint> work)
     {
@@ -241,6 +258,21 @@ internal sealed unsafe class AsyncOperation : HostObject
         {
             *results = (byte)FromThis<AsyncOperation>(thisPtr).TakeResults();
             return 0;
+        }
+        catch (Exception exception)
+        {
+            return Fail(exception);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static int GetResultsObject(void* thisPtr, void** results)
+    {
+        try
+        {
+            AsyncOperation operation = FromThis<AsyncOperation>(thisPtr);
+            operation.TakeResults();
+            return Return(operation.resultObject, results);
         }
         catch (Exception exception)
         {

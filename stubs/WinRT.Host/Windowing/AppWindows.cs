@@ -1,9 +1,10 @@
 // Part of the host stand-in: the app's windows, and the factories that show a system dialog over a window
-// handle (the share UI, the consent verifier, the print UI), each recording the request on its window.
+// handle (the share UI, the consent verifier, the print UI, a web token request), each recording the request on its window.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using WindowsRuntime.Host.Security;
 using WindowsRuntime.Host.Storage;
 using WindowsRuntime.Host.Windowing;
 
@@ -20,12 +21,13 @@ namespace WindowsRuntime.Host
 
         /// <summary>
         /// Queues the user's answer to the next dialog shown over a window: for the consent verifier a
-        /// UserConsentVerificationResult (Verified 0 ... Canceled 6), for the print UI 1 (printed) or 0 (canceled).
+        /// UserConsentVerificationResult (Verified 0 ... Canceled 6), for the print UI 1 (printed) or 0 (canceled), for a
+        /// web token request a WebTokenRequestStatus (Success 0, UserCancel 1 ... ProviderError 5; no token is issued).
         /// A dialog without an answer is canceled by the user.
         /// </summary>
         public static void Answer(nint window, int answer) => AppWindow.Get(window).Answer(answer);
 
-        /// <summary>Gets the dialogs shown over a window, in order: "share", "print", "verify: " and the message.</summary>
+        /// <summary>Gets the dialogs shown over a window, in order: "share", "print", "verify: " and the message, "token: " and the provider's ID and scope.</summary>
         public static string[] Requests(nint window) => AppWindow.Get(window).GetRequests();
     }
 }
@@ -39,6 +41,8 @@ namespace WindowsRuntime.Host.Windowing
         public const int E_INVALID_WINDOW_HANDLE = unchecked((int)0x80070578);
 
         public const int Canceled = 6;
+
+        public const int UserCancel = 1;
 
         private static readonly Dictionary<nint, AppWindow> OpenWindows = [];
         private static nint nextHandle = 0x10010;
@@ -102,16 +106,20 @@ namespace WindowsRuntime.Host.Windowing
     /// The factories of the classes that take a window handle, each with its interop interface: DataTransferManager
     /// (IDataTransferManagerInterop, derived from IUnknown: GetForWindow 3, ShowShareUIForWindow 4), UserConsentVerifier
     /// (IUserConsentVerifierInterop: RequestVerificationForWindowAsync 6) and PrintManager (IPrintManagerInterop:
-    /// GetForWindow 6, ShowPrintUIForWindowAsync 7). GetForWindow is not kept (E_NOTIMPL).
+    /// GetForWindow 6, ShowPrintUIForWindowAsync 7) and WebAuthenticationCoreManager (IWebAuthenticationCoreManagerInterop:
+    /// RequestTokenForWindowAsync 6). GetForWindow is not kept (E_NOTIMPL).
     /// </summary>
     internal static unsafe class WindowInterop
     {
         private static readonly Guid IID_IDataTransferManagerInterop = new("3A3DCD6C-3EAB-43DC-BCDE-45671CE800C8");
         private static readonly Guid IID_IUserConsentVerifierInterop = new("39E050C3-4E74-441A-8DC0-B81104DF949C");
         private static readonly Guid IID_IPrintManagerInterop = new("C5435A42-8D43-4E7B-A68A-EF311E392087");
+        private static readonly Guid IID_IWebAuthenticationCoreManagerInterop = new("F4B8E804-811E-4436-B69C-44CB67B72084");
         private static readonly Guid IID_IAsyncOperation_Boolean = ParameterizedInterfaceIds.GetIid("pinterface({9fc2b0bb-e446-44e2-aa61-9cab8f636af2};b1)");
         private static readonly Guid IID_IAsyncOperation_UserConsentVerificationResult = ParameterizedInterfaceIds.GetIid(
             "pinterface({9fc2b0bb-e446-44e2-aa61-9cab8f636af2};enum(Windows.Security.Credentials.UI.UserConsentVerificationResult;i4))");
+        private static readonly Guid IID_IAsyncOperation_WebTokenRequestResult = ParameterizedInterfaceIds.GetIid(
+            "pinterface({9fc2b0bb-e446-44e2-aa61-9cab8f636af2};rc(Windows.Security.Authentication.Web.Core.WebTokenRequestResult;{c12a8305-d1f8-4483-8d54-38fe292784ff}))");
 
         [ModuleInitializer]
         internal static void Register()
@@ -124,6 +132,8 @@ namespace WindowsRuntime.Host.Windowing
             HostActivationFactory.Register("Windows.Graphics.Printing.PrintManager", null, new HostInterface(IID_IPrintManagerInterop, HostObject.Vtable(
                 (nint)(delegate* unmanaged[MemberFunction]<void*, nint, Guid*, void**, int>)&GetForWindow,
                 (nint)(delegate* unmanaged[MemberFunction]<void*, nint, Guid*, void**, int>)&ShowPrintUIForWindowAsync)));
+            HostActivationFactory.Register("Windows.Security.Authentication.Web.Core.WebAuthenticationCoreManager", null, new HostInterface(IID_IWebAuthenticationCoreManagerInterop, HostObject.Vtable(
+                (nint)(delegate* unmanaged[MemberFunction]<void*, nint, void*, Guid*, void**, int>)&RequestTokenForWindowAsync)));
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
@@ -165,6 +175,33 @@ namespace WindowsRuntime.Host.Windowing
 
                 int result = AppWindow.Show(appWindow, "verify: " + StringHandles.GetString(message), AppWindow.Canceled);
                 *operation = (void*)AsyncOperation.StartInt32("Windows.Foundation.IAsyncOperation`1<Windows.Security.Credentials.UI.UserConsentVerificationResult>", *riid, () => result);
+                return HostObject.S_OK;
+            }
+            catch (Exception exception)
+            {
+                return HostObject.Fail(exception);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int RequestTokenForWindowAsync(void* thisPtr, nint appWindow, void* request, Guid* riid, void** operation)
+        {
+            *operation = null;
+            try
+            {
+                if (*riid != IID_IAsyncOperation_WebTokenRequestResult)
+                {
+                    return HostObject.Fail(HostObject.E_NOINTERFACE, "The token request is an IAsyncOperation<WebTokenRequestResult>.");
+                }
+
+                WebTokenRequest tokenRequest = HostObject.FromPointer<WebTokenRequest>(request);
+                if (tokenRequest is null)
+                {
+                    return HostObject.Fail(HostObject.E_INVALIDARG, "A token request over a window needs a WebTokenRequest.");
+                }
+
+                int status = AppWindow.Show(appWindow, $"token: {tokenRequest.Provider.Id}, {tokenRequest.Scope}", AppWindow.UserCancel);
+                *operation = (void*)AsyncOperation.StartObject("Windows.Foundation.IAsyncOperation`1<Windows.Security.Authentication.Web.Core.WebTokenRequestResult>", *riid, () => new WebTokenRequestResult(status));
                 return HostObject.S_OK;
             }
             catch (Exception exception)
