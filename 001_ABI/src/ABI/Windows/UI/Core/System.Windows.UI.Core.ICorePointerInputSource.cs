@@ -41,6 +41,65 @@ namespace ABI.Windows.UI.Core
 
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs> ToPointerWheelChangedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICorePointerInputSourceVftbl Vftbl;
+
+        static unsafe ICorePointerInputSourceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.ReleasePointerCapture_0 = &Do_Abi_ReleasePointerCapture_0;
+            Vftbl.SetPointerCapture_1 = &Do_Abi_SetPointerCapture_1;
+            Vftbl.get_HasCapture_2 = &Do_Abi_get_HasCapture_2;
+            Vftbl.get_PointerPosition_3 = &Do_Abi_get_PointerPosition_3;
+            Vftbl.get_PointerCursor_4 = &Do_Abi_get_PointerCursor_4;
+            Vftbl.put_PointerCursor_5 = &Do_Abi_put_PointerCursor_5;
+            Vftbl.add_PointerCaptureLost_6 = &Do_Abi_add_PointerCaptureLost_6;
+            Vftbl.remove_PointerCaptureLost_7 = &Do_Abi_remove_PointerCaptureLost_7;
+            Vftbl.add_PointerEntered_8 = &Do_Abi_add_PointerEntered_8;
+            Vftbl.remove_PointerEntered_9 = &Do_Abi_remove_PointerEntered_9;
+            Vftbl.add_PointerExited_10 = &Do_Abi_add_PointerExited_10;
+            Vftbl.remove_PointerExited_11 = &Do_Abi_remove_PointerExited_11;
+            Vftbl.add_PointerMoved_12 = &Do_Abi_add_PointerMoved_12;
+            Vftbl.remove_PointerMoved_13 = &Do_Abi_remove_PointerMoved_13;
+            Vftbl.add_PointerPressed_14 = &Do_Abi_add_PointerPressed_14;
+            Vftbl.remove_PointerPressed_15 = &Do_Abi_remove_PointerPressed_15;
+            Vftbl.add_PointerReleased_16 = &Do_Abi_add_PointerReleased_16;
+            Vftbl.remove_PointerReleased_17 = &Do_Abi_remove_PointerReleased_17;
+            Vftbl.add_PointerWheelChanged_18 = &Do_Abi_add_PointerWheelChanged_18;
+            Vftbl.remove_PointerWheelChanged_19 = &Do_Abi_remove_PointerWheelChanged_19;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICorePointerInputSourceVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int> ReleasePointerCapture_0;
+            public delegate* unmanaged[MemberFunction]<void*, int> SetPointerCapture_1;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_HasCapture_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point*, int> get_PointerPosition_3;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_PointerCursor_4;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_PointerCursor_5;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_PointerCaptureLost_6;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_PointerCaptureLost_7;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_PointerEntered_8;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_PointerEntered_9;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_PointerExited_10;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_PointerExited_11;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_PointerMoved_12;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_PointerMoved_13;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_PointerPressed_14;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_PointerPressed_15;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_PointerReleased_16;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_PointerReleased_17;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_PointerWheelChanged_18;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_PointerWheelChanged_19;
+        }
+
 
         public static nint Vtable
         {
@@ -95,6 +154,40 @@ namespace ABI.Windows.UI.Core
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_get_PointerPosition_3(void* thisPtr, global::Windows.Foundation.Point* value)
+        {
+            var __retval = default(global::Windows.Foundation.Point);
+            *value = default;
+            try
+            {
+                __retval = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Core.ICorePointerInputSource>((ComWrappers.ComInterfaceDispatch*)thisPtr).PointerPosition;
+                *value = __retval;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_get_PointerCursor_4(void* thisPtr, void** value)
+        {
+            var __retval = default(global::Windows.UI.Core.CoreCursor);
+            *value = default;
+            try
+            {
+                __retval = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Core.ICorePointerInputSource>((ComWrappers.ComInterfaceDispatch*)thisPtr).PointerCursor;
+                *value = CoreCursorMarshaller.ConvertToUnmanaged(__retval).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
         private static int Do_Abi_put_PointerCursor_5(void* thisPtr, void* value)
         {
             try
@@ -113,6 +206,24 @@ namespace ABI.Windows.UI.Core
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref _pointerCaptureLostTable) ?? GetPointerCaptureLostTable();
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_add_PointerCaptureLost_6(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* cookie)
+        {
+            *cookie = default;
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Core.ICorePointerInputSource>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ToPointerCaptureLostHandler(null, handler);
+                *cookie = _PointerCaptureLost.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PointerCaptureLost += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
@@ -140,6 +251,24 @@ namespace ABI.Windows.UI.Core
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_add_PointerEntered_8(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* cookie)
+        {
+            *cookie = default;
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Core.ICorePointerInputSource>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ToPointerEnteredHandler(null, handler);
+                *cookie = _PointerEntered.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PointerEntered += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
         private static int Do_Abi_remove_PointerEntered_9(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken cookie)
         {
             try
@@ -161,6 +290,24 @@ namespace ABI.Windows.UI.Core
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref _pointerExitedTable) ?? GetPointerExitedTable();
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_add_PointerExited_10(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* cookie)
+        {
+            *cookie = default;
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Core.ICorePointerInputSource>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ToPointerExitedHandler(null, handler);
+                *cookie = _PointerExited.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PointerExited += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
@@ -188,6 +335,24 @@ namespace ABI.Windows.UI.Core
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_add_PointerMoved_12(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* cookie)
+        {
+            *cookie = default;
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Core.ICorePointerInputSource>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ToPointerMovedHandler(null, handler);
+                *cookie = _PointerMoved.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PointerMoved += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
         private static int Do_Abi_remove_PointerMoved_13(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken cookie)
         {
             try
@@ -209,6 +374,24 @@ namespace ABI.Windows.UI.Core
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref _pointerPressedTable) ?? GetPointerPressedTable();
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_add_PointerPressed_14(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* cookie)
+        {
+            *cookie = default;
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Core.ICorePointerInputSource>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ToPointerPressedHandler(null, handler);
+                *cookie = _PointerPressed.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PointerPressed += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
@@ -236,6 +419,24 @@ namespace ABI.Windows.UI.Core
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_add_PointerReleased_16(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* cookie)
+        {
+            *cookie = default;
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Core.ICorePointerInputSource>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ToPointerReleasedHandler(null, handler);
+                *cookie = _PointerReleased.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PointerReleased += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
         private static int Do_Abi_remove_PointerReleased_17(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken cookie)
         {
             try
@@ -257,6 +458,24 @@ namespace ABI.Windows.UI.Core
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref _pointerWheelChangedTable) ?? GetPointerWheelChangedTable();
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_add_PointerWheelChanged_18(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* cookie)
+        {
+            *cookie = default;
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Core.ICorePointerInputSource>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ToPointerWheelChangedHandler(null, handler);
+                *cookie = _PointerWheelChanged.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PointerWheelChanged += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]

@@ -54,6 +54,79 @@ namespace ABI.Windows.UI.Text
 
     public static partial class ITextDocumentImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ITextDocumentVftbl Vftbl;
+
+        static unsafe ITextDocumentImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_CaretType_0 = &Do_Abi_get_CaretType_0;
+            Vftbl.put_CaretType_1 = &Do_Abi_put_CaretType_1;
+            Vftbl.get_DefaultTabStop_2 = &Do_Abi_get_DefaultTabStop_2;
+            Vftbl.put_DefaultTabStop_3 = &Do_Abi_put_DefaultTabStop_3;
+            Vftbl.get_Selection_4 = &Do_Abi_get_Selection_4;
+            Vftbl.get_UndoLimit_5 = &Do_Abi_get_UndoLimit_5;
+            Vftbl.put_UndoLimit_6 = &Do_Abi_put_UndoLimit_6;
+            Vftbl.CanCopy_7 = &Do_Abi_CanCopy_7;
+            Vftbl.CanPaste_8 = &Do_Abi_CanPaste_8;
+            Vftbl.CanRedo_9 = &Do_Abi_CanRedo_9;
+            Vftbl.CanUndo_10 = &Do_Abi_CanUndo_10;
+            Vftbl.ApplyDisplayUpdates_11 = &Do_Abi_ApplyDisplayUpdates_11;
+            Vftbl.BatchDisplayUpdates_12 = &Do_Abi_BatchDisplayUpdates_12;
+            Vftbl.BeginUndoGroup_13 = &Do_Abi_BeginUndoGroup_13;
+            Vftbl.EndUndoGroup_14 = &Do_Abi_EndUndoGroup_14;
+            Vftbl.GetDefaultCharacterFormat_15 = &Do_Abi_GetDefaultCharacterFormat_15;
+            Vftbl.GetDefaultParagraphFormat_16 = &Do_Abi_GetDefaultParagraphFormat_16;
+            Vftbl.GetRange_17 = &Do_Abi_GetRange_17;
+            Vftbl.GetRangeFromPoint_18 = &Do_Abi_GetRangeFromPoint_18;
+            Vftbl.GetText_19 = &Do_Abi_GetText_19;
+            Vftbl.LoadFromStream_20 = &Do_Abi_LoadFromStream_20;
+            Vftbl.Redo_21 = &Do_Abi_Redo_21;
+            Vftbl.SaveToStream_22 = &Do_Abi_SaveToStream_22;
+            Vftbl.SetDefaultCharacterFormat_23 = &Do_Abi_SetDefaultCharacterFormat_23;
+            Vftbl.SetDefaultParagraphFormat_24 = &Do_Abi_SetDefaultParagraphFormat_24;
+            Vftbl.SetText_25 = &Do_Abi_SetText_25;
+            Vftbl.Undo_26 = &Do_Abi_Undo_26;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ITextDocumentVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Text.CaretType*, int> get_CaretType_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Text.CaretType, int> put_CaretType_1;
+            public delegate* unmanaged[MemberFunction]<void*, float*, int> get_DefaultTabStop_2;
+            public delegate* unmanaged[MemberFunction]<void*, float, int> put_DefaultTabStop_3;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Selection_4;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_UndoLimit_5;
+            public delegate* unmanaged[MemberFunction]<void*, uint, int> put_UndoLimit_6;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> CanCopy_7;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> CanPaste_8;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> CanRedo_9;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> CanUndo_10;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> ApplyDisplayUpdates_11;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> BatchDisplayUpdates_12;
+            public delegate* unmanaged[MemberFunction]<void*, int> BeginUndoGroup_13;
+            public delegate* unmanaged[MemberFunction]<void*, int> EndUndoGroup_14;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetDefaultCharacterFormat_15;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetDefaultParagraphFormat_16;
+            public delegate* unmanaged[MemberFunction]<void*, int, int, void**, int> GetRange_17;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point, global::Windows.UI.Text.PointOptions, void**, int> GetRangeFromPoint_18;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Text.TextGetOptions, void**, int> GetText_19;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Text.TextSetOptions, void*, int> LoadFromStream_20;
+            public delegate* unmanaged[MemberFunction]<void*, int> Redo_21;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Text.TextGetOptions, void*, int> SaveToStream_22;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> SetDefaultCharacterFormat_23;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> SetDefaultParagraphFormat_24;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Text.TextSetOptions, void*, int> SetText_25;
+            public delegate* unmanaged[MemberFunction]<void*, int> Undo_26;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -397,6 +470,114 @@ namespace ABI.Windows.UI.Text
                 var __this = ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextDocument>((ComInterfaceDispatch*)thisPtr);
                 __value = __this.UndoLimit;
                 *value = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return (int)global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Selection_4(void* thisPtr, void** value)
+        {
+            global::Windows.UI.Text.ITextSelection __value = default;
+            *value = default;
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextDocument>((ComInterfaceDispatch*)thisPtr);
+                __value = __this.Selection;
+                *value = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Text.ITextSelection>.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return (int)global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetDefaultCharacterFormat_15(void* thisPtr, void** result)
+        {
+            global::Windows.UI.Text.ITextCharacterFormat __result = default;
+            *result = default;
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextDocument>((ComInterfaceDispatch*)thisPtr);
+                __result = __this.GetDefaultCharacterFormat();
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Text.ITextCharacterFormat>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return (int)global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetDefaultParagraphFormat_16(void* thisPtr, void** result)
+        {
+            global::Windows.UI.Text.ITextParagraphFormat __result = default;
+            *result = default;
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextDocument>((ComInterfaceDispatch*)thisPtr);
+                __result = __this.GetDefaultParagraphFormat();
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Text.ITextParagraphFormat>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return (int)global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetRange_17(void* thisPtr, int startPosition, int endPosition, void** result)
+        {
+            global::Windows.UI.Text.ITextRange __result = default;
+            *result = default;
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextDocument>((ComInterfaceDispatch*)thisPtr);
+                __result = __this.GetRange(startPosition, endPosition);
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Text.ITextRange>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return (int)global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetRangeFromPoint_18(void* thisPtr, global::Windows.Foundation.Point point, global::Windows.UI.Text.PointOptions options, void** result)
+        {
+            global::Windows.UI.Text.ITextRange __result = default;
+            *result = default;
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextDocument>((ComInterfaceDispatch*)thisPtr);
+                __result = __this.GetRangeFromPoint(point, options);
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Text.ITextRange>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return (int)global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetText_19(void* thisPtr, global::Windows.UI.Text.TextGetOptions options, void** value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextDocument>((ComInterfaceDispatch*)thisPtr);
+                __this.GetText(options, out __value);
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
                 return 0;
             }
             catch (Exception __exception__)
