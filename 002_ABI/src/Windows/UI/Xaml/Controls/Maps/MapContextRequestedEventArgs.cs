@@ -68,7 +68,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// overridable.
         /// </summary>
         protected override bool IsOverridableInterface(in Guid iid) => false;
-        private protected override string GetRuntimeClassNameImpl() => "Windows.UI.Xaml.Controls.Maps.MapContextRequestedEventArgs";
+        private string GetRuntimeClassNameImpl() => "Windows.UI.Xaml.Controls.Maps.MapContextRequestedEventArgs";
         public global::Windows.Devices.Geolocation.Geopoint Location
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Maps.IMapContextRequestedEventArgsMethods.Location(_objRef_Windows_UI_Xaml_Controls_Maps_IMapContextRequestedEventArgs);

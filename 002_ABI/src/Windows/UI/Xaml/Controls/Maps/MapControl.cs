@@ -133,7 +133,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceCenterChanged
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceCenterChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetCenterChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 38/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceCenterChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetCenterChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 38/*index*/)), null)
                     ?? _eventSourceCenterChanged;
             }
         }
@@ -143,7 +143,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceHeadingChanged
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceHeadingChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetHeadingChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 40/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceHeadingChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetHeadingChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 40/*index*/)), null)
                     ?? _eventSourceHeadingChanged;
             }
         }
@@ -153,7 +153,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceLoadingStatusChanged
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceLoadingStatusChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetLoadingStatusChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 42/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceLoadingStatusChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetLoadingStatusChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 42/*index*/)), null)
                     ?? _eventSourceLoadingStatusChanged;
             }
         }
@@ -163,7 +163,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceMapDoubleTapped
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceMapDoubleTapped, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapInputEventArgs>>(GetMapDoubleTappedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 44/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceMapDoubleTapped, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapInputEventArgs>>(GetMapDoubleTappedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 44/*index*/)), null)
                     ?? _eventSourceMapDoubleTapped;
             }
         }
@@ -173,7 +173,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceMapHolding
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceMapHolding, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapInputEventArgs>>(GetMapHoldingEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 46/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceMapHolding, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapInputEventArgs>>(GetMapHoldingEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 46/*index*/)), null)
                     ?? _eventSourceMapHolding;
             }
         }
@@ -183,7 +183,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceMapTapped
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceMapTapped, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapInputEventArgs>>(GetMapTappedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 48/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceMapTapped, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapInputEventArgs>>(GetMapTappedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 48/*index*/)), null)
                     ?? _eventSourceMapTapped;
             }
         }
@@ -193,7 +193,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourcePitchChanged
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourcePitchChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetPitchChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 50/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourcePitchChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetPitchChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 50/*index*/)), null)
                     ?? _eventSourcePitchChanged;
             }
         }
@@ -203,7 +203,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceTransformOriginChanged
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceTransformOriginChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetTransformOriginChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 52/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceTransformOriginChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetTransformOriginChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 52/*index*/)), null)
                     ?? _eventSourceTransformOriginChanged;
             }
         }
@@ -213,7 +213,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceZoomLevelChanged
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceZoomLevelChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetZoomLevelChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 54/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceZoomLevelChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, object>>(GetZoomLevelChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, 54/*index*/)), null)
                     ?? _eventSourceZoomLevelChanged;
             }
         }
@@ -223,7 +223,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceActualCameraChanged
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceActualCameraChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapActualCameraChangedEventArgs>>(GetActualCameraChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 32/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceActualCameraChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapActualCameraChangedEventArgs>>(GetActualCameraChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 32/*index*/)), null)
                     ?? _eventSourceActualCameraChanged;
             }
         }
@@ -233,7 +233,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceActualCameraChanging
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceActualCameraChanging, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapActualCameraChangingEventArgs>>(GetActualCameraChangingEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 34/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceActualCameraChanging, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapActualCameraChangingEventArgs>>(GetActualCameraChangingEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 34/*index*/)), null)
                     ?? _eventSourceActualCameraChanging;
             }
         }
@@ -243,7 +243,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceCustomExperienceChanged
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceCustomExperienceChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapCustomExperienceChangedEventArgs>>(GetCustomExperienceChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 38/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceCustomExperienceChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapCustomExperienceChangedEventArgs>>(GetCustomExperienceChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 38/*index*/)), null)
                     ?? _eventSourceCustomExperienceChanged;
             }
         }
@@ -253,7 +253,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceMapElementClick
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceMapElementClick, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapElementClickEventArgs>>(GetMapElementClickEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 26/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceMapElementClick, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapElementClickEventArgs>>(GetMapElementClickEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 26/*index*/)), null)
                     ?? _eventSourceMapElementClick;
             }
         }
@@ -263,7 +263,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceMapElementPointerEntered
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceMapElementPointerEntered, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapElementPointerEnteredEventArgs>>(GetMapElementPointerEnteredEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 28/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceMapElementPointerEntered, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapElementPointerEnteredEventArgs>>(GetMapElementPointerEnteredEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 28/*index*/)), null)
                     ?? _eventSourceMapElementPointerEntered;
             }
         }
@@ -273,7 +273,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceMapElementPointerExited
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceMapElementPointerExited, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapElementPointerExitedEventArgs>>(GetMapElementPointerExitedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 30/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceMapElementPointerExited, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapElementPointerExitedEventArgs>>(GetMapElementPointerExitedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 30/*index*/)), null)
                     ?? _eventSourceMapElementPointerExited;
             }
         }
@@ -283,7 +283,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceTargetCameraChanged
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceTargetCameraChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapTargetCameraChangedEventArgs>>(GetTargetCameraChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 36/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceTargetCameraChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapTargetCameraChangedEventArgs>>(GetTargetCameraChangedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl2, 36/*index*/)), null)
                     ?? _eventSourceTargetCameraChanged;
             }
         }
@@ -293,7 +293,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceMapRightTapped
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceMapRightTapped, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapRightTappedEventArgs>>(GetMapRightTappedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl3, 6/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceMapRightTapped, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapRightTappedEventArgs>>(GetMapRightTappedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl3, 6/*index*/)), null)
                     ?? _eventSourceMapRightTapped;
             }
         }
@@ -303,7 +303,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             get
             {
                 return _eventSourceMapContextRequested
-                    ?? System.Threading.Interlocked.CompareExchange(ref _eventSourceMapContextRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapContextRequestedEventArgs>>(GetMapContextRequestedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl5, 12/*index*/)), null)
+                    ?? global::System.Threading.Interlocked.CompareExchange(ref _eventSourceMapContextRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapControl, global::Windows.UI.Xaml.Controls.Maps.MapContextRequestedEventArgs>>(GetMapContextRequestedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl5, 12/*index*/)), null)
                     ?? _eventSourceMapContextRequested;
             }
         }

@@ -13,7 +13,7 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.Maps.MapElementsLayerContextRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
-    [global::ABI.Windows.UI.Xaml.Controls.Maps.MapElementsLayerContextRequestedEventArgsComWrappersAttribute]
+    [global::ABI.Windows.UI.Xaml.Controls.Maps.MapElementsLayerContextRequestedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayerContextRequestedEventArgs))]
     public sealed class MapElementsLayerContextRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

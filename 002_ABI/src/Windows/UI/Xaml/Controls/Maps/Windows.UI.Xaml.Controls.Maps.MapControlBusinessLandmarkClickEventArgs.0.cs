@@ -3,7 +3,7 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Services.Maps.LocalSearchContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.Maps.MapControlBusinessLandmarkClickEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 131072u)]
-    [global::ABI.Windows.UI.Xaml.Controls.Maps.MapControlBusinessLandmarkClickEventArgs]
+    [global::ABI.Windows.UI.Xaml.Controls.Maps.MapControlBusinessLandmarkClickEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapControlBusinessLandmarkClickEventArgs))]
     public sealed class MapControlBusinessLandmarkClickEventArgs :
         global::WindowsRuntime.WindowsRuntimeObject

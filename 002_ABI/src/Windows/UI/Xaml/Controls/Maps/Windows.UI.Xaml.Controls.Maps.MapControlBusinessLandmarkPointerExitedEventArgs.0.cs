@@ -3,7 +3,7 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Services.Maps.LocalSearchContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.Maps.MapControlBusinessLandmarkPointerExitedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 196608u)]
-    [global::ABI.Windows.UI.Xaml.Controls.Maps.MapControlBusinessLandmarkPointerExitedEventArgs]
+    [global::ABI.Windows.UI.Xaml.Controls.Maps.MapControlBusinessLandmarkPointerExitedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapControlBusinessLandmarkPointerExitedEventArgs))]
     public sealed class MapControlBusinessLandmarkPointerExitedEventArgs :
         global::WindowsRuntime.WindowsRuntimeObject

@@ -10,7 +10,7 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Services.Maps.LocalSearchContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.Maps.MapControlTransitFeatureClickEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 131072u)]
-    [global::ABI.Windows.UI.Xaml.Controls.Maps.AbiMappingAttribute]
+    [global::ABI.Windows.UI.Xaml.Controls.Maps.MapControlTransitFeatureClickEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapControlTransitFeatureClickEventArgs))]
     public sealed class MapControlTransitFeatureClickEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

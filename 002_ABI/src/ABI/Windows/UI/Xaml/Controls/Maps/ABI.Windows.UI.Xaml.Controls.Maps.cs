@@ -1,3 +1,4 @@
+using WindowsRuntime.InteropServices;
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
     internal static partial class MapPanInteractionModeReferenceVftbl
