@@ -30,6 +30,49 @@ public static unsafe partial class IBitmapFrameImpl
     /// </summary>
     [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern WindowsRuntimeObjectReferenceValue CreateAlternatePixelDataProviderOperationRef([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Imaging-PixelDataProvider>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.PixelDataProvider> value);
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IBitmapFrameVftbl Vftbl;
+
+    static unsafe IBitmapFrameImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.GetThumbnailAsync_0 = &Do_Abi_GetThumbnailAsync_0;
+        Vftbl.GetPixelDataAsync_1 = &Do_Abi_GetPixelDataAsync_1;
+        Vftbl.get_BitmapPixelFormat_2 = &Do_Abi_get_BitmapPixelFormat_2;
+        Vftbl.get_BitmapAlphaMode_3 = &Do_Abi_get_BitmapAlphaMode_3;
+        Vftbl.get_DpiX_4 = &Do_Abi_get_DpiX_4;
+        Vftbl.get_DpiY_5 = &Do_Abi_get_DpiY_5;
+        Vftbl.get_PixelWidth_6 = &Do_Abi_get_PixelWidth_6;
+        Vftbl.get_PixelHeight_7 = &Do_Abi_get_PixelHeight_7;
+        Vftbl.get_OrientedPixelWidth_8 = &Do_Abi_get_OrientedPixelWidth_8;
+        Vftbl.get_OrientedPixelHeight_9 = &Do_Abi_get_OrientedPixelHeight_9;
+        Vftbl.GetPixelDataAsync_10 = &Do_Abi_GetPixelDataAsync_10;
+        Vftbl.get_BitmapProperties_11 = &Do_Abi_get_BitmapProperties_11;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IBitmapFrameVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetThumbnailAsync_0;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetPixelDataAsync_1;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Graphics.Imaging.BitmapPixelFormat*, int> get_BitmapPixelFormat_2;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Graphics.Imaging.BitmapAlphaMode*, int> get_BitmapAlphaMode_3;
+        public delegate* unmanaged[MemberFunction]<void*, double*, int> get_DpiX_4;
+        public delegate* unmanaged[MemberFunction]<void*, double*, int> get_DpiY_5;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_PixelWidth_6;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_PixelHeight_7;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_OrientedPixelWidth_8;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_OrientedPixelHeight_9;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Graphics.Imaging.BitmapPixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode, void*, global::Windows.Graphics.Imaging.ExifOrientationMode, global::Windows.Graphics.Imaging.ColorManagementMode, void**, int> GetPixelDataAsync_10;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_BitmapProperties_11;
+    }
+
 
     /// <summary>
     /// Gets the vtable pointer.
@@ -176,6 +219,74 @@ public static unsafe partial class IBitmapFrameImpl
         {
             __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Imaging.IBitmapFrame>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).PixelWidth;
             *value = __value;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_GetThumbnailAsync_0(void* thisPtr, void** result)
+    {
+        *result = default;
+
+        try
+        {
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.ImageStream> __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Imaging.IBitmapFrame>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetThumbnailAsync();
+            *result = CreateImageStreamAsyncOperationRef(null, __result).DetachThisPtrUnsafe();
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_GetPixelDataAsync_1(void* thisPtr, void** result)
+    {
+        *result = default;
+
+        try
+        {
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.PixelDataProvider> __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Imaging.IBitmapFrame>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetPixelDataAsync();
+            *result = CreatePixelDataProviderOperationRef(null, __result).DetachThisPtrUnsafe();
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_GetPixelDataAsync_10(void* thisPtr, global::Windows.Graphics.Imaging.BitmapPixelFormat pixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode alphaMode, void* transform, global::Windows.Graphics.Imaging.ExifOrientationMode exifOrientationMode, global::Windows.Graphics.Imaging.ColorManagementMode colorManagementMode, void** result)
+    {
+        *result = default;
+
+        try
+        {
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.PixelDataProvider> __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Imaging.IBitmapFrame>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetPixelDataAsync(pixelFormat, alphaMode, global::ABI.Windows.Graphics.Imaging.BitmapTransformMarshaller.ConvertToManaged(transform), exifOrientationMode, colorManagementMode);
+            *result = CreateAlternatePixelDataProviderOperationRef(null, __result).DetachThisPtrUnsafe();
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_get_BitmapProperties_11(void* thisPtr, void** value)
+    {
+        *value = default;
+
+        try
+        {
+            global::Windows.Graphics.Imaging.BitmapPropertiesView __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Imaging.IBitmapFrame>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).BitmapProperties;
+            *value = global::ABI.Windows.Graphics.Imaging.BitmapPropertiesViewMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
             return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
         catch (global::System.Exception __exception__)

@@ -6,6 +6,29 @@ namespace ABI.Windows.Networking.BackgroundTransfer
     /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPartFactory"/>
     public static partial class IBackgroundTransferContentPartFactoryImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IBackgroundTransferContentPartFactoryVftbl Vftbl;
+
+        static unsafe IBackgroundTransferContentPartFactoryImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.CreateWithName_0 = &Do_Abi_CreateWithName_0;
+            Vftbl.CreateWithNameAndFileName_1 = &Do_Abi_CreateWithNameAndFileName_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IBackgroundTransferContentPartFactoryVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> CreateWithName_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> CreateWithNameAndFileName_1;
+        }
+
         /// <summary>
         /// Gets the vtable for the current type.
         /// </summary>
@@ -13,6 +36,44 @@ namespace ABI.Windows.Networking.BackgroundTransfer
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in global::ABI.Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPartFactoryImpl.Vftbl);
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPartFactory.CreateWithName(string)"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_CreateWithName_0(void* thisPtr, void* name, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                global::Windows.Networking.BackgroundTransfer.BackgroundTransferContentPart __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPartFactory>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CreateWithName(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(name));
+                *result = global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferContentPartMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPartFactory.CreateWithNameAndFileName(string, string)"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_CreateWithNameAndFileName_1(void* thisPtr, void* name, void* fileName, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                global::Windows.Networking.BackgroundTransfer.BackgroundTransferContentPart __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPartFactory>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CreateWithNameAndFileName(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(name), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(fileName));
+                *result = global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferContentPartMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 

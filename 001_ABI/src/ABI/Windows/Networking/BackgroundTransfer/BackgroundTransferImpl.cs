@@ -6,6 +6,47 @@ namespace ABI.Windows.Networking.BackgroundTransfer
     /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase"/>
     public static partial class IBackgroundTransferBaseImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IBackgroundTransferBaseVftbl Vftbl;
+
+        static unsafe IBackgroundTransferBaseImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.SetRequestHeader_0 = &Do_Abi_SetRequestHeader_0;
+            Vftbl.get_ServerCredential_1 = &Do_Abi_get_ServerCredential_1;
+            Vftbl.put_ServerCredential_2 = &Do_Abi_put_ServerCredential_2;
+            Vftbl.get_ProxyCredential_3 = &Do_Abi_get_ProxyCredential_3;
+            Vftbl.put_ProxyCredential_4 = &Do_Abi_put_ProxyCredential_4;
+            Vftbl.get_Method_5 = &Do_Abi_get_Method_5;
+            Vftbl.put_Method_6 = &Do_Abi_put_Method_6;
+            Vftbl.get_Group_7 = &Do_Abi_get_Group_7;
+            Vftbl.put_Group_8 = &Do_Abi_put_Group_8;
+            Vftbl.get_CostPolicy_9 = &Do_Abi_get_CostPolicy_9;
+            Vftbl.put_CostPolicy_10 = &Do_Abi_put_CostPolicy_10;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IBackgroundTransferBaseVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> SetRequestHeader_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ServerCredential_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_ServerCredential_2;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ProxyCredential_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_ProxyCredential_4;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Method_5;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Method_6;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Group_7;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Group_8;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Networking.BackgroundTransfer.BackgroundTransferCostPolicy*, int> get_CostPolicy_9;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Networking.BackgroundTransfer.BackgroundTransferCostPolicy, int> put_CostPolicy_10;
+        }
+
         /// <summary>
         /// Gets the vtable for the current type.
         /// </summary>
@@ -122,6 +163,82 @@ namespace ABI.Windows.Networking.BackgroundTransfer
             try
             {
                 global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ServerCredential = global::ABI.Windows.Security.Credentials.PasswordCredentialMarshaller.ConvertToManaged(credential);
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase.ServerCredential"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_ServerCredential_1(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                global::Windows.Security.Credentials.PasswordCredential __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ServerCredential;
+                *value = global::ABI.Windows.Security.Credentials.PasswordCredentialMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase.ProxyCredential"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_ProxyCredential_3(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                global::Windows.Security.Credentials.PasswordCredential __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ProxyCredential;
+                *value = global::ABI.Windows.Security.Credentials.PasswordCredentialMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase.Method"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Method_5(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                string __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Method;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase.Group"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Group_7(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                string __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Group;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
 
                 return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }

@@ -6,6 +6,41 @@ namespace ABI.Windows.Networking.BackgroundTransfer
     /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation"/>
     public static partial class IBackgroundTransferOperationImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IBackgroundTransferOperationVftbl Vftbl;
+
+        static unsafe IBackgroundTransferOperationImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetResultStreamAt_0 = &Do_Abi_GetResultStreamAt_0;
+            Vftbl.GetResponseInformation_1 = &Do_Abi_GetResponseInformation_1;
+            Vftbl.get_Group_2 = &Do_Abi_get_Group_2;
+            Vftbl.get_Guid_3 = &Do_Abi_get_Guid_3;
+            Vftbl.get_CostPolicy_4 = &Do_Abi_get_CostPolicy_4;
+            Vftbl.put_CostPolicy_5 = &Do_Abi_put_CostPolicy_5;
+            Vftbl.get_Method_6 = &Do_Abi_get_Method_6;
+            Vftbl.get_RequestedUri_7 = &Do_Abi_get_RequestedUri_7;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IBackgroundTransferOperationVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, ulong, void**, int> GetResultStreamAt_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetResponseInformation_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Group_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int> get_Guid_3;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Networking.BackgroundTransfer.BackgroundTransferCostPolicy*, int> get_CostPolicy_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Networking.BackgroundTransfer.BackgroundTransferCostPolicy, int> put_CostPolicy_5;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Method_6;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_RequestedUri_7;
+        }
+
         /// <summary>
         /// Gets the vtable for the current type.
         /// </summary>
@@ -42,6 +77,121 @@ namespace ABI.Windows.Networking.BackgroundTransfer
             {
                 __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CostPolicy;
                 *value = __value;
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation.GetResultStreamAt(ulong)"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetResultStreamAt_0(void* thisPtr, ulong position, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                global::Windows.Storage.Streams.IInputStream __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetResultStreamAt(position);
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IInputStream>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation.GetResponseInformation()"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetResponseInformation_1(void* thisPtr, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                global::Windows.Networking.BackgroundTransfer.ResponseInformation __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetResponseInformation();
+                *result = global::ABI.Windows.Networking.BackgroundTransfer.ResponseInformationMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation.Group"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Group_2(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                string __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Group;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation.Guid"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Guid_3(void* thisPtr, global::System.Guid* value)
+        {
+            global::System.Guid __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Guid;
+                *value = __value;
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation.Method"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Method_6(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                string __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Method;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
+
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation.RequestedUri"/>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_RequestedUri_7(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                global::System.Uri __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).RequestedUri;
+                *value = global::ABI.System.UriMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
 
                 return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
