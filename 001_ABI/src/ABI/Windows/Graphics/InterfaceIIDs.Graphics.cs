@@ -123,8 +123,8 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Graphics.Imaging.IBitmapEncoderWithSoftwareBitmap</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Graphics_Imaging_IBitmapEncoderWithSoftwareBitmap = FromName("Windows.Graphics.Imaging.IBitmapEncoderWithSoftwareBitmap");
 
-        /// <summary>The IID of <c>Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap</c> (derived from the name).</summary>
-        public static readonly global::System.Guid IID_Windows_Graphics_Imaging_IBitmapFrameWithSoftwareBitmap = FromName("Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap");
+        /// <summary>The IID of <c>Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap</c> (the one its DynamicInterfaceCastable implementation carries).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Imaging_IBitmapFrameWithSoftwareBitmap = new("FE287C9A-420C-4963-87AD-691436E08383");
 
         /// <summary>The IID of <c>Windows.Graphics.Imaging.IBitmapTransform</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Graphics_Imaging_IBitmapTransform = FromName("Windows.Graphics.Imaging.IBitmapTransform");
