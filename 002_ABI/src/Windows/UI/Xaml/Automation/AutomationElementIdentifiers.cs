@@ -12,9 +12,7 @@ using Windows.UI.Xaml.Automation.Provider;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Media.Imaging;
-using Windows.UI.Xaml.Metadata;
 using Windows.UI.Xaml.Shapes;
-using WinRT;
 
 #pragma warning disable 
 

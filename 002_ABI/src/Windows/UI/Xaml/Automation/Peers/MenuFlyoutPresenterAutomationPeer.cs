@@ -10,7 +10,7 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Automation.Peers.IMenuFlyoutPresenterAutomationPeer))]
-    [global::ABI.Windows.UI.Xaml.Automation.Peers.MenuFlyoutPresenterAutomationPeerComWrappersAttribute]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.MenuFlyoutPresenterAutomationPeerComWrappersMarshallerAttribute]
     public unsafe partial class MenuFlyoutPresenterAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ItemsControlAutomationPeer
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IMenuFlyoutPresenterAutomationPeer

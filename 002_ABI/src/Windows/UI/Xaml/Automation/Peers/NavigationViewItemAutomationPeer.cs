@@ -10,7 +10,7 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer))]
-    [global::ABI.Windows.UI.Xaml.Automation.Peers.NavigationViewItemAutomationPeerComWrappersAttribute]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.NavigationViewItemAutomationPeerComWrappersMarshallerAttribute]
     public unsafe partial class NavigationViewItemAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ListViewItemAutomationPeer
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_INavigationViewItemAutomationPeer

@@ -14,7 +14,7 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Automation.Peers.TimePickerFlyoutPresenterAutomationPeer")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.UI.Xaml.Automation.Peers.TimePickerFlyoutPresenterAutomationPeerComWrappersMarshallerAttribute]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.TimePickerFlyoutPresenterAutomationPeerComWrappersAttribute]
 #pragma warning disable CS0067
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Automation.Peers.ITimePickerFlyoutPresenterAutomationPeer))]
     public sealed class TimePickerFlyoutPresenterAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer

@@ -16,7 +16,7 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Automation.Peers.ToggleMenuFlyoutItemAutomationPeer")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.UI.Xaml.Automation.Peers.ToggleMenuFlyoutItemAutomationPeerComWrappersMarshallerAttribute]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.ToggleMenuFlyoutItemAutomationPeerComWrappersAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Automation.Peers.IToggleMenuFlyoutItemAutomationPeer))]
     public partial class ToggleMenuFlyoutItemAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IToggleProvider, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IToggleProvider>
     {

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.Marshalling;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using global::ABI.System.Collections;
+using global::WindowsRuntime.InteropServices.Marshalling;
 using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.Collections.Specialized;

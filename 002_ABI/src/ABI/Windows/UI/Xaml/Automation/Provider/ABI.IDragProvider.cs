@@ -11,16 +11,16 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 {
     public static class IDragProviderMethods
     {
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple[] ConvertToManagedRawElementProviderSimpleArray([UnsafeAccessorType("ABI.Windows.UI.Xaml.Automation.Provider.<<#Windows>IRawElementProviderSimple>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data);
 
-        [UnsafeAccessor(Name = "Free", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Free")]
         internal static extern unsafe void FreeRawElementProviderSimpleArray([UnsafeAccessorType("ABI.Windows.UI.Xaml.Automation.Provider.<<#Windows>IRawElementProviderSimple>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data);
 
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe string[] ConvertToManagedStringArray([UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data);
 
-        [UnsafeAccessor(Name = "Free", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Free")]
         internal static extern unsafe void FreeStringArray([UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data);
 
         public static unsafe string DropEffect(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

@@ -11,10 +11,10 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 {
     public static class IDropTargetProviderMethods
     {
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe string[] ConvertToManagedStringArray([UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data);
 
-        [UnsafeAccessor(Name = "Free", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Free")]
         internal static extern unsafe void FreeStringArray([UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data);
 
         public static unsafe string DropEffect(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

@@ -11,10 +11,10 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 {
     public static class IMultipleViewProviderMethods
     {
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe int[] ConvertToManagedInt32Array([UnsafeAccessorType("ABI.System.<int>ArrayMarshaller, WinRT.Interop")] object _, uint length, int* data);
 
-        [UnsafeAccessor(Name = "Free", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Free")]
         internal static extern unsafe void FreeInt32Array([UnsafeAccessorType("ABI.System.<int>ArrayMarshaller, WinRT.Interop")] object _, uint length, int* data);
 
         public static unsafe int[] GetSupportedViews(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

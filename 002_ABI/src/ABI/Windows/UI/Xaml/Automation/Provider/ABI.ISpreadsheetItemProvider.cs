@@ -11,16 +11,16 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 {
     public static class ISpreadsheetItemProviderMethods
     {
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple[] ConvertToManagedRawElementProviderSimpleArray([UnsafeAccessorType("ABI.Windows.UI.Xaml.Automation.Provider.<<#Windows>IRawElementProviderSimple>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data);
 
-        [UnsafeAccessor(Name = "Free", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Free")]
         internal static extern unsafe void FreeRawElementProviderSimpleArray([UnsafeAccessorType("ABI.Windows.UI.Xaml.Automation.Provider.<<#Windows>IRawElementProviderSimple>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data);
 
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.UI.Xaml.Automation.AnnotationType[] ConvertToManagedAnnotationTypeArray([UnsafeAccessorType("ABI.Windows.UI.Xaml.Automation.<<#Windows>AnnotationType>ArrayMarshaller, WinRT.Interop")] object _, uint length, global::Windows.UI.Xaml.Automation.AnnotationType* data);
 
-        [UnsafeAccessor(Name = "Free", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Free")]
         internal static extern unsafe void FreeAnnotationTypeArray([UnsafeAccessorType("ABI.Windows.UI.Xaml.Automation.<<#Windows>AnnotationType>ArrayMarshaller, WinRT.Interop")] object _, uint length, global::Windows.UI.Xaml.Automation.AnnotationType* data);
     }
 }
