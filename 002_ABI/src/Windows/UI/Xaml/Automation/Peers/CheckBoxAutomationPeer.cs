@@ -108,6 +108,12 @@ public partial class CheckBoxAutomationPeer : Windows.UI.Xaml.Automation.Peers.T
         }
     }
 
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDefaultObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ICheckBoxAutomationPeer), null);
+        return _defaultObjectReference;
+    }
+
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_ICheckBoxAutomationPeerFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.CheckBoxAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ICheckBoxAutomationPeerFactory);
 }
 #pragma warning restore

@@ -108,6 +108,12 @@ public partial class ColorPickerSliderAutomationPeer : Windows.UI.Xaml.Automatio
         }
     }
 
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDefaultObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IColorPickerSliderAutomationPeer), null);
+        return _defaultObjectReference;
+    }
+
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IColorPickerSliderAutomationPeerFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.ColorPickerSliderAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IColorPickerSliderAutomationPeerFactory);
 }
 #pragma warning restore

@@ -108,6 +108,12 @@ public partial class ColorSpectrumAutomationPeer : Windows.UI.Xaml.Automation.Pe
         }
     }
 
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDefaultObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IColorSpectrumAutomationPeer), null);
+        return _defaultObjectReference;
+    }
+
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IColorSpectrumAutomationPeerFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.ColorSpectrumAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IColorSpectrumAutomationPeerFactory);
 }
 #pragma warning restore

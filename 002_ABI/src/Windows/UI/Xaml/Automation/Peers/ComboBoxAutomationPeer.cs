@@ -231,6 +231,30 @@ public partial class ComboBoxAutomationPeer : Windows.UI.Xaml.Automation.Peers.S
         }
     }
 
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDefaultObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IComboBoxAutomationPeer), null);
+        return _defaultObjectReference;
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeValueProviderObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _valueProviderObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IValueProvider).GUID), null);
+        return _valueProviderObjectReference;
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeExpandCollapseProviderObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _expandCollapseProviderObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider).GUID), null);
+        return _expandCollapseProviderObjectReference;
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeWindowProviderObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _windowProviderObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).GUID), null);
+        return _windowProviderObjectReference;
+    }
+
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IComboBoxAutomationPeerFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IComboBoxAutomationPeerFactory);
 }
 #pragma warning restore

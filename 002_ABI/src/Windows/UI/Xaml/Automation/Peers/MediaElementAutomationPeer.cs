@@ -106,6 +106,11 @@ namespace Windows.UI.Xaml.Automation.Peers
             }
         }
 
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __construct()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IMediaElementAutomationPeer);
+        }
+
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IMediaElementAutomationPeerFactory => _staticInterfaceReference_Windows_UI_Xaml_Automation_Peers_IMediaElementAutomationPeer ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.MediaElementAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IMediaElementAutomationPeerFactory);
     }
 }

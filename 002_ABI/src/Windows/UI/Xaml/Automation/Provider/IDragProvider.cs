@@ -11,10 +11,10 @@ namespace Windows.UI.Xaml.Automation.Provider
     {
         bool IsGrabbed { get; }
 
+        global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple[] GetGrabbedItems();
+
         string DropEffect { get; }
 
         string[] DropEffects { get; }
-
-        global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple[] GetGrabbedItems();
     }
 }

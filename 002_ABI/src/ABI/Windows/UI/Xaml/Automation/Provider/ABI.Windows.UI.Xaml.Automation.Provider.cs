@@ -19,6 +19,10 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
         {
             *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
             Vftbl.get_AnnotationTypeId_0 = &Do_Abi_get_AnnotationTypeId_0;
+            Vftbl.get_AnnotationTypeName_1 = &Do_Abi_get_AnnotationTypeName_1;
+            Vftbl.get_Author_2 = &Do_Abi_get_Author_2;
+            Vftbl.get_DateTime_3 = &Do_Abi_get_DateTime_3;
+            Vftbl.get_Target_4 = &Do_Abi_get_Target_4;
         }
 
         [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
@@ -31,6 +35,10 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
             public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
             public delegate* unmanaged[MemberFunction]<void*, int*, int> get_AnnotationTypeId_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_AnnotationTypeName_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Author_2;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_DateTime_3;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Target_4;
         }
 
         public static nint Vtable
@@ -54,6 +62,70 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_AnnotationTypeName_1(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                string __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).AnnotationTypeName;
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Author_2(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                string __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Author;
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_DateTime_3(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                string __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DateTime;
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Target_4(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Target;
+                *result = IRawElementProviderSimpleMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
             }
         }
     }
@@ -80,10 +152,47 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 {
     public static unsafe partial class ICustomNavigationProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICustomNavigationProviderVftbl Vftbl;
+
+        static unsafe ICustomNavigationProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.NavigateCustom_0 = &Do_Abi_NavigateCustom_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICustomNavigationProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Automation.Peers.AutomationNavigationDirection, void**, int> NavigateCustom_0;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_NavigateCustom_0(void* thisPtr, global::Windows.UI.Xaml.Automation.Peers.AutomationNavigationDirection direction, void** result)
+        {
+            *result = default;
+            try
+            {
+                object __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.ICustomNavigationProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NavigateCustom(direction);
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
         }
     }
     [DynamicInterfaceCastableImplementation]

@@ -13,6 +13,9 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
         {
             *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
             Vftbl.get_IsGrabbed_0 = &Do_Abi_get_IsGrabbed_0;
+            Vftbl.GetGrabbedItems_1 = &Do_Abi_GetGrabbedItems_1;
+            Vftbl.get_DropEffect_2 = &Do_Abi_get_DropEffect_2;
+            Vftbl.get_DropEffects_3 = &Do_Abi_get_DropEffects_3;
         }
 
         [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
@@ -25,6 +28,9 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
             public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
             public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsGrabbed_0;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, void***, int> GetGrabbedItems_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_DropEffect_2;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, void***, int> get_DropEffects_3;
         }
 
         /// <summary>
@@ -52,6 +58,56 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
             }
         }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetGrabbedItems_1(void* thisPtr, uint* resultLength, void*** result)
+        {
+            *resultLength = default;
+            *result = default;
+            try
+            {
+                global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple[] __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IDragProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetGrabbedItems();
+                ConvertToUnmanaged(null, __result, out *resultLength, out *result);
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_DropEffect_2(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                string __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IDragProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DropEffect;
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_DropEffects_3(void* thisPtr, uint* resultLength, void*** result)
+        {
+            *resultLength = default;
+            *result = default;
+            try
+            {
+                string[] __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IDragProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DropEffects;
+                ConvertToUnmanaged2(null, __result, out *resultLength, out *result);
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("2E7786A9-7FFC-4F57-B965-1EF1F373F546")]
@@ -71,6 +127,29 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern unsafe void ConvertToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<string> span, out uint length, out void** data);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IDropTargetProviderVftbl Vftbl;
+
+        static unsafe IDropTargetProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_DropEffect_0 = &Do_Abi_get_DropEffect_0;
+            Vftbl.get_DropEffects_1 = &Do_Abi_get_DropEffects_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IDropTargetProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_DropEffect_0;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, void***, int> get_DropEffects_1;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed vtable for <see cref="global::Windows.UI.Xaml.Automation.Provider.IDropTargetProvider"/>.
         /// </summary>
@@ -78,6 +157,39 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_DropEffect_0(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                string __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IDropTargetProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DropEffect;
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_DropEffects_1(void* thisPtr, uint* resultLength, void*** result)
+        {
+            *resultLength = default;
+            *result = default;
+            try
+            {
+                string[] __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IDropTargetProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DropEffects;
+                ConvertToUnmanaged(null, __result, out *resultLength, out *result);
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
         }
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
@@ -191,6 +303,35 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     }
     public static partial class IGridItemProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IGridItemProviderVftbl Vftbl;
+
+        static unsafe IGridItemProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Column_0 = &Do_Abi_get_Column_0;
+            Vftbl.get_ColumnSpan_1 = &Do_Abi_get_ColumnSpan_1;
+            Vftbl.get_ContainingGrid_2 = &Do_Abi_get_ContainingGrid_2;
+            Vftbl.get_Row_3 = &Do_Abi_get_Row_3;
+            Vftbl.get_RowSpan_4 = &Do_Abi_get_RowSpan_4;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IGridItemProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_Column_0;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_ColumnSpan_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ContainingGrid_2;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_Row_3;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_RowSpan_4;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed vtable for <see cref="global::Windows.UI.Xaml.Automation.Provider.IGridItemProvider"/>.
         /// </summary>
@@ -264,6 +405,22 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             {
                 __retval = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IGridItemProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).RowSpan;
                 *value = __retval;
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ContainingGrid_2(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IGridItemProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ContainingGrid;
+                *result = IRawElementProviderSimpleMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception)
@@ -430,6 +587,27 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     }
     public static partial class IItemContainerProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IItemContainerProviderVftbl Vftbl;
+
+        static unsafe IItemContainerProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.FindItemByProperty_0 = &Do_Abi_FindItemByProperty_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IItemContainerProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int> FindItemByProperty_0;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed vtable for <see cref="global::Windows.UI.Xaml.Automation.Provider.IItemContainerProvider"/>.
         /// </summary>
@@ -437,6 +615,22 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_FindItemByProperty_0(void* thisPtr, void* startAfter, void* automationProperty, void* value, void** result)
+        {
+            *result = default;
+            try
+            {
+                global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IItemContainerProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FindItemByProperty(IRawElementProviderSimpleMarshaller.ConvertToManaged(startAfter), global::ABI.Windows.UI.Xaml.Automation.AutomationPropertyMarshaller.ConvertToManaged(automationProperty), global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value));
+                *result = IRawElementProviderSimpleMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
         }
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
@@ -454,6 +648,33 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern unsafe void ConvertToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<int>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<int> span, out uint length, out int* data);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IMultipleViewProviderVftbl Vftbl;
+
+        static unsafe IMultipleViewProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_CurrentView_0 = &Do_Abi_get_CurrentView_0;
+            Vftbl.GetViewName_1 = &Do_Abi_GetViewName_1;
+            Vftbl.GetSupportedViews_2 = &Do_Abi_GetSupportedViews_2;
+            Vftbl.SetCurrentView_3 = &Do_Abi_SetCurrentView_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IMultipleViewProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_CurrentView_0;
+            public delegate* unmanaged[MemberFunction]<void*, int, void**, int> GetViewName_1;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int**, int> GetSupportedViews_2;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> SetCurrentView_3;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed vtable for <see cref="global::Windows.UI.Xaml.Automation.Provider.IMultipleViewProvider"/>.
         /// </summary>
@@ -488,6 +709,39 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             {
                 __retval = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IMultipleViewProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CurrentView;
                 *value = __retval;
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetViewName_1(void* thisPtr, int viewId, void** result)
+        {
+            *result = default;
+            try
+            {
+                string __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IMultipleViewProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetViewName(viewId);
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetSupportedViews_2(void* thisPtr, uint* resultLength, int** result)
+        {
+            *resultLength = default;
+            *result = default;
+            try
+            {
+                int[] __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IMultipleViewProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetSupportedViews();
+                ConvertToUnmanaged(null, __result, out *resultLength, out *result);
                 return 0;
             }
             catch (global::System.Exception __exception)
