@@ -25,6 +25,7 @@ public static unsafe partial class IAutomationPeerOverrides2Impl
     {
         *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
         Vftbl.ShowContextMenuCore_0 = &Do_Abi_ShowContextMenuCore_0;
+        Vftbl.GetControlledPeersCore_1 = &Do_Abi_GetControlledPeersCore_1;
     }
 
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
@@ -37,6 +38,7 @@ public static unsafe partial class IAutomationPeerOverrides2Impl
         public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
         public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
         public delegate* unmanaged[MemberFunction]<void*, int> ShowContextMenuCore_0;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetControlledPeersCore_1;
     }
 
 
@@ -66,6 +68,22 @@ public static unsafe partial class IAutomationPeerOverrides2Impl
         catch (global::System.Exception __exception__)
         {
             return Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static int Do_Abi_GetControlledPeersCore_1(void* thisPtr, void** result)
+    {
+        *result = default;
+        try
+        {
+            IReadOnlyList<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetControlledPeersCore();
+            *result = ConvertAutomationPeerReadOnlyListToUnmanaged(null, __result).DetachThisPtrUnsafe();
+            return 0;
+        }
+        catch (global::System.Exception __exception)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
         }
     }
 }

@@ -17,6 +17,7 @@ public static unsafe partial class IAutomationPeerOverrides4Impl
     {
         *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
         Vftbl.GetLandmarkTypeCore_0 = &Do_Abi_GetLandmarkTypeCore_0;
+        Vftbl.GetLocalizedLandmarkTypeCore_1 = &Do_Abi_GetLocalizedLandmarkTypeCore_1;
     }
 
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
@@ -29,6 +30,7 @@ public static unsafe partial class IAutomationPeerOverrides4Impl
         public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
         public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
         public delegate* unmanaged[MemberFunction]<void*, AutomationLandmarkType*, int> GetLandmarkTypeCore_0;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetLocalizedLandmarkTypeCore_1;
     }
 
     /// <summary>
@@ -62,6 +64,22 @@ public static unsafe partial class IAutomationPeerOverrides4Impl
         catch (global::System.Exception __exception__)
         {
             return Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static int Do_Abi_GetLocalizedLandmarkTypeCore_1(void* thisPtr, void** result)
+    {
+        *result = default;
+        try
+        {
+            string __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides4>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetLocalizedLandmarkTypeCore();
+            *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+            return 0;
+        }
+        catch (global::System.Exception __exception)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
         }
     }
 }

@@ -44,6 +44,10 @@ public static unsafe partial class IAutomationPeerOverrides5Impl
         *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
         Vftbl.IsPeripheralCore_0 = &Do_Abi_IsPeripheralCore_0;
         Vftbl.IsDataValidForFormCore_1 = &Do_Abi_IsDataValidForFormCore_1;
+        Vftbl.GetFullDescriptionCore_2 = &Do_Abi_GetFullDescriptionCore_2;
+        Vftbl.GetDescribedByCore_3 = &Do_Abi_GetDescribedByCore_3;
+        Vftbl.GetFlowsToCore_4 = &Do_Abi_GetFlowsToCore_4;
+        Vftbl.GetFlowsFromCore_5 = &Do_Abi_GetFlowsFromCore_5;
     }
 
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
@@ -57,6 +61,10 @@ public static unsafe partial class IAutomationPeerOverrides5Impl
         public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
         public delegate* unmanaged[MemberFunction]<void*, bool*, int> IsPeripheralCore_0;
         public delegate* unmanaged[MemberFunction]<void*, bool*, int> IsDataValidForFormCore_1;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetFullDescriptionCore_2;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetDescribedByCore_3;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetFlowsToCore_4;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetFlowsFromCore_5;
     }
 
 
@@ -116,6 +124,70 @@ public static unsafe partial class IAutomationPeerOverrides5Impl
         catch (global::System.Exception __exception__)
         {
             return Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static int Do_Abi_GetFullDescriptionCore_2(void* thisPtr, void** result)
+    {
+        *result = default;
+        try
+        {
+            string __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides5>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFullDescriptionCore();
+            *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+            return 0;
+        }
+        catch (global::System.Exception __exception)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static int Do_Abi_GetDescribedByCore_3(void* thisPtr, void** result)
+    {
+        *result = default;
+        try
+        {
+            IEnumerable<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides5>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetDescribedByCore();
+            *result = ConvertPeerEnumerableToUnmanaged(null, __result).DetachThisPtrUnsafe();
+            return 0;
+        }
+        catch (global::System.Exception __exception)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static int Do_Abi_GetFlowsToCore_4(void* thisPtr, void** result)
+    {
+        *result = default;
+        try
+        {
+            IEnumerable<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides5>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFlowsToCore();
+            *result = ConvertPeerSequenceToUnmanaged(null, __result).DetachThisPtrUnsafe();
+            return 0;
+        }
+        catch (global::System.Exception __exception)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static int Do_Abi_GetFlowsFromCore_5(void* thisPtr, void** result)
+    {
+        *result = default;
+        try
+        {
+            IEnumerable<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides5>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFlowsFromCore();
+            *result = ConvertPeersToUnmanaged(null, __result).DetachThisPtrUnsafe();
+            return 0;
+        }
+        catch (global::System.Exception __exception)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
         }
     }
 }

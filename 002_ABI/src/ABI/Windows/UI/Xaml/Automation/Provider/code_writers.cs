@@ -454,6 +454,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
             Vftbl.get_ColumnCount_0 = &Do_Abi_get_ColumnCount_0;
             Vftbl.get_RowCount_1 = &Do_Abi_get_RowCount_1;
+            Vftbl.GetItem_2 = &Do_Abi_GetItem_2;
         }
 
         [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
@@ -467,6 +468,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
             public delegate* unmanaged[MemberFunction]<void*, int*, int> get_ColumnCount_0;
             public delegate* unmanaged[MemberFunction]<void*, int*, int> get_RowCount_1;
+            public delegate* unmanaged[MemberFunction]<void*, int, int, void**, int> GetItem_2;
         }
 
         /// <summary>
@@ -506,6 +508,22 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             {
                 __retval = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IGridProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).RowCount;
                 *value = __retval;
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetItem_2(void* thisPtr, int row, int column, void** result)
+        {
+            *result = default;
+            try
+            {
+                global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IGridProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetItem(row, column);
+                *result = IRawElementProviderSimpleMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception)
