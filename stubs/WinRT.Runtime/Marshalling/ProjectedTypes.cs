@@ -244,8 +244,9 @@ internal static unsafe class ProjectedTypes
 
                 foreach (Type implemented in candidate.GetInterfaces())
                 {
-                    // Prefer the implementation made for the interface (named after it) over one that also covers it.
-                    if (!index.ContainsKey(implemented) || candidate.Name.StartsWith(implemented.Name, StringComparison.Ordinal))
+                    // Prefer the implementation made for the interface (the one that covers fewest interfaces, then one named
+                    // after it) over one made for a derived interface, whose members of this one would cast back to it.
+                    if (!index.TryGetValue(implemented, out Type current) || Rank(candidate, implemented) < Rank(current, implemented))
                     {
                         index[implemented] = candidate;
                     }
@@ -254,6 +255,9 @@ internal static unsafe class ProjectedTypes
 
             return index;
         }).GetValueOrDefault(interfaceType);
+
+    private static int Rank(Type implementation, Type implemented)
+        => (implementation.GetInterfaces().Length * 2) + (implementation.Name.StartsWith(implemented.Name, StringComparison.Ordinal) ? 0 : 1);
 
     /// <summary>
     /// Gets the function that unboxes a native box of a value type: <see cref="WindowsRuntimeValueTypeMarshaller.UnboxToManaged{T}"/>
