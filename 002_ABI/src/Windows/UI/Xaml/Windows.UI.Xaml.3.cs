@@ -15,7 +15,7 @@ namespace Windows.UI.Xaml
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IScalarTransition
         {
-            get => _scalarTransitionReference ??= GetReferenceForQI(in global::Windows.UI.Xaml.IScalarTransition.IID);
+            get => _scalarTransitionReference ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IScalarTransition);
             init => _scalarTransitionReference = value;
         }
 

@@ -139,5 +139,14 @@ namespace Windows.UI.Xaml
                 global::ABI.Windows.UI.Xaml.IAdaptiveTriggerMethods.MinWindowWidth(_objRef_Windows_UI_Xaml_IAdaptiveTrigger, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeAdaptiveTriggerObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _adaptiveTriggerObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IAdaptiveTrigger).GUID), null);
+            return _adaptiveTriggerObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IAdaptiveTriggerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.AdaptiveTrigger", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IAdaptiveTriggerStatics);
     }
 }

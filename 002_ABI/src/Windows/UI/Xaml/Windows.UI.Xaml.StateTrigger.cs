@@ -10,6 +10,12 @@ namespace Windows.UI.Xaml
     public sealed partial class StateTrigger : global::Windows.UI.Xaml.StateTriggerBase
     {
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IStateTrigger { get => NativeObjectReference; }
+
+        public StateTrigger()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_StateTrigger, typeof(global::Windows.UI.Xaml.IStateTrigger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="global::Windows.UI.Xaml.StateTrigger"/> instance from a native object reference.</summary>
         /// <param name="nativeObjectReference">The native object reference to create the <see cref="global::Windows.UI.Xaml.StateTrigger"/> instance from.</param>
         /// <exception cref="global::System.ArgumentNullException"><paramref name="nativeObjectReference"/> is <see langword="null"/>.</exception>
@@ -48,6 +54,8 @@ namespace Windows.UI.Xaml
             get => global::ABI.Windows.UI.Xaml.IStateTriggerMethods.IsActive(_objRef_Windows_UI_Xaml_IStateTrigger);
             set => global::ABI.Windows.UI.Xaml.IStateTriggerMethods.IsActive(_objRef_Windows_UI_Xaml_IStateTrigger, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IStateTriggerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.StateTrigger", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IStateTriggerStatics);
     }
 }
 #pragma warning restore

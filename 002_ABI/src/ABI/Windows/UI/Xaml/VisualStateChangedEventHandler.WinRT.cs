@@ -14,6 +14,11 @@ namespace ABI.Windows.UI.Xaml;
 /// </summary>
 public static unsafe class VisualStateChangedEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.VisualStateChangedEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.VisualStateChangedEventHandlerImpl.Vtable);
+    }
+
     /// <inheritdoc cref="WindowsRuntimeDelegateMarshaller.ConvertToManaged"/>
     public static global::Windows.UI.Xaml.VisualStateChangedEventHandler ConvertToManaged(void* value)
     {

@@ -1,3 +1,4 @@
+using global::WindowsRuntime.InteropServices;
 namespace ABI.Windows.UI.Xaml;
 
 #pragma warning disable 0169

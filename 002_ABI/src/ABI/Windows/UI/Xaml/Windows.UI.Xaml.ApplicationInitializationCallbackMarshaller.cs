@@ -5,6 +5,11 @@ namespace ABI.Windows.UI.Xaml;
 #pragma warning disable IDE0008
 public static unsafe class ApplicationInitializationCallbackMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.ApplicationInitializationCallback? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.ApplicationInitializationCallbackImpl.Vtable);
+    }
+
     /// <summary>
     /// Converts an unmanaged object to a managed <see cref="global::Windows.UI.Xaml.ApplicationInitializationCallback"/>.
     /// </summary>

@@ -15,4 +15,6 @@ public static unsafe partial class WebAuthenticationCoreManagerHelper
     {
         return global::ABI.Windows.ApplicationModel.Store.Preview.IWebAuthenticationCoreManagerHelperMethods.RequestTokenWithUIElementHostingAsync(_objRef_Windows_ApplicationModel_Store_Preview_IWebAuthenticationCoreManagerHelper, request, webAccount, uiElement);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_Preview_IWebAuthenticationCoreManagerHelper => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.Preview.WebAuthenticationCoreManagerHelper", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_IWebAuthenticationCoreManagerHelper);
 }

@@ -150,7 +150,7 @@ namespace Windows.UI.Xaml.Documents
             get => global::ABI.Windows.UI.Xaml.Documents.IContentLinkMethods.Cursor(_objRef_Windows_UI_Xaml_Documents_IContentLink);
             set => global::ABI.Windows.UI.Xaml.Documents.IContentLinkMethods.Cursor(_objRef_Windows_UI_Xaml_Documents_IContentLink, value);
         }
-        public global::Windows.UI.Xaml.Documents.ElementSoundMode ElementSoundMode
+        public global::Windows.UI.Xaml.ElementSoundMode ElementSoundMode
         {
             get => global::ABI.Windows.UI.Xaml.Documents.IContentLinkMethods.ElementSoundMode(_objRef_Windows_UI_Xaml_Documents_IContentLink);
             set => global::ABI.Windows.UI.Xaml.Documents.IContentLinkMethods.ElementSoundMode(_objRef_Windows_UI_Xaml_Documents_IContentLink, value);

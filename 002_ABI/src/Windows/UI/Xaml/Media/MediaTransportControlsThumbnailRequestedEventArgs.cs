@@ -19,7 +19,7 @@ namespace Windows.UI.Xaml.Media
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.MediaTransportControlsThumbnailRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.UI.Xaml.Media.MediaTransportControlsThumbnailRequestedEventArgsAbiProxy]
+    [global::ABI.Windows.UI.Xaml.Media.MediaTransportControlsThumbnailRequestedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Media.IMediaTransportControlsThumbnailRequestedEventArgs))]
     public sealed class MediaTransportControlsThumbnailRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

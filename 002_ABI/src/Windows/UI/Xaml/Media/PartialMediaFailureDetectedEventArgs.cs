@@ -19,7 +19,7 @@ namespace Windows.UI.Xaml.Media
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.PartialMediaFailureDetectedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.UI.Xaml.Media.PartialMediaFailureDetectedEventArgsAbiProxy]
+    [global::ABI.Windows.UI.Xaml.Media.PartialMediaFailureDetectedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Media.IPartialMediaFailureDetectedEventArgs))]
     public sealed partial class PartialMediaFailureDetectedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

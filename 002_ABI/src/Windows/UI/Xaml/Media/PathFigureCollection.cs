@@ -269,7 +269,7 @@ namespace Windows.UI.Xaml.Media
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_Collections_Generic_IEnumerable_PathFigure_()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_PathFigure_, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable_PathFigure_), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_PathFigure_, NativeObjectReference.As(in get_IID_System_Collections_Generic_IEnumerable_PathFigure_(null)), null);
             return __objRef_System_Collections_Generic_IEnumerable_PathFigure_;
         }
     }

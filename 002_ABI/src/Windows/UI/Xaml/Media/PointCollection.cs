@@ -27,7 +27,7 @@ namespace Windows.UI.Xaml.Media
         {
             get
             {
-                return field ?? MakeObjectReference(in IID_System_Collections_Generic_IEnumerable_global__Windows_Foundation_Point_(null));
+                return field ??= NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__Windows_Foundation_Point_(null));
             }
         }
 

@@ -12,7 +12,7 @@ namespace Windows.UI.Xaml.Media
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IProjection
         {
-            get => field ?? MakeObjectReference(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IProjection);
+            get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IProjection);
             init;
         }
 

@@ -9,6 +9,11 @@ using global::WindowsRuntime.InteropServices;
 
 public static partial class PointerEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Input.PointerEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Input.PointerEventHandlerImpl.Vtable);
+    }
+
     public static unsafe global::Windows.UI.Xaml.Input.PointerEventHandler ConvertToManaged(void* value)
     {
         return (global::Windows.UI.Xaml.Input.PointerEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Input.PointerEventHandlerComWrappersCallback>(value);

@@ -13,6 +13,11 @@ using static global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs;
 
 public static class RightTappedEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Input.RightTappedEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Input.RightTappedEventHandlerImpl.Vtable);
+    }
+
     public static unsafe global::Windows.UI.Xaml.Input.RightTappedEventHandler ConvertToManaged(void* value)
     {
         return (global::Windows.UI.Xaml.Input.RightTappedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<RightTappedEventHandlerComWrappersCallback>(value);

@@ -13,6 +13,11 @@ using static global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs;
 
 public static class TappedEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Input.TappedEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Input.TappedEventHandlerImpl.Vtable);
+    }
+
     public static unsafe global::Windows.UI.Xaml.Input.TappedEventHandler ConvertToManaged(void* value)
     {
         return (global::Windows.UI.Xaml.Input.TappedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<TappedEventHandlerComWrappersCallback>(value);

@@ -1,9 +1,9 @@
 namespace ABI.Windows.UI.Xaml.Input;
 
 using global::WindowsRuntime.InteropServices;
-using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
 using WindowsRuntime;
 using global::WindowsRuntime.InteropServices.Marshalling;
 using global::System.Runtime.InteropServices.Marshalling;
@@ -52,7 +52,7 @@ internal sealed class XYFocusKeyboardNavigationModeComWrappersMarshallerAttribut
     public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
     {
         count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref XYFocusKeyboardNavigationModeReferenceEntries.Entries);
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in XYFocusKeyboardNavigationModeReferenceEntries.Entries);
     }
 }
 

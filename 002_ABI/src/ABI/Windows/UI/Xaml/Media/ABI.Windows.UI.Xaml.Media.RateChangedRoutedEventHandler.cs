@@ -9,6 +9,11 @@ namespace ABI.Windows.UI.Xaml.Media
 
     public static class RateChangedRoutedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Media.RateChangedRoutedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler ConvertToManaged(void* value)
             => (global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Media.RateChangedRoutedEventHandlerComWrappersCallback>(value);
     }

@@ -7,6 +7,11 @@ namespace ABI.Windows.UI.Xaml.Media
     /// </summary>
     public static unsafe class TimelineMarkerRoutedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.TimelineMarkerRoutedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Media.TimelineMarkerRoutedEventHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts a native delegate to a managed delegate.
         /// </summary>

@@ -20,6 +20,11 @@ internal sealed class AddPagesEventHandlerComWrappersMarshallerAttribute : Windo
 }
 public static class AddPagesEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Printing.AddPagesEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Printing.AddPagesEventHandlerImpl.Vtable);
+    }
+
     public static unsafe global::Windows.UI.Xaml.Printing.AddPagesEventHandler ConvertToManaged(void* value)
     {
         return (global::Windows.UI.Xaml.Printing.AddPagesEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<AddPagesEventHandlerComWrappersCallback>(value);

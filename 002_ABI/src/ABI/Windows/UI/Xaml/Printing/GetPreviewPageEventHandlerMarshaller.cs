@@ -20,6 +20,11 @@ internal sealed class GetPreviewPageEventHandlerComWrappersMarshallerAttribute :
 }
 public static class GetPreviewPageEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Printing.GetPreviewPageEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Printing.GetPreviewPageEventHandlerImpl.Vtable);
+    }
+
     public static unsafe global::Windows.UI.Xaml.Printing.GetPreviewPageEventHandler ConvertToManaged(void* value)
     {
         return (global::Windows.UI.Xaml.Printing.GetPreviewPageEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<GetPreviewPageEventHandlerComWrappersCallback>(value);

@@ -9,6 +9,11 @@ namespace ABI.Windows.UI.Xaml.Printing;
 
 public static class PaginateEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Printing.PaginateEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Printing.PaginateEventHandlerImpl.Vtable);
+    }
+
     public static unsafe global::Windows.UI.Xaml.Printing.PaginateEventHandler ConvertToManaged(void* value)
     {
         return (global::Windows.UI.Xaml.Printing.PaginateEventHandler)(object)WindowsRuntimeDelegateMarshaller.ConvertToManaged<PaginateEventHandlerComWrappersCallback>(value);

@@ -121,7 +121,7 @@ public class DirectConnectedAnimationConfiguration : global::Windows.UI.Xaml.Med
         // On first read of an empty field, the native object is queried for this interface's IID
         // and the result is wrapped in a new object reference. The null-coalescing assignment
         // stores it, so later reads reuse the same reference.
-        get => field ??= new(NativeObjectReference.As(in global::ABI.Windows.UI.Xaml.Media.Animation.IDirectConnectedAnimationConfiguration.IID));
+        get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDirectConnectedAnimationConfiguration);
         // The init accessor is what lets the constructor pre-fill the field; it can be used only
         // during construction.
         init;

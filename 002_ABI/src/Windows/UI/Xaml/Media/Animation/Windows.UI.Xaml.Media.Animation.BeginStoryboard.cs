@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Media.Animation
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IBeginStoryboard => base.NativeObjectReference;
 
+        public BeginStoryboard()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_BeginStoryboard, typeof(global::Windows.UI.Xaml.Media.Animation.IBeginStoryboard).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal BeginStoryboard(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

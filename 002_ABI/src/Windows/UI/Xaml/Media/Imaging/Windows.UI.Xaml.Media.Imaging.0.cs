@@ -5,7 +5,7 @@ namespace Windows.UI.Xaml.Media.Imaging
     [global::ABI.Windows.UI.Xaml.Media.Imaging.SurfaceImageSourceComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Media.Imaging.SurfaceImageSource")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    public partial class SurfaceImageSource : global::Windows.UI.Xaml.Media.Imaging.ImageSource
+    public partial class SurfaceImageSource : global::Windows.UI.Xaml.Media.ImageSource
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_ISurfaceImageSource;
 
@@ -21,6 +21,27 @@ namespace Windows.UI.Xaml.Media.Imaging
         {
             return _objRef_Windows_UI_Xaml_Media_Imaging_ISurfaceImageSource.AsValue();
         }
+
+        protected SurfaceImageSource(int pixelWidth, int pixelHeight, bool isOpaque)
+            : this(new CreateInstanceWithDimensionsAndOpacity_5Args(pixelWidth, pixelHeight, isOpaque))
+        {
+        }
+
+        private SurfaceImageSource(CreateInstanceWithDimensionsAndOpacity_5Args args)
+            : base(SurfaceDimensionsFactory.Instance, typeof(global::ABI.Windows.UI.Xaml.Media.Imaging.ISurfaceImageSource).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        protected SurfaceImageSource(int pixelWidth, int pixelHeight)
+            : this(new CreateInstanceWithDimensions_4Args(pixelWidth, pixelHeight))
+        {
+        }
+
+        private SurfaceImageSource(CreateInstanceWithDimensions_4Args args)
+            : base(SurfaceDimensionsOpacityFactory.Instance, typeof(global::ABI.Windows.UI.Xaml.Media.Imaging.ISurfaceImageSource).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         protected internal SurfaceImageSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -83,6 +104,29 @@ namespace Windows.UI.Xaml.Media.Imaging
             {
             }
             public static readonly SurfaceDimensionsFactory Instance = new SurfaceDimensionsFactory();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Media.Imaging.SurfaceImageSource.CreateInstanceWithDimensionsAndOpacity_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Media.Imaging.SurfaceImageSource.CreateInstanceWithDimensionsAndOpacity_5Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_Imaging_ISurfaceImageSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, byte, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.pixelWidth, args.pixelHeight, args.isOpaque ? (byte)1 : (byte)0, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
 
         private sealed class SurfaceDimensionsOpacityFactory : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
@@ -91,6 +135,38 @@ namespace Windows.UI.Xaml.Media.Imaging
             {
             }
             public static readonly SurfaceDimensionsOpacityFactory Instance = new SurfaceDimensionsOpacityFactory();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Media.Imaging.SurfaceImageSource.CreateInstanceWithDimensions_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Media.Imaging.SurfaceImageSource.CreateInstanceWithDimensions_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_Imaging_ISurfaceImageSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, void*, void**, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.pixelWidth, args.pixelHeight, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_ISurfaceImageSourceFactory => __objRef_ActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.SurfaceImageSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_ISurfaceImageSourceFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDefaultInterfaceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_ISurfaceImageSource, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_ISurfaceImageSource), null);
+            return __objRef_ISurfaceImageSource;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -98,7 +174,7 @@ namespace Windows.UI.Xaml.Media.Imaging
     [global::ABI.Windows.UI.Xaml.Media.Imaging.SvgImageSourceComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Media.Imaging.SvgImageSource")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    public partial class SvgImageSource : global::Windows.UI.Xaml.Media.Imaging.ImageSource
+    public partial class SvgImageSource : global::Windows.UI.Xaml.Media.ImageSource
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_ISvgImageSource;
 
@@ -183,6 +259,17 @@ namespace Windows.UI.Xaml.Media.Imaging
 
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Media.Imaging.SvgImageSource, global::Windows.UI.Xaml.Media.Imaging.SvgImageSourceOpenedEventArgs> _eventSource_Opened => __eventSource_Opened ?? InitializeEventSource_Opened();
 
+        protected SvgImageSource(global::System.Uri uriSource)
+            : this(new CreateInstanceWithUriSource_3Args(uriSource))
+        {
+        }
+
+        private SvgImageSource(CreateInstanceWithUriSource_3Args args)
+            : base(UriSourceFactory.Instance, typeof(global::ABI.Windows.UI.Xaml.Media.Imaging.ISvgImageSource).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         protected internal SvgImageSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
             if (GetType() == typeof(global::Windows.UI.Xaml.Media.Imaging.SvgImageSource))
@@ -229,6 +316,30 @@ namespace Windows.UI.Xaml.Media.Imaging
             {
             }
             public static readonly UriSourceFactory Instance = new UriSourceFactory();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Media.Imaging.SvgImageSource.CreateInstanceWithUriSource_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Media.Imaging.SvgImageSource.CreateInstanceWithUriSource_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_Imaging_ISvgImageSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __uriSource = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.uriSource);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __uriSource.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -242,6 +353,17 @@ namespace Windows.UI.Xaml.Media.Imaging
         {
             return global::System.Threading.Interlocked.CompareExchange(ref this.__eventSource_Opened, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Media.Imaging.SvgImageSource, global::Windows.UI.Xaml.Media.Imaging.SvgImageSourceOpenedEventArgs>>(GetOpenedEventSource(_objRef_Windows_UI_Xaml_Media_Imaging_ISvgImageSource, 12)), null) ?? this.__eventSource_Opened;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_ISvgImageSourceFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.SvgImageSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_ISvgImageSourceFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDefaultInterfaceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_ISvgImageSource, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_ISvgImageSource), null);
+            return __objRef_ISvgImageSource;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_ISvgImageSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.SvgImageSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_ISvgImageSourceStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.UI.Xaml.Media.Imaging.ISvgImageSourceFailedEventArgs))]
@@ -301,6 +423,27 @@ namespace Windows.UI.Xaml.Media.Imaging
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IVirtualSurfaceImageSource => NativeObjectReference;
 
+        public VirtualSurfaceImageSource(int pixelWidth, int pixelHeight, bool isOpaque)
+            : this(new CreateInstanceWithDimensionsAndOpacity_3Args(pixelWidth, pixelHeight, isOpaque))
+        {
+        }
+
+        private VirtualSurfaceImageSource(CreateInstanceWithDimensionsAndOpacity_3Args args)
+            : base(VirtualDimensionsFactory.Instance, typeof(global::ABI.Windows.UI.Xaml.Media.Imaging.IVirtualSurfaceImageSource).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public VirtualSurfaceImageSource(int pixelWidth, int pixelHeight)
+            : this(new CreateInstanceWithDimensions_2Args(pixelWidth, pixelHeight))
+        {
+        }
+
+        private VirtualSurfaceImageSource(CreateInstanceWithDimensions_2Args args)
+            : base(VirtualDimensionsOpacityFactory.Instance, typeof(global::ABI.Windows.UI.Xaml.Media.Imaging.IVirtualSurfaceImageSource).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal VirtualSurfaceImageSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -342,6 +485,18 @@ namespace Windows.UI.Xaml.Media.Imaging
             {
             }
             public static readonly VirtualDimensionsFactory Instance = new VirtualDimensionsFactory();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Media.Imaging.VirtualSurfaceImageSource.CreateInstanceWithDimensionsAndOpacity_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Media.Imaging.VirtualSurfaceImageSource.CreateInstanceWithDimensionsAndOpacity_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_Imaging_IVirtualSurfaceImageSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.pixelWidth, args.pixelHeight, args.isOpaque ? (byte)1 : (byte)0, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private sealed class VirtualDimensionsOpacityFactory : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
@@ -350,7 +505,21 @@ namespace Windows.UI.Xaml.Media.Imaging
             {
             }
             public static readonly VirtualDimensionsOpacityFactory Instance = new VirtualDimensionsOpacityFactory();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Media.Imaging.VirtualSurfaceImageSource.CreateInstanceWithDimensions_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Media.Imaging.VirtualSurfaceImageSource.CreateInstanceWithDimensions_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_Imaging_IVirtualSurfaceImageSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.pixelWidth, args.pixelHeight, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IVirtualSurfaceImageSourceFactory => __objRef_ActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.VirtualSurfaceImageSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IVirtualSurfaceImageSourceFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.UI.Xaml.Media.Imaging.IWriteableBitmap))]
