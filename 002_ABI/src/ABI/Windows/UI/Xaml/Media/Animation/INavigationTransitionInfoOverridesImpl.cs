@@ -17,6 +17,29 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
     /// <inheritdoc cref="global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides" />
     public static partial class INavigationTransitionInfoOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INavigationTransitionInfoOverridesVftbl Vftbl;
+
+        static unsafe INavigationTransitionInfoOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetNavigationStateCore_0 = &Do_Abi_GetNavigationStateCore_0;
+            Vftbl.SetNavigationStateCore_1 = &Do_Abi_SetNavigationStateCore_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INavigationTransitionInfoOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetNavigationStateCore_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> SetNavigationStateCore_1;
+        }
+
         /// <inheritdoc cref="global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides" />
         public static unsafe nint Vtable
         {
@@ -24,6 +47,23 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
             get => (nint)Unsafe.AsPointer(in Vftbl);
         }
 
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetNavigationStateCore_0(void* thisPtr, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetNavigationStateCore());
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         private static unsafe int Do_Abi_SetNavigationStateCore_1(void* thisPtr, void* navigationState)
