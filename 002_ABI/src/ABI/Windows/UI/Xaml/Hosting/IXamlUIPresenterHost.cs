@@ -24,10 +24,48 @@ internal interface IXamlUIPresenterHostCastable : global::Windows.UI.Xaml.Hostin
 
 public static partial class IXamlUIPresenterHostImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IXamlUIPresenterHostVftbl Vftbl;
+
+    static unsafe IXamlUIPresenterHostImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.ResolveFileResource_0 = &Do_Abi_ResolveFileResource_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IXamlUIPresenterHostVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> ResolveFileResource_0;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_ResolveFileResource_0(void* thisPtr, void* path, void** result)
+    {
+        *result = default;
+
+        try
+        {
+            *result = HStringMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Hosting.IXamlUIPresenterHost>((ComWrappers.ComInterfaceDispatch*)thisPtr).ResolveFileResource(HStringMarshaller.ConvertToManaged(path)));
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+
+        return 0;
     }
 }
 

@@ -32,6 +32,77 @@ namespace ABI.Windows.UI.Xaml.Markup
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern unsafe void ConvertToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.UI.Xaml.Markup.<<#Windows>XmlnsDefinition>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::Windows.UI.Xaml.Markup.XmlnsDefinition> span, out uint length, out ABI.Windows.UI.Xaml.Markup.XmlnsDefinition* data);
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetXamlType_0(void* thisPtr, void* type, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlType>.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider>((ComInterfaceDispatch*)thisPtr).GetXamlType(global::ABI.System.TypeMarshaller.ConvertToManaged(type))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetXamlType_1(void* thisPtr, void* fullName, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlType>.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider>((ComInterfaceDispatch*)thisPtr).GetXamlType(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(fullName))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetXmlnsDefinitions_2(void* thisPtr, uint* size, ABI.Windows.UI.Xaml.Markup.XmlnsDefinition** result)
+        {
+            *size = default;
+            *result = default;
+            try
+            {
+                ConvertToUnmanaged(null, ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider>((ComInterfaceDispatch*)thisPtr).GetXmlnsDefinitions(), out *size, out *result);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IXamlMetadataProviderVftbl Vftbl;
+
+        static unsafe IXamlMetadataProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetXamlType_0 = &Do_Abi_GetXamlType_0;
+            Vftbl.GetXamlType_1 = &Do_Abi_GetXamlType_1;
+            Vftbl.GetXmlnsDefinitions_2 = &Do_Abi_GetXmlnsDefinitions_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IXamlMetadataProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> GetXamlType_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> GetXamlType_1;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::ABI.Windows.UI.Xaml.Markup.XmlnsDefinition**, int> GetXmlnsDefinitions_2;
+        }
+
+
         /// <inheritdoc/>
         public static unsafe nint Vtable
         {
@@ -60,12 +131,202 @@ namespace ABI.Windows.UI.Xaml.Markup
     /// <inheritdoc/>
     public static partial class IXamlTypeImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IXamlTypeVftbl Vftbl;
+
+        static unsafe IXamlTypeImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_BaseType_0 = &Do_Abi_get_BaseType_0;
+            Vftbl.get_ContentProperty_1 = &Do_Abi_get_ContentProperty_1;
+            Vftbl.get_FullName_2 = &Do_Abi_get_FullName_2;
+            Vftbl.get_IsArray_3 = &Do_Abi_get_IsArray_3;
+            Vftbl.get_IsCollection_4 = &Do_Abi_get_IsCollection_4;
+            Vftbl.get_IsConstructible_5 = &Do_Abi_get_IsConstructible_5;
+            Vftbl.get_IsDictionary_6 = &Do_Abi_get_IsDictionary_6;
+            Vftbl.get_IsMarkupExtension_7 = &Do_Abi_get_IsMarkupExtension_7;
+            Vftbl.get_IsBindable_8 = &Do_Abi_get_IsBindable_8;
+            Vftbl.get_ItemType_9 = &Do_Abi_get_ItemType_9;
+            Vftbl.get_KeyType_10 = &Do_Abi_get_KeyType_10;
+            Vftbl.get_UnderlyingType_11 = &Do_Abi_get_UnderlyingType_11;
+            Vftbl.ActivateInstance_12 = &Do_Abi_ActivateInstance_12;
+            Vftbl.CreateFromString_13 = &Do_Abi_CreateFromString_13;
+            Vftbl.GetMember_14 = &Do_Abi_GetMember_14;
+            Vftbl.AddToVector_15 = &Do_Abi_AddToVector_15;
+            Vftbl.AddToMap_16 = &Do_Abi_AddToMap_16;
+            Vftbl.RunInitializer_17 = &Do_Abi_RunInitializer_17;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IXamlTypeVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_BaseType_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ContentProperty_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_FullName_2;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsArray_3;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsCollection_4;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsConstructible_5;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsDictionary_6;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsMarkupExtension_7;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsBindable_8;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ItemType_9;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_KeyType_10;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_UnderlyingType_11;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> ActivateInstance_12;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> CreateFromString_13;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> GetMember_14;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> AddToVector_15;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, int> AddToMap_16;
+            public delegate* unmanaged[MemberFunction]<void*, int> RunInitializer_17;
+        }
+
         /// <inheritdoc/>
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
         }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_BaseType_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlType>.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).BaseType).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_ContentProperty_1(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlMember>.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).ContentProperty).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_FullName_2(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).FullName);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_ItemType_9(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlType>.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).ItemType).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_KeyType_10(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlType>.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).KeyType).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_UnderlyingType_11(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::ABI.System.TypeMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).UnderlyingType).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_ActivateInstance_12(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).ActivateInstance()).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_CreateFromString_13(void* thisPtr, void* value, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).CreateFromString(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(value))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetMember_14(void* thisPtr, void* name, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlMember>.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).GetMember(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(name))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_AddToVector_15(void* thisPtr, void* instance, void* value)
         {
@@ -247,6 +508,42 @@ namespace ABI.Windows.UI.Xaml.Markup
     /// <inheritdoc/>
     public static partial class IXamlType2Impl
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_BoxedType_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Markup.IXamlType>.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType2>((ComInterfaceDispatch*)thisPtr).BoxedType).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IXamlType2Vftbl Vftbl;
+
+        static unsafe IXamlType2Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_BoxedType_0 = &Do_Abi_get_BoxedType_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IXamlType2Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_BoxedType_0;
+        }
+
+
         /// <inheritdoc/>
         public static unsafe nint Vtable
         {
