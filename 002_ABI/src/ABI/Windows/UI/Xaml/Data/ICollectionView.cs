@@ -84,6 +84,87 @@ namespace ABI.Windows.UI.Xaml.Data
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_CurrentItem_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Data.ICollectionView>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CurrentItem).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_CollectionGroups_4(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = ConvertToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Data.ICollectionView>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CollectionGroups).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_CurrentChanged_6(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Data.ICollectionView>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ConvertToManaged(null, handler);
+                *token = _CurrentChanged.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.CurrentChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_CurrentChanging_8(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Data.ICollectionView>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = global::ABI.Windows.UI.Xaml.Data.CurrentChangingEventHandlerMarshaller.ConvertToManaged(handler);
+                *token = _CurrentChanging.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.CurrentChanging += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_LoadMoreItemsAsync_16(void* thisPtr, uint count, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = ConvertToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Data.ICollectionView>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).LoadMoreItemsAsync(count)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         private static unsafe int Do_Abi_get_CurrentPosition_1(void* thisPtr, global::System.Int32* value)
         {
             global::System.Int32 __value = default;
@@ -271,6 +352,59 @@ namespace ABI.Windows.UI.Xaml.Data
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => global::System.Threading.Volatile.Read(ref _currentChangingTable) ?? GetOrCreateCurrentChangingTable();
         }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICollectionViewVftbl Vftbl;
+
+        static unsafe ICollectionViewImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_CurrentItem_0 = &Do_Abi_get_CurrentItem_0;
+            Vftbl.get_CurrentPosition_1 = &Do_Abi_get_CurrentPosition_1;
+            Vftbl.get_IsCurrentAfterLast_2 = &Do_Abi_get_IsCurrentAfterLast_2;
+            Vftbl.get_IsCurrentBeforeFirst_3 = &Do_Abi_get_IsCurrentBeforeFirst_3;
+            Vftbl.get_CollectionGroups_4 = &Do_Abi_get_CollectionGroups_4;
+            Vftbl.get_HasMoreItems_5 = &Do_Abi_get_HasMoreItems_5;
+            Vftbl.add_CurrentChanged_6 = &Do_Abi_add_CurrentChanged_6;
+            Vftbl.remove_CurrentChanged_7 = &Do_Abi_remove_CurrentChanged_7;
+            Vftbl.add_CurrentChanging_8 = &Do_Abi_add_CurrentChanging_8;
+            Vftbl.remove_CurrentChanging_9 = &Do_Abi_remove_CurrentChanging_9;
+            Vftbl.MoveCurrentTo_10 = &Do_Abi_MoveCurrentTo_10;
+            Vftbl.MoveCurrentToPosition_11 = &Do_Abi_MoveCurrentToPosition_11;
+            Vftbl.MoveCurrentToFirst_12 = &Do_Abi_MoveCurrentToFirst_12;
+            Vftbl.MoveCurrentToLast_13 = &Do_Abi_MoveCurrentToLast_13;
+            Vftbl.MoveCurrentToNext_14 = &Do_Abi_MoveCurrentToNext_14;
+            Vftbl.MoveCurrentToPrevious_15 = &Do_Abi_MoveCurrentToPrevious_15;
+            Vftbl.LoadMoreItemsAsync_16 = &Do_Abi_LoadMoreItemsAsync_16;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICollectionViewVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_CurrentItem_0;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_CurrentPosition_1;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsCurrentAfterLast_2;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsCurrentBeforeFirst_3;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_CollectionGroups_4;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_HasMoreItems_5;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_CurrentChanged_6;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_CurrentChanged_7;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_CurrentChanging_8;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_CurrentChanging_9;
+            public delegate* unmanaged[MemberFunction]<void*, void*, bool*, int> MoveCurrentTo_10;
+            public delegate* unmanaged[MemberFunction]<void*, int, bool*, int> MoveCurrentToPosition_11;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> MoveCurrentToFirst_12;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> MoveCurrentToLast_13;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> MoveCurrentToNext_14;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> MoveCurrentToPrevious_15;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void**, int> LoadMoreItemsAsync_16;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -410,6 +544,42 @@ namespace ABI.Windows.UI.Xaml.Data
     /// </summary>
     public static partial class ICollectionViewFactoryImpl
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_CreateView_0(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Xaml.Data.ICollectionView>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Data.ICollectionViewFactory>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CreateView()).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICollectionViewFactoryVftbl Vftbl;
+
+        static unsafe ICollectionViewFactoryImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.CreateView_0 = &Do_Abi_CreateView_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICollectionViewFactoryVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> CreateView_0;
+        }
+
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
