@@ -22,7 +22,7 @@ namespace ABI.Windows.UI.Xaml.Media
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __reference = global::ABI.Windows.UI.Xaml.DependencyObjectMarshaller.ConvertToUnmanaged(reference);
             void* __retval = default;
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[9])(thisPtr, __reference.GetThisPtrUnsafe(), childIndex, &__retval);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[10])(thisPtr, __reference.GetThisPtrUnsafe(), childIndex, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             try
             {
@@ -40,7 +40,7 @@ namespace ABI.Windows.UI.Xaml.Media
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __reference = global::ABI.Windows.UI.Xaml.DependencyObjectMarshaller.ConvertToUnmanaged(reference);
             int __retval = default;
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int*, int>)(*(void***)thisPtr)[10])(thisPtr, __reference.GetThisPtrUnsafe(), &__retval);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int*, int>)(*(void***)thisPtr)[11])(thisPtr, __reference.GetThisPtrUnsafe(), &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return __retval;
         }
@@ -51,7 +51,7 @@ namespace ABI.Windows.UI.Xaml.Media
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __reference = global::ABI.Windows.UI.Xaml.DependencyObjectMarshaller.ConvertToUnmanaged(reference);
             void* __retval = default;
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[11])(thisPtr, __reference.GetThisPtrUnsafe(), &__retval);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[12])(thisPtr, __reference.GetThisPtrUnsafe(), &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             try
             {
@@ -81,13 +81,31 @@ namespace ABI.Windows.UI.Xaml.Media
             }
         }
 
+        public static unsafe global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.UIElement> FindElementsInHostCoordinates(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Foundation.Rect intersectingRect, global::Windows.UI.Xaml.UIElement subtree)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __subtree = global::ABI.Windows.UI.Xaml.UIElementMarshaller.ConvertToUnmanaged(subtree);
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Rect, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, intersectingRect, __subtree.GetThisPtrUnsafe(), &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return ConvertToManagedUIElementEnumerable(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
         public static unsafe global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.UIElement> FindElementsInHostCoordinates(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Foundation.Point intersectingPoint, global::Windows.UI.Xaml.UIElement subtree, bool includeAllElements)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __subtree = global::ABI.Windows.UI.Xaml.UIElementMarshaller.ConvertToUnmanaged(subtree);
             void* __retval = default;
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point, void*, byte, void**, int>)(*(void***)thisPtr)[7])(thisPtr, intersectingPoint, __subtree.GetThisPtrUnsafe(), includeAllElements ? (byte)1 : (byte)0, &__retval);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point, void*, byte, void**, int>)(*(void***)thisPtr)[8])(thisPtr, intersectingPoint, __subtree.GetThisPtrUnsafe(), includeAllElements ? (byte)1 : (byte)0, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             try
             {
@@ -105,7 +123,7 @@ namespace ABI.Windows.UI.Xaml.Media
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __subtree = global::ABI.Windows.UI.Xaml.UIElementMarshaller.ConvertToUnmanaged(subtree);
             void* __retval = default;
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Rect, void*, byte, void**, int>)(*(void***)thisPtr)[8])(thisPtr, intersectingRect, __subtree.GetThisPtrUnsafe(), includeAllElements ? (byte)1 : (byte)0, &__retval);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Rect, void*, byte, void**, int>)(*(void***)thisPtr)[9])(thisPtr, intersectingRect, __subtree.GetThisPtrUnsafe(), includeAllElements ? (byte)1 : (byte)0, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             try
             {
@@ -122,7 +140,7 @@ namespace ABI.Windows.UI.Xaml.Media
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __element = global::ABI.Windows.UI.Xaml.UIElementMarshaller.ConvertToUnmanaged(element);
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[12])(thisPtr, __element.GetThisPtrUnsafe());
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[13])(thisPtr, __element.GetThisPtrUnsafe());
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
     }
