@@ -117,7 +117,7 @@ namespace Windows.UI.Xaml.Media.Imaging
                 void* __retval = null;
                 try
                 {
-                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, byte, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.pixelWidth, args.pixelHeight, args.isOpaque ? (byte)1 : (byte)0, __baseInterface, &__innerInterface, &__retval);
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, byte, void*, void**, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.pixelWidth, args.pixelHeight, args.isOpaque ? (byte)1 : (byte)0, __baseInterface, &__innerInterface, &__retval);
                     global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                     innerInterface = __innerInterface;
                     retval = __retval;
@@ -148,7 +148,7 @@ namespace Windows.UI.Xaml.Media.Imaging
                 void* __retval = null;
                 try
                 {
-                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, void*, void**, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.pixelWidth, args.pixelHeight, __baseInterface, &__innerInterface, &__retval);
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.pixelWidth, args.pixelHeight, __baseInterface, &__innerInterface, &__retval);
                     global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                     innerInterface = __innerInterface;
                     retval = __retval;
@@ -493,7 +493,7 @@ namespace Windows.UI.Xaml.Media.Imaging
                 using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_Imaging_IVirtualSurfaceImageSourceFactory.AsValue();
                 void* thisPtr = factoryValue.GetThisPtrUnsafe();
                 void* __retval = null;
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.pixelWidth, args.pixelHeight, args.isOpaque ? (byte)1 : (byte)0, &__retval);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, byte, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.pixelWidth, args.pixelHeight, args.isOpaque ? (byte)1 : (byte)0, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                 retval = __retval;
             }
@@ -513,7 +513,7 @@ namespace Windows.UI.Xaml.Media.Imaging
                 using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_Imaging_IVirtualSurfaceImageSourceFactory.AsValue();
                 void* thisPtr = factoryValue.GetThisPtrUnsafe();
                 void* __retval = null;
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.pixelWidth, args.pixelHeight, &__retval);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.pixelWidth, args.pixelHeight, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                 retval = __retval;
             }
