@@ -37,6 +37,30 @@ namespace Windows.UI.Xaml.Controls
             public CreateInstanceWithSymbol_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.SymbolIcon.CreateInstanceWithSymbol_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.SymbolIcon.CreateInstanceWithSymbol_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_ISymbolIconFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.symbol, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISymbolIconFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SymbolIcon", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISymbolIconFactory);
+
+        public SymbolIcon(global::Windows.UI.Xaml.Controls.Symbol symbol)
+            : this(new CreateInstanceWithSymbol_1Args(symbol))
+        {
+        }
+
+        private SymbolIcon(CreateInstanceWithSymbol_1Args args)
+            : base(CreateInstanceWithSymbol_1.Instance, typeof(global::Windows.UI.Xaml.Controls.ISymbolIcon).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_SymbolIcon

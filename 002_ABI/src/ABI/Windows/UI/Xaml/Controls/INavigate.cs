@@ -39,7 +39,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
             public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
             public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
-            public delegate* unmanaged[MemberFunction]<void*, ABI.System.Type, bool*, int> Navigate_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, bool*, int> Navigate_0;
         }
 
 
@@ -50,7 +50,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
-        private static unsafe int Do_Abi_Navigate_0(void* thisPtr, ABI.System.Type sourcePageType, bool* result)
+        private static unsafe int Do_Abi_Navigate_0(void* thisPtr, void* sourcePageType, bool* result)
         {
             bool __result = default;
             *result = default;

@@ -4,7 +4,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.Foundation;
 using WindowsRuntime;
 using ABI.System;
-using ABI.System.Collections.Generic;
 #pragma warning disable 169 // The field 'xxx' is never used
 #pragma warning disable 219 // The variable 'xxx' is assigned but its value is never used
 #pragma warning disable 414 // The field 'xxx' is assigned but its value is never used

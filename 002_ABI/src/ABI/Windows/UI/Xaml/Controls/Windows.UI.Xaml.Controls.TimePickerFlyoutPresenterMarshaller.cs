@@ -4,7 +4,6 @@ using System.Runtime.InteropServices.Marshalling;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
-using WindowsRuntime.Xaml.Interop;
 
 namespace ABI.Windows.UI.Xaml.Controls;
 

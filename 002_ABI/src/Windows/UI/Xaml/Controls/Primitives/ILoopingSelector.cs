@@ -7,7 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using WinRT;
 using Windows.Foundation;
 
 #pragma warning disable 0169 // warning CS0169: The field '...' is never used

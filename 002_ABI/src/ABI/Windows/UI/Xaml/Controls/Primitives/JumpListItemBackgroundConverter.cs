@@ -13,7 +13,6 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
     using KeyTypeName_Projected = global::Windows.UI.Xaml.Controls.Primitives.JumpListItemBackgroundConverter;
     using KeyTypeName_Marshaller = global::ABI.Windows.UI.Xaml.Controls.Primitives.JumpListItemBackgroundConverterMarshaller;
     using KeyTypeName_IInspectableComWrappersCallback = global::ABI.Windows.UI.Xaml.Controls.Primitives.JumpListItemBackgroundConverterComWrappersCallback;
-    using global::ABI.System.Collections.Generic;
 
     public static class JumpListItemBackgroundConverterMarshaller
     {
