@@ -15,5 +15,50 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.Xaml.Controls.ISymbolIconFactory</c> (derived from the name).</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISymbolIconFactory = FromName("Windows.UI.Xaml.Controls.ISymbolIconFactory");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.DisabledFormattingAccelerators&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_DisabledFormattingAcceleratorsReference = ReferenceIID("Windows.UI.Xaml.Controls.DisabledFormattingAccelerators");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_NavigationViewSelectionFollowsFocusReference = ReferenceIID("Windows.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenterCheckMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ListViewItemPresenterCheckModeReference = ReferenceIID("Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenterCheckMode");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenterSelectionIndicatorMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ListViewItemPresenterSelectionIndicatorModeReference = ReferenceIID("Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenterSelectionIndicatorMode");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.RichEditClipboardFormat&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_RichEditClipboardFormatReference = ReferenceIID("Windows.UI.Xaml.Controls.RichEditClipboardFormat");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.ScrollBarVisibility&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ScrollBarVisibilityReference = ReferenceIID("Windows.UI.Xaml.Controls.ScrollBarVisibility");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.ScrollMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ScrollModeReference = ReferenceIID("Windows.UI.Xaml.Controls.ScrollMode");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.SplitViewDisplayMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_SplitViewDisplayModeReference = ReferenceIID("Windows.UI.Xaml.Controls.SplitViewDisplayMode");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.SplitViewPanePlacement&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_SplitViewPanePlacementReference = ReferenceIID("Windows.UI.Xaml.Controls.SplitViewPanePlacement");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.SwipeBehaviorOnInvoked&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_SwipeBehaviorOnInvokedReference = ReferenceIID("Windows.UI.Xaml.Controls.SwipeBehaviorOnInvoked");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.SwipeMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_SwipeModeReference = ReferenceIID("Windows.UI.Xaml.Controls.SwipeMode");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.TextChangedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_TextChangedEventHandlerReference = ReferenceIID("Windows.UI.Xaml.Controls.TextChangedEventHandler");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.TreeViewSelectionMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_TreeViewSelectionModeReference = ReferenceIID("Windows.UI.Xaml.Controls.TreeViewSelectionMode");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.VirtualizationMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_VirtualizationModeReference = ReferenceIID("Windows.UI.Xaml.Controls.VirtualizationMode");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IVirtualizingStackPanelStatics</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IVirtualizingStackPanelStatics = FromName("Windows.UI.Xaml.Controls.IVirtualizingStackPanelStatics");
     }
 }

@@ -11,6 +11,11 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class TextChangedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextChangedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.TextChangedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.Controls.TextChangedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.Controls.TextChangedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<TextChangedEventHandlerComWrappersCallback>(value);

@@ -10,6 +10,7 @@ using global::System.Threading;
 using global::System.Threading.Tasks;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
 using global::Windows.Foundation;
 using static global::System.Runtime.InteropServices.ComWrappers;
 namespace ABI.Windows.UI.Xaml.Controls;
