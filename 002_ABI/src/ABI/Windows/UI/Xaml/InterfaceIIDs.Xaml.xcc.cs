@@ -60,5 +60,8 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IVirtualizingStackPanelStatics</c> (derived from the name).</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IVirtualizingStackPanelStatics = FromName("Windows.UI.Xaml.Controls.IVirtualizingStackPanelStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.ITreeViewExpandingEventArgs2</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ITreeViewExpandingEventArgs2 = FromName("Windows.UI.Xaml.Controls.ITreeViewExpandingEventArgs2");
     }
 }

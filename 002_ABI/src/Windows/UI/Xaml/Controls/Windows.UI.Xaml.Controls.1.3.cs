@@ -8,7 +8,7 @@ namespace Windows.UI.Xaml.Controls
     public sealed class TreeViewExpandingEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITreeViewExpandingEventArgs => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITreeViewExpandingEventArgs2 => field ??= _objRef_Windows_UI_Xaml_Controls_ITreeViewExpandingEventArgs.As<global::ABI.Windows.UI.Xaml.Controls.ITreeViewExpandingEventArgs2.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITreeViewExpandingEventArgs2 => field ??= _objRef_Windows_UI_Xaml_Controls_ITreeViewExpandingEventArgs.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeViewExpandingEventArgs2);
         
         internal TreeViewExpandingEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -14,7 +14,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     public sealed partial class JumpListItemBackgroundConverter : global::Windows.UI.Xaml.DependencyObject, global::Windows.UI.Xaml.Data.IValueConverter, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Data.IValueConverter>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemBackgroundConverter => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_IValueConverter => field ??= global::ABI.Windows.UI.Xaml.Data.IValueConverterMethods.AsInterface(_objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemBackgroundConverter);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_IValueConverter => field ??= _objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemBackgroundConverter.As(typeof(global::Windows.UI.Xaml.Data.IValueConverter).GUID);
 
         public JumpListItemBackgroundConverter()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_JumpListItemBackgroundConverter, typeof(global::Windows.UI.Xaml.Controls.Primitives.IJumpListItemBackgroundConverter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
@@ -98,7 +98,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     public sealed partial class JumpListItemForegroundConverter : global::Windows.UI.Xaml.DependencyObject, global::Windows.UI.Xaml.Data.IValueConverter, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Data.IValueConverter>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemForegroundConverter => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_IValueConverter => field ??= global::ABI.Windows.UI.Xaml.Data.IValueConverterMethods.AsInterface(_objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemForegroundConverter);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_IValueConverter => field ??= _objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemForegroundConverter.As(typeof(global::Windows.UI.Xaml.Data.IValueConverter).GUID);
 
         public JumpListItemForegroundConverter()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_JumpListItemForegroundConverter, typeof(global::Windows.UI.Xaml.Controls.Primitives.IJumpListItemForegroundConverter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
