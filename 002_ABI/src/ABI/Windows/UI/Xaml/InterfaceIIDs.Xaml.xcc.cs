@@ -63,5 +63,29 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.Xaml.Controls.ITreeViewExpandingEventArgs2</c> (derived from the name).</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ITreeViewExpandingEventArgs2 = FromName("Windows.UI.Xaml.Controls.ITreeViewExpandingEventArgs2");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IInkToolbar</c> (the GUID its declaration gives, else derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbar = Get("Windows.UI.Xaml.Controls.IInkToolbar");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IInkToolbar2</c> (the GUID its declaration gives, else derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbar2 = Get("Windows.UI.Xaml.Controls.IInkToolbar2");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IInkToolbar3</c> (the GUID its declaration gives, else derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbar3 = Get("Windows.UI.Xaml.Controls.IInkToolbar3");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IInkToolbarBallpointPenButton</c> (the GUID its declaration gives, else derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarBallpointPenButton = Get("Windows.UI.Xaml.Controls.IInkToolbarBallpointPenButton");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IScrollViewer2</c> (the GUID its declaration gives, else derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IScrollViewer2 = Get("Windows.UI.Xaml.Controls.IScrollViewer2");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IScrollViewer3</c> (the GUID its declaration gives, else derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IScrollViewer3 = Get("Windows.UI.Xaml.Controls.IScrollViewer3");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IScrollViewer4</c> (the GUID its declaration gives, else derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IScrollViewer4 = Get("Windows.UI.Xaml.Controls.IScrollViewer4");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IScrollAnchorProvider</c> (the GUID its declaration gives, else derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IScrollAnchorProvider = Get("Windows.UI.Xaml.Controls.IScrollAnchorProvider");
     }
 }

@@ -11,9 +11,9 @@ namespace Windows.UI.Xaml.Controls
     public partial class InkToolbar :
         global::Windows.UI.Xaml.Controls.Control
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbar { get => field ??= _obj.AsInterface<global::ABI.Windows.UI.Xaml.Controls.IInkToolbar>(); init; }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbar2 => field ??= _obj.AsInterface<global::ABI.Windows.UI.Xaml.Controls.IInkToolbar2>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbar3 => field ??= _obj.AsInterface<global::ABI.Windows.UI.Xaml.Controls.IInkToolbar3>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbar { get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbar); init; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbar2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbar2);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbar3 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbar3);
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Xaml-Controls-InkToolbar|object>, WinRT.Interop")]
         internal static extern object ReadActiveToolChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
@@ -271,7 +271,7 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Gets a collection of buttons assigned to the toolbar.
         /// </summary>
-        public unsafe global::Windows.UI.Xaml.Controls.DependencyObjectCollection Children
+        public unsafe global::Windows.UI.Xaml.DependencyObjectCollection Children
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IInkToolbarMethods.Children(_objRef_Windows_UI_Xaml_Controls_IInkToolbar);
         }

@@ -10,7 +10,7 @@ namespace Windows.UI.Xaml.Controls
     public class InkToolbarBallpointPenButton :
         global::Windows.UI.Xaml.Controls.InkToolbarPenButton
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarBallpointPenButton { get => field ??= _obj.AsInterface<global::ABI.Windows.UI.Xaml.Controls.IInkToolbarBallpointPenButton>(); init; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarBallpointPenButton { get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarBallpointPenButton); init; }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="InkToolbarBallpointPenButton"/> class.

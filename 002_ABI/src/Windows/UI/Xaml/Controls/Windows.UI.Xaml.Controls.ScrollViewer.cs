@@ -705,23 +705,19 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_objRef_Windows_UI_Xaml_Controls_IScrollViewer2()
         {
-            global::Windows.Foundation.Metadata.ApiInformation.TryRaiseNotSupportedExceptionFromError(NativeObjectReference.TryAs(global::ABI.Windows.UI.Xaml.Controls.IScrollViewer2Methods.IID.AsSpan(), out var objRef_Windows_UI_Xaml_Controls_IScrollViewer2));
-            return _objRefIScrollViewer2 = objRef_Windows_UI_Xaml_Controls_IScrollViewer2;
+            return _objRefIScrollViewer2 = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IScrollViewer2);
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_objRef_Windows_UI_Xaml_Controls_IScrollViewer3()
         {
-            global::Windows.Foundation.Metadata.ApiInformation.TryRaiseNotSupportedExceptionFromError(NativeObjectReference.TryAs(global::ABI.Windows.UI.Xaml.Controls.IScrollViewer3Methods.IID.AsSpan(), out var objRef_Windows_UI_Xaml_Controls_IScrollViewer3));
-            return _objRefIScrollViewer3 = objRef_Windows_UI_Xaml_Controls_IScrollViewer3;
+            return _objRefIScrollViewer3 = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IScrollViewer3);
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_objRef_Windows_UI_Xaml_Controls_IScrollViewer4()
         {
-            global::Windows.Foundation.Metadata.ApiInformation.TryRaiseNotSupportedExceptionFromError(NativeObjectReference.TryAs(global::ABI.Windows.UI.Xaml.Controls.IScrollViewer4Methods.IID.AsSpan(), out var objRef_Windows_UI_Xaml_Controls_IScrollViewer4));
-            return _objRefIScrollViewer4 = objRef_Windows_UI_Xaml_Controls_IScrollViewer4;
+            return _objRefIScrollViewer4 = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IScrollViewer4);
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_objRef_Windows_UI_Xaml_Controls_IScrollAnchorProvider()
         {
-            global::Windows.Foundation.Metadata.ApiInformation.TryRaiseNotSupportedExceptionFromError(NativeObjectReference.TryAs(global::ABI.Windows.UI.Xaml.Controls.IScrollAnchorProviderMethods.IID.AsSpan(), out var objRef_Windows_UI_Xaml_Controls_IScrollAnchorProvider));
-            return _objRefIScrollAnchorProvider = objRef_Windows_UI_Xaml_Controls_IScrollAnchorProvider;
+            return _objRefIScrollAnchorProvider = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IScrollAnchorProvider);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.ScrollViewerViewChangedEventArgs> Init_eventSource_ViewChanged()
