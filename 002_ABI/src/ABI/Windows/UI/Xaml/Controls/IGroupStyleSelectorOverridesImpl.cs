@@ -18,10 +18,47 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static unsafe partial class IGroupStyleSelectorOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IGroupStyleSelectorOverridesVftbl Vftbl;
+
+        static unsafe IGroupStyleSelectorOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.SelectGroupStyleCore_0 = &Do_Abi_SelectGroupStyleCore_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IGroupStyleSelectorOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, uint, void**, int> SelectGroupStyleCore_0;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_SelectGroupStyleCore_0(void* thisPtr, void* group, uint level, void** result)
+        {
+            *result = default;
+            try
+            {
+                global::Windows.UI.Xaml.Controls.GroupStyle __result = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides>((ComInterfaceDispatch*)thisPtr).SelectGroupStyleCore(global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(group), level);
+                *result = global::ABI.Windows.UI.Xaml.Controls.GroupStyleMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 }

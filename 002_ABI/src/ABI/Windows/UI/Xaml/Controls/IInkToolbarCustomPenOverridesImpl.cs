@@ -18,10 +18,47 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static unsafe partial class IInkToolbarCustomPenOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IInkToolbarCustomPenOverridesVftbl Vftbl;
+
+        static unsafe IInkToolbarCustomPenOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.CreateInkDrawingAttributesCore_0 = &Do_Abi_CreateInkDrawingAttributesCore_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IInkToolbarCustomPenOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, double, void**, int> CreateInkDrawingAttributesCore_0;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_CreateInkDrawingAttributesCore_0(void* thisPtr, void* brush, double strokeWidth, void** result)
+        {
+            *result = default;
+            try
+            {
+                global::Windows.UI.Input.Inking.InkDrawingAttributes __result = ComInterfaceDispatch.GetInstance<global::ABI.Windows.UI.Xaml.Controls.IInkToolbarCustomPenOverrides>((ComInterfaceDispatch*)thisPtr).CreateInkDrawingAttributesCore(global::ABI.Windows.UI.Xaml.Media.BrushMarshaller.ConvertToManaged(brush), strokeWidth);
+                *result = global::ABI.Windows.UI.Input.Inking.InkDrawingAttributesMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 }
