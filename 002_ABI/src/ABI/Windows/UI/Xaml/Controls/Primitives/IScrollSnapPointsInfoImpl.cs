@@ -28,11 +28,63 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
 
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern global::System.EventHandler<object> ConvertToManagedEventHandlerCopy([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'1<object>Marshaller, WinRT.Interop")] object marshaller, void* value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IScrollSnapPointsInfoVftbl Vftbl;
+
+        static unsafe IScrollSnapPointsInfoImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_AreHorizontalSnapPointsRegular_0 = &Do_Abi_get_AreHorizontalSnapPointsRegular_0;
+            Vftbl.get_AreVerticalSnapPointsRegular_1 = &Do_Abi_get_AreVerticalSnapPointsRegular_1;
+            Vftbl.add_HorizontalSnapPointsChanged_2 = &Do_Abi_add_HorizontalSnapPointsChanged_2;
+            Vftbl.remove_HorizontalSnapPointsChanged_3 = &Do_Abi_remove_HorizontalSnapPointsChanged_3;
+            Vftbl.add_VerticalSnapPointsChanged_4 = &Do_Abi_add_VerticalSnapPointsChanged_4;
+            Vftbl.remove_VerticalSnapPointsChanged_5 = &Do_Abi_remove_VerticalSnapPointsChanged_5;
+            Vftbl.GetIrregularSnapPoints_6 = &Do_Abi_GetIrregularSnapPoints_6;
+            Vftbl.GetRegularSnapPoints_7 = &Do_Abi_GetRegularSnapPoints_7;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IScrollSnapPointsInfoVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_AreHorizontalSnapPointsRegular_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_AreVerticalSnapPointsRegular_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_HorizontalSnapPointsChanged_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_HorizontalSnapPointsChanged_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_VerticalSnapPointsChanged_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_VerticalSnapPointsChanged_5;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Controls.Orientation, global::Windows.UI.Xaml.Controls.Primitives.SnapPointsAlignment, void**, int> GetIrregularSnapPoints_6;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Controls.Orientation, global::Windows.UI.Xaml.Controls.Primitives.SnapPointsAlignment, float*, float*, int> GetRegularSnapPoints_7;
+        }
+
 
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Unsafe.AsRef(in Vftbl));
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetIrregularSnapPoints_6(void* thisPtr, global::Windows.UI.Xaml.Controls.Orientation orientation, global::Windows.UI.Xaml.Controls.Primitives.SnapPointsAlignment alignment, void** returnValue)
+        {
+            *returnValue = null;
+
+            try
+            {
+                global::System.Collections.Generic.IReadOnlyList<float> __returnValue = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo>((ComInterfaceDispatch*)thisPtr).GetIrregularSnapPoints(orientation, alignment);
+                *returnValue = ConvertToUnmanaged(null, __returnValue).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
@@ -93,6 +145,25 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_HorizontalSnapPointsChanged_2(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo>((ComInterfaceDispatch*)thisPtr);
+                var __handler = ConvertToManagedEventHandler(null, handler);
+                *token = _HorizontalSnapPointsChanged.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.HorizontalSnapPointsChanged += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         private static unsafe int Do_Abi_remove_HorizontalSnapPointsChanged_3(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken token)
         {
             try
@@ -116,6 +187,25 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref _verticalSnapPointsChangedTable) ?? GetVerticalSnapPointsTable();
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_VerticalSnapPointsChanged_4(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo>((ComInterfaceDispatch*)thisPtr);
+                var __handler = ConvertToManagedEventHandler(null, handler);
+                *token = _VerticalSnapPointsChanged.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.VerticalSnapPointsChanged += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
