@@ -8,8 +8,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal sealed class InkCanvasComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-
-    internal sealed class InkCanvasComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class InkCanvasComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 }
@@ -21,13 +20,13 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             var wrapper = value;
             return wrapper is not null ?
-                WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(wrapper).AsValue() :
+                wrapper.GetDefaultInterface() :
                 default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.InkCanvas ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkCanvas)WindowsRuntimeObjectMarshaller.ConvertToManaged<InkCanvasComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkCanvas)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkCanvasComWrappersCallback>(value);
         }
     }
 }

@@ -8,8 +8,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal sealed class InkToolbarBallpointPenButtonComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-
-    internal sealed class InkToolbarBallpointPenButtonComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class InkToolbarBallpointPenButtonComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 }
@@ -21,13 +20,13 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             var wrapper = value;
             return wrapper is not null ?
-                WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(wrapper).AsValue() :
+                wrapper.GetDefaultInterface() :
                 default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.InkToolbarBallpointPenButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarBallpointPenButton)WindowsRuntimeObjectMarshaller.ConvertToManaged<InkToolbarBallpointPenButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarBallpointPenButton)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarBallpointPenButtonComWrappersCallback>(value);
         }
     }
 }

@@ -8,8 +8,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal sealed class InkToolbarCustomPenButtonComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-
-    internal sealed class InkToolbarCustomPenButtonComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class InkToolbarCustomPenButtonComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 
@@ -28,13 +27,13 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             var wrapper = value;
             return wrapper is not null ?
-                WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(wrapper).AsValue() :
+                wrapper.GetDefaultInterface() :
                 default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.InkToolbarCustomPenButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarCustomPenButton)WindowsRuntimeObjectMarshaller.ConvertToManaged<InkToolbarCustomPenButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarCustomPenButton)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarCustomPenButtonComWrappersCallback>(value);
         }
     }
 }

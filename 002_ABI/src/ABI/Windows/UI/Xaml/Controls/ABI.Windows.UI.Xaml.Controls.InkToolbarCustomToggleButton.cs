@@ -8,8 +8,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal sealed class InkToolbarCustomToggleButtonComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-
-    internal sealed class InkToolbarCustomToggleButtonComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class InkToolbarCustomToggleButtonComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 
@@ -28,13 +27,13 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             var wrapper = value;
             return wrapper is not null ?
-                WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(wrapper).AsValue() :
+                wrapper.GetDefaultInterface() :
                 default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.InkToolbarCustomToggleButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarCustomToggleButton)WindowsRuntimeObjectMarshaller.ConvertToManaged<InkToolbarCustomToggleButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarCustomToggleButton)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarCustomToggleButtonComWrappersCallback>(value);
         }
     }
 }

@@ -8,8 +8,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal sealed class InkToolbarEraserButtonComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-
-    internal sealed class InkToolbarEraserButtonComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class InkToolbarEraserButtonComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 
@@ -28,13 +27,13 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             var wrapper = value;
             return wrapper is not null ?
-                WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(wrapper).AsValue() :
+                wrapper.GetDefaultInterface() :
                 default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.InkToolbarEraserButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarEraserButton)WindowsRuntimeObjectMarshaller.ConvertToManaged<InkToolbarEraserButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarEraserButton)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarEraserButtonComWrappersCallback>(value);
         }
     }
 }

@@ -8,8 +8,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal sealed class SettingsFlyoutComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-
-    internal sealed class SettingsFlyoutComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class SettingsFlyoutComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 }
@@ -21,13 +20,13 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             var wrapper = value;
             return wrapper is not null ?
-                WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(wrapper).AsValue() :
+                wrapper.GetDefaultInterface() :
                 default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.SettingsFlyout ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.SettingsFlyout)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsFlyoutComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.SettingsFlyout)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<SettingsFlyoutComWrappersCallback>(value);
         }
     }
 }

@@ -8,8 +8,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal sealed class SplitButtonComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-
-    internal sealed class SplitButtonComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class SplitButtonComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 }
@@ -21,13 +20,13 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             var wrapper = value;
             return wrapper is not null ?
-                WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(wrapper).AsValue() :
+                wrapper.GetDefaultInterface() :
                 default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.SplitButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.SplitButton)WindowsRuntimeObjectMarshaller.ConvertToManaged<SplitButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.SplitButton)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<SplitButtonComWrappersCallback>(value);
         }
     }
 }
