@@ -1,7 +1,35 @@
-// Stand-in of the runtime library: the event sources of the two EventHandler delegate shapes.
+// Stand-in of the runtime library: the event sources of the EventHandler delegate shapes.
 using System;
+using WindowsRuntime.InteropServices.Marshalling;
 
 namespace WindowsRuntime.InteropServices;
+
+/// <summary>
+/// The event source of an <see cref="EventHandler"/> event (such as <c>ICommand.CanExecuteChanged</c>), whose native
+/// delegate is <c>EventHandler&lt;Object&gt;</c>.
+/// </summary>
+public sealed unsafe class EventHandlerEventSource : EventSource<EventHandler>
+{
+    /// <summary>Creates the source of the event whose add_X method is at vtable slot <paramref name="index"/>.</summary>
+    public EventHandlerEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index)
+        : base(nativeObjectReference, index)
+    {
+    }
+
+    /// <inheritdoc/>
+    protected override WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(EventHandler value)
+        => WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, ABI.System.EventHandlerImpl.Vtable);
+
+    /// <inheritdoc/>
+    protected override EventSourceState<EventHandler> CreateEventSourceState()
+        => new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+
+    private sealed class EventState(void* thisPtr, int index) : EventSourceState<EventHandler>(thisPtr, index)
+    {
+        protected override EventHandler GetEventInvoke()
+            => (sender, e) => TargetDelegate(sender, e);
+    }
+}
 
 /// <summary>
 /// The event source of an <see cref="EventHandler{TEventArgs}"/> event. Marshalling the delegate

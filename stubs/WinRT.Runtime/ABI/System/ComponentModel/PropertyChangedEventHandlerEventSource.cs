@@ -19,18 +19,7 @@ public sealed unsafe class PropertyChangedEventHandlerEventSource : EventSource<
 
     /// <inheritdoc/>
     protected override WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(PropertyChangedEventHandler value)
-    {
-        void* unknown = (void*)PropertyChangedEventHandlerImpl.ComWrappers.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
-        try
-        {
-            RestrictedErrorInfo.ThrowExceptionForHR(IUnknownVftbl.QueryInterfaceUnsafe(unknown, in PropertyChangedEventHandlerImpl.IID, out void* handler));
-            return new WindowsRuntimeObjectReferenceValue(handler);
-        }
-        finally
-        {
-            IUnknownVftbl.ReleaseUnsafe(unknown);
-        }
-    }
+        => WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, PropertyChangedEventHandlerImpl.Vtable);
 
     /// <inheritdoc/>
     protected override EventSourceState<PropertyChangedEventHandler> CreateEventSourceState()
@@ -43,15 +32,13 @@ public sealed unsafe class PropertyChangedEventHandlerEventSource : EventSource<
     }
 }
 
-/// <summary>Exposes a <see cref="PropertyChangedEventHandler"/> to native code as the XAML delegate: IUnknown, then Invoke(sender, args).</summary>
+/// <summary>Exposes a <see cref="PropertyChangedEventHandler"/> to native code as the XAML delegate: IUnknown, then Invoke(sender, args) (its interface entry is in the runtime's table of mapped delegates).</summary>
 internal static unsafe class PropertyChangedEventHandlerImpl
 {
     /// <summary>The delegate's IID: the code gives none, so it is derived from its runtime name as the XAML part derives such IIDs.</summary>
     public static readonly Guid IID = FromName("Windows.UI.Xaml.Data.PropertyChangedEventHandler");
 
-    public static readonly ComWrappers ComWrappers = new DelegateComWrappers();
-
-    private static readonly nint Vtable = CreateVtable();
+    public static readonly nint Vtable = CreateVtable();
 
     private static nint CreateVtable()
     {
@@ -95,27 +82,5 @@ internal static unsafe class PropertyChangedEventHandlerImpl
         hash[6] = (byte)((hash[6] & 0x0F) | 0x50);
         hash[8] = (byte)((hash[8] & 0x3F) | 0x80);
         return new Guid(new ReadOnlySpan<byte>(hash, 0, 16), bigEndian: true);
-    }
-
-    private sealed class DelegateComWrappers : ComWrappers
-    {
-        private static readonly ComInterfaceEntry* Entries = CreateEntries();
-
-        private static ComInterfaceEntry* CreateEntries()
-        {
-            ComInterfaceEntry* entries = (ComInterfaceEntry*)NativeMemory.Alloc((nuint)sizeof(ComInterfaceEntry));
-            entries[0] = new ComInterfaceEntry { IID = IID, Vtable = Vtable };
-            return entries;
-        }
-
-        protected override ComInterfaceEntry* ComputeVtables(object obj, CreateComInterfaceFlags flags, out int count)
-        {
-            count = 1;
-            return Entries;
-        }
-
-        protected override object CreateObject(nint externalComObject, CreateObjectFlags flags) => throw new NotSupportedException();
-
-        protected override void ReleaseObjects(global::System.Collections.IEnumerable objects) => throw new NotSupportedException();
     }
 }
