@@ -11,7 +11,7 @@ namespace Windows.UI.Xaml.Controls
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 393216u)]
     internal interface IContentLinkChangedEventArgs
     {
-        global::Windows.UI.Xaml.Documents.ContentLinkChangeKind ChangeKind { get; }
+        global::Windows.UI.Xaml.Controls.ContentLinkChangeKind ChangeKind { get; }
         Windows.UI.Text.ContentLinkInfo ContentLinkInfo { get; }
         Windows.UI.Xaml.Documents.TextRange TextRange { get; }
     }

@@ -2,6 +2,16 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     internal static class IContentLinkChangedEventArgsMethods
     {
+        public static unsafe global::Windows.UI.Xaml.Controls.ContentLinkChangeKind ChangeKind(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            global::Windows.UI.Xaml.Controls.ContentLinkChangeKind __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Controls.ContentLinkChangeKind*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return __retval;
+        }
+
         public static unsafe global::Windows.UI.Text.ContentLinkInfo ContentLinkInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();

@@ -26,15 +26,17 @@ namespace ABI.Windows.UI.Xaml.Controls
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
 
-        public static unsafe void CanPlayType(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string type)
+        public static unsafe global::Windows.UI.Xaml.Media.MediaCanPlayResponse CanPlayType(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string type)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __type = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(type);
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[9])(thisPtr, __type);
+                global::Windows.UI.Xaml.Media.MediaCanPlayResponse __retval = default;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.UI.Xaml.Media.MediaCanPlayResponse*, int>)(*(void***)thisPtr)[9])(thisPtr, __type, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                return __retval;
             }
             finally
             {
