@@ -19,6 +19,15 @@ internal static class WindowsRuntimeMappedDelegates
     /// <summary>Gets the marshaller of a .NET-mapped delegate type, or null for any other type.</summary>
     public static WindowsRuntimeComWrappersMarshallerAttribute GetMarshaller(Type type) => Marshallers.GetValueOrDefault(type);
 
+    /// <summary>Makes the vtable of a mapped delegate: IUnknown's three functions, then its <c>Invoke</c>.</summary>
+    public static unsafe nint CreateVtable(nint invoke)
+    {
+        nint* vtable = (nint*)NativeMemory.Alloc((nuint)(4 * sizeof(nint)));
+        *(IUnknownVftbl*)vtable = *(IUnknownVftbl*)IUnknownImpl.Vtable;
+        vtable[3] = invoke;
+        return (nint)vtable;
+    }
+
     /// <summary>Exposes a mapped delegate with one interface entry: the runtime delegate's IID and vtable (IUnknown, then Invoke).</summary>
     private sealed unsafe class MappedDelegateMarshaller : WindowsRuntimeComWrappersMarshallerAttribute
     {

@@ -14,15 +14,7 @@ internal static unsafe class EventHandlerImpl
     /// <summary>The delegate's IID: that of the parameterized <c>EventHandler`1</c> with <c>IInspectable</c>.</summary>
     public static readonly Guid IID = WindowsRuntimeTypeSignature.GetGenericInstantiationIID(typeof(EventHandler<object>));
 
-    public static readonly nint Vtable = CreateVtable();
-
-    private static nint CreateVtable()
-    {
-        nint* vtable = (nint*)NativeMemory.Alloc((nuint)(4 * sizeof(nint)));
-        ComWrappers.GetIUnknownImpl(out vtable[0], out vtable[1], out vtable[2]);
-        vtable[3] = (nint)(delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)&Invoke;
-        return (nint)vtable;
-    }
+    public static readonly nint Vtable = WindowsRuntimeMappedDelegates.CreateVtable((nint)(delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)&Invoke);
 
     // The arguments are an IInspectable that .NET's EventArgs cannot take; the handler gets EventArgs.Empty, as .NET's
     // ICommand raisers pass.

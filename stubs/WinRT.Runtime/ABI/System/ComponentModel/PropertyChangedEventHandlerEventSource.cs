@@ -38,15 +38,7 @@ internal static unsafe class PropertyChangedEventHandlerImpl
     /// <summary>The delegate's IID: the code gives none, so it is derived from its runtime name as the XAML part derives such IIDs.</summary>
     public static readonly Guid IID = FromName("Windows.UI.Xaml.Data.PropertyChangedEventHandler");
 
-    public static readonly nint Vtable = CreateVtable();
-
-    private static nint CreateVtable()
-    {
-        nint* vtable = (nint*)NativeMemory.Alloc((nuint)(4 * sizeof(nint)));
-        ComWrappers.GetIUnknownImpl(out vtable[0], out vtable[1], out vtable[2]);
-        vtable[3] = (nint)(delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)&Invoke;
-        return (nint)vtable;
-    }
+    public static readonly nint Vtable = WindowsRuntimeMappedDelegates.CreateVtable((nint)(delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)&Invoke);
 
     // The arguments are IPropertyChangedEventArgs, whose PropertyName getter is its first slot after IInspectable's six.
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
