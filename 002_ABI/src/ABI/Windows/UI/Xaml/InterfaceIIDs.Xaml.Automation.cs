@@ -1,8 +1,8 @@
 namespace ABI
 {
-    /// <summary>The IIDs that the files of Automation (Peers, Provider, Text) name as <c>global::ABI.InterfaceIIDs.IID_...</c> and no other table declares.</summary>
     internal static partial class InterfaceIIDs
     {
+        // The IIDs that the files of Automation (Peers, Provider, Text) name as <c>global::ABI.InterfaceIIDs.IID_...</c> and no other table declares.
         /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Automation.AutomationActiveEnd&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_AutomationActiveEndReference = ReferenceIID("Windows.UI.Xaml.Automation.AutomationActiveEnd");
 
@@ -32,5 +32,10 @@ namespace ABI
 
         /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.Automation.Text.TextUnit&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Text_TextUnitReference = ReferenceIID("Windows.UI.Xaml.Automation.Text.TextUnit");
+
+        // The Input and Automation interfaces the code names by IID and nothing declares: a GUID derived from the runtime name.
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Automation.Peers.IAutomationPeerAnnotationFactory</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationFactory = FromName("Windows.UI.Xaml.Automation.Peers.IAutomationPeerAnnotationFactory");
     }
 }

@@ -1,8 +1,8 @@
 namespace ABI
 {
-    /// <summary>The IIDs that the files of the Xaml root, Data, Hosting, Markup, Core.Direct and Printing name as <c>global::ABI.InterfaceIIDs.IID_...</c> and the generated table beside does not declare.</summary>
     internal static partial class InterfaceIIDs
     {
+        // The IIDs that the files of the Xaml root, Data, Hosting, Markup, Core.Direct and Printing name as <c>global::ABI.InterfaceIIDs.IID_...</c> and the table of ABI/InterfaceIIDs.cs does not declare.
         /// <summary>The IID of <c>Windows.UI.Xaml.BindingFailedEventHandler</c>, the GUID its delegate declares.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_BindingFailedEventHandler = new("136B1782-54BA-420D-A1AA-82828721CDE6");
 
@@ -233,5 +233,116 @@ namespace ABI
 
         /// <summary>The IID of <c>IReference&lt;Windows.UI.Xaml.VisualStateChangedEventHandler&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_VisualStateChangedEventHandlerReference = ReferenceIID("Windows.UI.Xaml.VisualStateChangedEventHandler");
+
+        // The IIDs that the Media, Documents and Navigation files of 002_ABI name and the table beside (InterfaceIIDs.cs) does not hold: by name, as that table gives them (the GUID of the interface of that runtime name, else the one derived from the name).
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IHyperlink2 = Get("Windows.UI.Xaml.Documents.IHyperlink2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IHyperlink3 = Get("Windows.UI.Xaml.Documents.IHyperlink3");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IHyperlink4 = Get("Windows.UI.Xaml.Documents.IHyperlink4");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IHyperlink5 = Get("Windows.UI.Xaml.Documents.IHyperlink5");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IHyperlinkStatics = Get("Windows.UI.Xaml.Documents.IHyperlinkStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IHyperlinkStatics2 = Get("Windows.UI.Xaml.Documents.IHyperlinkStatics2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IHyperlinkStatics3 = Get("Windows.UI.Xaml.Documents.IHyperlinkStatics3");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IHyperlinkStatics4 = Get("Windows.UI.Xaml.Documents.IHyperlinkStatics4");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IHyperlinkStatics5 = Get("Windows.UI.Xaml.Documents.IHyperlinkStatics5");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IInline = Get("Windows.UI.Xaml.Documents.IInline");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IRunStatics = Get("Windows.UI.Xaml.Documents.IRunStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IBeginStoryboardStatics = Get("Windows.UI.Xaml.Media.Animation.IBeginStoryboardStatics");
+        internal static readonly global::System.Guid IID_System_IDisposable = new("30D5A829-7FA4-4026-83BB-D75BAE4EA99E");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IBrush = Get("Windows.UI.Xaml.Media.IBrush");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IAcrylicBrush = Get("Windows.UI.Xaml.Media.IAcrylicBrush");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IAcrylicBrush2 = Get("Windows.UI.Xaml.Media.IAcrylicBrush2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IConnectedAnimation2 = Get("Windows.UI.Xaml.Media.Animation.IConnectedAnimation2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IConnectedAnimation3 = Get("Windows.UI.Xaml.Media.Animation.IConnectedAnimation3");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IConnectedAnimationConfiguration = Get("Windows.UI.Xaml.Media.Animation.IConnectedAnimationConfiguration");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IColorAnimation = Get("Windows.UI.Xaml.Media.Animation.IColorAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IColorAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IColorAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFrames = Get("Windows.UI.Xaml.Media.Animation.IColorAnimationUsingKeyFrames");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFramesStatics = Get("Windows.UI.Xaml.Media.Animation.IColorAnimationUsingKeyFramesStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDragItemThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IDragItemThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDragItemThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IDragItemThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDragOverThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IDragOverThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDragOverThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IDragOverThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDrillInThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IDrillInThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDrillInThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IDrillInThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDrillOutThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IDrillOutThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDrillOutThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IDrillOutThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDropTargetItemThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IDropTargetItemThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDropTargetItemThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IDropTargetItemThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IFadeInThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IFadeInThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IFadeInThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IFadeInThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IFadeOutThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IFadeOutThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IFadeOutThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IFadeOutThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPointerDownThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IPointerDownThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPointerDownThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IPointerDownThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPointerUpThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IPointerUpThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPointerUpThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IPointerUpThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPopInThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IPopInThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPopInThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IPopInThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IStoryboard = Get("Windows.UI.Xaml.Media.Animation.IStoryboard");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IStoryboardStatics = Get("Windows.UI.Xaml.Media.Animation.IStoryboardStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_ISwipeBackThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.ISwipeBackThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_ISwipeBackThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.ISwipeBackThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_ISwipeHintThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.ISwipeHintThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_ISwipeHintThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.ISwipeHintThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Navigation_IFrameNavigationOptions = Get("Windows.UI.Xaml.Navigation.IFrameNavigationOptions");
+
+        // The IIDs that the Windows.UI.Xaml root, Media, Input, Printing, Hosting, Markup, Documents and UI files and ApplicationModel.Store.Preview of 002_ABI name and the table beside (InterfaceIIDs.cs) does not hold: by name, as that table gives them (the GUID of the interface of that runtime name, else the one derived from the name; IReference IIDs through ReferenceIID).
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IStateTriggerBase = Get("Windows.UI.Xaml.IStateTriggerBase");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Printing_IPrintDocument = Get("Windows.UI.Xaml.Printing.IPrintDocument");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Markup_IMarkupExtension = Get("Windows.UI.Xaml.Markup.IMarkupExtension");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_TextTrimmingReference = ReferenceIID("Windows.UI.Xaml.TextTrimming");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_IContentLinkStatics = Get("Windows.UI.Xaml.Documents.IContentLinkStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IAdaptiveTriggerStatics = Get("Windows.UI.Xaml.IAdaptiveTriggerStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IStateTriggerStatics = Get("Windows.UI.Xaml.IStateTriggerStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_KeyEventHandlerReference = ReferenceIID("Windows.UI.Xaml.Input.KeyEventHandler");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_KeyboardAcceleratorPlacementModeReference = ReferenceIID("Windows.UI.Xaml.Input.KeyboardAcceleratorPlacementMode");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_ManipulationStartedEventHandlerReference = ReferenceIID("Windows.UI.Xaml.Input.ManipulationStartedEventHandler");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_ManipulationStartingEventHandlerReference = ReferenceIID("Windows.UI.Xaml.Input.ManipulationStartingEventHandler");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_PointerEventHandlerReference = ReferenceIID("Windows.UI.Xaml.Input.PointerEventHandler");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_RightTappedEventHandlerReference = ReferenceIID("Windows.UI.Xaml.Input.RightTappedEventHandler");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_StandardUICommandKindReference = ReferenceIID("Windows.UI.Xaml.Input.StandardUICommandKind");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_TappedEventHandlerReference = ReferenceIID("Windows.UI.Xaml.Input.TappedEventHandler");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_XYFocusKeyboardNavigationModeReference = ReferenceIID("Windows.UI.Xaml.Input.XYFocusKeyboardNavigationMode");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDoubleAnimation = Get("Windows.UI.Xaml.Media.Animation.IDoubleAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDoubleAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IDoubleAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDoubleAnimationUsingKeyFrames = Get("Windows.UI.Xaml.Media.Animation.IDoubleAnimationUsingKeyFrames");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDoubleAnimationUsingKeyFramesStatics = Get("Windows.UI.Xaml.Media.Animation.IDoubleAnimationUsingKeyFramesStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IObjectAnimationUsingKeyFrames = Get("Windows.UI.Xaml.Media.Animation.IObjectAnimationUsingKeyFrames");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IObjectAnimationUsingKeyFramesStatics = Get("Windows.UI.Xaml.Media.Animation.IObjectAnimationUsingKeyFramesStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPointAnimation = Get("Windows.UI.Xaml.Media.Animation.IPointAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPointAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IPointAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPointAnimationUsingKeyFrames = Get("Windows.UI.Xaml.Media.Animation.IPointAnimationUsingKeyFrames");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPointAnimationUsingKeyFramesStatics = Get("Windows.UI.Xaml.Media.Animation.IPointAnimationUsingKeyFramesStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPopOutThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IPopOutThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPopOutThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IPopOutThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IRepositionThemeAnimation = Get("Windows.UI.Xaml.Media.Animation.IRepositionThemeAnimation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IRepositionThemeAnimationStatics = Get("Windows.UI.Xaml.Media.Animation.IRepositionThemeAnimationStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_RepeatBehaviorReference = ReferenceIID("Windows.UI.Xaml.Media.Animation.RepeatBehavior");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_RepeatBehaviorTypeReference = ReferenceIID("Windows.UI.Xaml.Media.Animation.RepeatBehaviorType");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_SlideNavigationTransitionEffectReference = ReferenceIID("Windows.UI.Xaml.Media.Animation.SlideNavigationTransitionEffect");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_FillRuleReference = ReferenceIID("Windows.UI.Xaml.Media.FillRule");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Imaging_ISurfaceImageSource = Get("Windows.UI.Xaml.Media.Imaging.ISurfaceImageSource");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Imaging_ISurfaceImageSourceFactory = Get("Windows.UI.Xaml.Media.Imaging.ISurfaceImageSourceFactory");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Imaging_ISvgImageSource = Get("Windows.UI.Xaml.Media.Imaging.ISvgImageSource");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Imaging_ISvgImageSourceFactory = Get("Windows.UI.Xaml.Media.Imaging.ISvgImageSourceFactory");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Imaging_ISvgImageSourceStatics = Get("Windows.UI.Xaml.Media.Imaging.ISvgImageSourceStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Imaging_IVirtualSurfaceImageSourceFactory = Get("Windows.UI.Xaml.Media.Imaging.IVirtualSurfaceImageSourceFactory");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Imaging_SvgImageSourceLoadStatusReference = ReferenceIID("Windows.UI.Xaml.Media.Imaging.SvgImageSourceLoadStatus");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_MediaCanPlayResponseReference = ReferenceIID("Windows.UI.Xaml.Media.MediaCanPlayResponse");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_MediaElementStateReference = ReferenceIID("Windows.UI.Xaml.Media.MediaElementState");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_PenLineCapReference = ReferenceIID("Windows.UI.Xaml.Media.PenLineCap");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_PenLineJoinReference = ReferenceIID("Windows.UI.Xaml.Media.PenLineJoin");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_RateChangedRoutedEventHandlerReference = ReferenceIID("Windows.UI.Xaml.Media.RateChangedRoutedEventHandler");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_RevealBrushStateReference = ReferenceIID("Windows.UI.Xaml.Media.RevealBrushState");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Stereo3DVideoPackingModeReference = ReferenceIID("Windows.UI.Xaml.Media.Stereo3DVideoPackingMode");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Stereo3DVideoRenderModeReference = ReferenceIID("Windows.UI.Xaml.Media.Stereo3DVideoRenderMode");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_StyleSimulationsReference = ReferenceIID("Windows.UI.Xaml.Media.StyleSimulations");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_TimelineMarkerRoutedEventHandlerReference = ReferenceIID("Windows.UI.Xaml.Media.TimelineMarkerRoutedEventHandler");
+        internal static readonly global::System.Guid IID_Windows_ApplicationModel_Store_Preview_IWebAuthenticationCoreManagerHelper = Get("Windows.ApplicationModel.Store.Preview.IWebAuthenticationCoreManagerHelper");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IScalarTransition = Get("Windows.UI.Xaml.IScalarTransition");
+
+        // The IIDs that the files of XamlUICommand and StandardUICommand name as <c>global::ABI.InterfaceIIDs.IID_...</c> and no other table declares.
+        /// <summary>The IID of <c>Windows.UI.Xaml.Input.ICommand</c>, which <c>System.Windows.Input.ICommand</c> stands for (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_System_Windows_Input_ICommand = FromName("Windows.UI.Xaml.Input.ICommand");
     }
 }
