@@ -96,4 +96,15 @@ public class RuleTests
 
         Assert.Throws<ArgumentException>(() => decoder.GetFirstValueByName("b"));
     }
+
+    [Fact]
+    public void Windows_AHandleOfAClosedWindowFailsWithTheHostsHResult()
+    {
+        nint window = AppWindows.Open();
+        AppWindows.Close(window);
+
+        System.Runtime.InteropServices.COMException exception = Assert.Throws<System.Runtime.InteropServices.COMException>(
+            () => Windows.Security.Credentials.UI.UserConsentVerifierExtensions.RequestVerificationForWindowAsync(window, "Run?"));
+        Assert.Equal(unchecked((int)0x80070578), exception.HResult);
+    }
 }
