@@ -118,26 +118,17 @@ nint window = WindowsRuntime.Host.AppWindows.Open();
 Windows.ApplicationModel.DataTransfer.DataTransferManagerExtensions.ShowShareUIForWindow(window);
 WindowsRuntime.Host.AppWindows.Answer(window, 1);
 Windows.Foundation.IAsyncOperation<bool> printed = Windows.Graphics.Printing.PrintManagerExtensions.ShowPrintUIForWindowAsync(window);
-while (printed.Status == Windows.Foundation.AsyncStatus.Started)
-{
-    System.Threading.Thread.Sleep(10);
-}
+WaitFor(printed);
 
 Console.WriteLine($"  ShowPrintUIForWindowAsync, the user printed: {printed.Status}, result {printed.GetResults()}");
 Windows.Foundation.IAsyncOperation<Windows.Security.Credentials.UI.UserConsentVerificationResult> verified = Windows.Security.Credentials.UI.UserConsentVerifierExtensions.RequestVerificationForWindowAsync(window, "Run the jobs?");
-while (verified.Status == Windows.Foundation.AsyncStatus.Started)
-{
-    System.Threading.Thread.Sleep(10);
-}
+WaitFor(verified);
 
 Console.WriteLine($"  RequestVerificationForWindowAsync, no answer from the user: {verified.GetResults()}");
 Windows.Security.Authentication.Web.Core.WebTokenRequest tokenRequest = new(new Windows.Security.Credentials.WebAccountProvider("jobs-provider", "Jobs", null), "jobs.read", "jobs-client");
 WindowsRuntime.Host.AppWindows.Answer(window, 3);
 Windows.Foundation.IAsyncOperation<Windows.Security.Authentication.Web.Core.WebTokenRequestResult> token = Windows.Security.Authentication.Web.Core.WebAuthenticationCoreManagerExtensions.RequestTokenForWindowAsync(window, tokenRequest);
-while (token.Status == Windows.Foundation.AsyncStatus.Started)
-{
-    System.Threading.Thread.Sleep(10);
-}
+WaitFor(token);
 
 Console.WriteLine($"  RequestTokenForWindowAsync, the user's answer 3: ResponseStatus = {token.GetResults().ResponseStatus}");
 Console.WriteLine($"  the dialogs shown over window 0x{window:X}: [{string.Join(", ", WindowsRuntime.Host.AppWindows.Requests(window))}]");
@@ -159,6 +150,15 @@ Console.WriteLine($"  Count = {properties.Count}, properties[\"name\"] = {proper
 Windows.Globalization.NumberFormatting.INumberParser parser = formatter;
 Windows.Globalization.NumberFormatting.INumberFormatterOptions options = formatter;
 Console.WriteLine($"  DecimalFormatter as INumberParser: ParseInt(\"42\") = {parser.ParseInt("42")}; as INumberFormatterOptions: FractionDigits = {options.FractionDigits}");
+
+// Waits for an operation that the host completes on another thread.
+static void WaitFor(Windows.Foundation.IAsyncInfo operation)
+{
+    while (operation.Status == Windows.Foundation.AsyncStatus.Started)
+    {
+        System.Threading.Thread.Sleep(10);
+    }
+}
 
 /// <summary>A rounder written in C# that the host calls while it formats: it rounds to the nearest half.</summary>
 internal sealed class HalvesRounder : Windows.Globalization.NumberFormatting.INumberRounder
