@@ -63,7 +63,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             public delegate* unmanaged[MemberFunction]<void*, int> Select_13;
             public delegate* unmanaged[MemberFunction]<void*, int> AddToSelection_14;
             public delegate* unmanaged[MemberFunction]<void*, int> RemoveFromSelection_15;
-            public delegate* unmanaged[MemberFunction]<void*, byte, int> ScrollIntoView_16;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> ScrollIntoView_16;
             public delegate* unmanaged[MemberFunction]<void*, uint*, void***, int> GetChildren_17;
         }
 
@@ -237,12 +237,12 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
         }
         
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
-        private static unsafe int Do_Abi_ScrollIntoView_16(void* thisPtr, byte alignToTop)
+        private static unsafe int Do_Abi_ScrollIntoView_16(void* thisPtr, bool alignToTop)
         {
             try
             {
                 var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.ITextRangeProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
-                __this.ScrollIntoView(alignToTop != 0);
+                __this.ScrollIntoView(alignToTop);
             }
             catch (Exception __exception__)
             {
