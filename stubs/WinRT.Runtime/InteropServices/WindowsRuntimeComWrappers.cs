@@ -16,9 +16,9 @@ internal sealed unsafe class WindowsRuntimeComWrappers : ComWrappers
 
     private static readonly ConcurrentDictionary<Type, WindowsRuntimeComWrappersMarshallerAttribute> Marshallers = new();
 
-    /// <summary>Gets the marshaller attribute that computes the interface entries of a type, if it has one (a .NET-mapped delegate's from its table).</summary>
+    /// <summary>Gets the marshaller attribute that computes the interface entries of a type, if it has one (a .NET-mapped delegate's or a property value type's from its table).</summary>
     internal static WindowsRuntimeComWrappersMarshallerAttribute GetMarshaller(Type type)
-        => Marshallers.GetOrAdd(type, static t => t.GetCustomAttribute<WindowsRuntimeComWrappersMarshallerAttribute>(inherit: false) ?? WindowsRuntimeMappedDelegates.GetMarshaller(t));
+        => Marshallers.GetOrAdd(type, static t => t.GetCustomAttribute<WindowsRuntimeComWrappersMarshallerAttribute>(inherit: false) ?? WindowsRuntimeMappedDelegates.GetMarshaller(t) ?? WindowsRuntimePropertyValues.GetMarshaller(t));
 
     protected override ComInterfaceEntry* ComputeVtables(object obj, CreateComInterfaceFlags flags, out int count)
         => ComputeVtables(obj.GetType(), out count);

@@ -135,6 +135,20 @@ internal static unsafe class ProjectedTypes
         return type is null ? null : TypesByClassName.GetOrAdd(runtimeClassName, type);
     }
 
+    /// <summary>Gets the runtime class name of a box of a type that <see cref="ReferenceTypeNames"/> maps a name to (<c>Windows.Foundation.IReference`1&lt;Int32&gt;</c> …), or null.</summary>
+    public static string GetReferenceClassName(Type type)
+    {
+        foreach (KeyValuePair<string, Type> pair in ReferenceTypeNames)
+        {
+            if (pair.Value == type)
+            {
+                return $"{ReferencePrefix}{pair.Key}>";
+            }
+        }
+
+        return null;
+    }
+
     /// <summary>Gets the runtime class name of a native object (IInspectable.GetRuntimeClassName), or null.</summary>
     public static string GetRuntimeClassName(void* thisPtr)
     {

@@ -37,10 +37,12 @@ public static unsafe class IInspectableImpl
 
     /// <summary>
     /// Gets the runtime class name of a managed object's type: the name of its
-    /// <see cref="WindowsRuntimeClassNameAttribute"/>, or else its full name.
+    /// <see cref="WindowsRuntimeClassNameAttribute"/>, that of a box for a property value type
+    /// (<c>Windows.Foundation.IReference`1&lt;Int32&gt;</c> …), or else its full name.
     /// </summary>
     internal static string GetRuntimeClassName(Type type)
-        => RuntimeClassNames.GetOrAdd(type, static t => t.GetCustomAttribute<WindowsRuntimeClassNameAttribute>(inherit: false)?.RuntimeClassName ?? t.FullName);
+        => RuntimeClassNames.GetOrAdd(type, static t => t.GetCustomAttribute<WindowsRuntimeClassNameAttribute>(inherit: false)?.RuntimeClassName
+            ?? global::WindowsRuntime.InteropServices.Marshalling.ProjectedTypes.GetReferenceClassName(t) ?? t.FullName);
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
     private static int GetIids(void* thisPtr, uint* iidCount, Guid** iids)

@@ -1,14 +1,17 @@
-// Stand-in of the runtime library: the IPropertyValue vtable of boxed values whose type is not a property value type.
+// Stand-in of the runtime library: the IPropertyValue vtables of boxed values, and the getters of the property value types.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using WindowsRuntime.Host;
 
 namespace WindowsRuntime.InteropServices;
 
 /// <summary>
-/// The IPropertyValue vtables of boxed managed values. A boxed value of a type that IPropertyValue
-/// has no getter for (a projected enum, struct or delegate) reports the type OtherType, is not a
-/// numeric scalar, and fails every getter with TYPE_E_TYPEMISMATCH.
+/// The IPropertyValue vtables of boxed managed values. A boxed value of a property value type (see
+/// <see cref="WindowsRuntimePropertyValues"/>) reports its PropertyType, is a numeric scalar if it is a
+/// number, and gives its value through the getter of that type; a boxed value of a type that IPropertyValue
+/// has no getter for (a projected enum, struct or delegate) reports the type OtherType and is not a numeric
+/// scalar. Every other getter fails with TYPE_E_TYPEMISMATCH.
 /// </summary>
 public static unsafe class IPropertyValueImpl
 {
@@ -16,7 +19,7 @@ public static unsafe class IPropertyValueImpl
     private const int OtherType = 20;
 
     /// <summary>TYPE_E_TYPEMISMATCH: the value is not of the requested type.</summary>
-    private const int TYPE_E_TYPEMISMATCH = unchecked((int)0x80020005);
+    private const int TYPE_E_TYPEMISMATCH = unchecked((int)0x80028CA0);
 
     /// <summary>The scalar getters (GetUInt8 … GetRect), after get_Type and get_IsNumericScalar.</summary>
     private const int ScalarGetterCount = 18;
@@ -25,18 +28,22 @@ public static unsafe class IPropertyValueImpl
     private const int ArrayGetterCount = 19;
 
     /// <summary>Gets the vtable of a value whose type is OtherType (allocated once, at a fixed native address).</summary>
-    public static nint OtherTypeVtable { get; } = CreateOtherTypeVtable();
+    public static nint OtherTypeVtable { get; } = CreateVtable(-1, null);
 
-    private static nint CreateOtherTypeVtable()
+    /// <summary>
+    /// Creates the vtable of a boxed value (at a fixed native address): <paramref name="getter"/> is scalar getter
+    /// <paramref name="getterIndex"/> (0 for GetUInt8 … 14 for GetTimeSpan, -1 for none); every other getter fails.
+    /// </summary>
+    internal static nint CreateVtable(int getterIndex, delegate* unmanaged[MemberFunction]<void*, void*, int> getter)
     {
         void** vftbl = (void**)NativeMemory.AllocZeroed((nuint)((6 + 2 + ScalarGetterCount + ArrayGetterCount) * sizeof(void*)));
         IInspectableImpl.CopyTo(vftbl);
         int slot = 6;
-        vftbl[slot++] = (delegate* unmanaged[MemberFunction]<void*, int*, int>)&GetOtherType;
+        vftbl[slot++] = (delegate* unmanaged[MemberFunction]<void*, int*, int>)&GetPropertyType;
         vftbl[slot++] = (delegate* unmanaged[MemberFunction]<void*, byte*, int>)&GetIsNumericScalar;
         for (int i = 0; i < ScalarGetterCount; i++)
         {
-            vftbl[slot++] = (delegate* unmanaged[MemberFunction]<void*, void*, int>)&GetScalarMismatch;
+            vftbl[slot++] = i == getterIndex ? getter : (delegate* unmanaged[MemberFunction]<void*, void*, int>)&GetScalarMismatch;
         }
 
         for (int i = 0; i < ArrayGetterCount; i++)
@@ -47,15 +54,22 @@ public static unsafe class IPropertyValueImpl
         return (nint)vftbl;
     }
 
+    /// <summary>Gets the PropertyType of the boxed value behind <paramref name="thisPtr"/>.</summary>
+    private static int PropertyTypeOf(void* thisPtr)
+    {
+        object instance = ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+        return WindowsRuntimePropertyValues.GetMarshaller(instance.GetType())?.PropertyType ?? OtherType;
+    }
+
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
-    private static int GetOtherType(void* thisPtr, int* value)
+    private static int GetPropertyType(void* thisPtr, int* value)
     {
         if (value is null)
         {
             return WellKnownErrorCodes.E_POINTER;
         }
 
-        *value = OtherType;
+        *value = PropertyTypeOf(thisPtr);
         return WellKnownErrorCodes.S_OK;
     }
 
@@ -67,8 +81,83 @@ public static unsafe class IPropertyValueImpl
             return WellKnownErrorCodes.E_POINTER;
         }
 
-        *value = 0;
+        // The numeric types are UInt8 (1) … Double (9).
+        *value = PropertyTypeOf(thisPtr) is >= 1 and <= 9 ? (byte)1 : (byte)0;
         return WellKnownErrorCodes.S_OK;
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetUInt8(void* thisPtr, void* value) => GetValue<byte>(thisPtr, value);
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetInt16(void* thisPtr, void* value) => GetValue<short>(thisPtr, value);
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetUInt16(void* thisPtr, void* value) => GetValue<ushort>(thisPtr, value);
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetInt32(void* thisPtr, void* value) => GetValue<int>(thisPtr, value);
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetUInt32(void* thisPtr, void* value) => GetValue<uint>(thisPtr, value);
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetInt64(void* thisPtr, void* value) => GetValue<long>(thisPtr, value);
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetUInt64(void* thisPtr, void* value) => GetValue<ulong>(thisPtr, value);
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetSingle(void* thisPtr, void* value) => GetValue<float>(thisPtr, value);
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetDouble(void* thisPtr, void* value) => GetValue<double>(thisPtr, value);
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetChar16(void* thisPtr, void* value) => GetValue<char>(thisPtr, value);
+
+    /// <summary>Gets a bool as the ABI boolean (one byte, 0 or 1), which is its layout.</summary>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetBoolean(void* thisPtr, void* value) => GetValue<bool>(thisPtr, value);
+
+    /// <summary>Gets a string as a new string handle that the caller owns.</summary>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetString(void* thisPtr, void* value) => GetValue(thisPtr, value, static (string text) => StringHandles.Create(text));
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetGuid(void* thisPtr, void* value) => GetValue<Guid>(thisPtr, value);
+
+    /// <summary>Gets a <see cref="DateTimeOffset"/> as the ABI DateTime (100 ns intervals since 1601, UTC).</summary>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetDateTime(void* thisPtr, void* value) => GetValue(thisPtr, value, static (DateTimeOffset dateTime) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ToAbiDateTime(dateTime));
+
+    /// <summary>Gets a <see cref="TimeSpan"/> as its ticks, which are its layout.</summary>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    internal static int GetTimeSpan(void* thisPtr, void* value) => GetValue<TimeSpan>(thisPtr, value);
+
+    /// <summary>Writes the boxed value behind <paramref name="thisPtr"/>, whose layout is its ABI form, to <paramref name="value"/>.</summary>
+    private static int GetValue<T>(void* thisPtr, void* value)
+        where T : unmanaged
+        => GetValue(thisPtr, value, static (T boxed) => boxed);
+
+    /// <summary>Writes the boxed value behind <paramref name="thisPtr"/>, converted to its ABI form, to <paramref name="value"/>.</summary>
+    private static int GetValue<T, TAbi>(void* thisPtr, void* value, Func<T, TAbi> toAbi)
+        where TAbi : unmanaged
+    {
+        if (value is null)
+        {
+            return WellKnownErrorCodes.E_POINTER;
+        }
+
+        try
+        {
+            *(TAbi*)value = toAbi((T)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr));
+            return WellKnownErrorCodes.S_OK;
+        }
+        catch (Exception e)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
