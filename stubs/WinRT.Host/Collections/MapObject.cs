@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using WindowsRuntime.Host.Foundation;
 
 namespace WindowsRuntime.Host.Collections;
 
@@ -61,7 +62,10 @@ internal sealed unsafe class MapKind
 
     public HostInterface[] Pair { get; }
 
-    /// <summary>Takes a value that the caller passed in: a copy of the string, or a reference to the object.</summary>
+    /// <summary>
+    /// Takes a value that the caller passed in: a copy of the string, or a reference to the object, a property value whose
+    /// type it reads (IPropertyValue, get_Type 6); an object that is no property value fails (E_INVALIDARG).
+    /// </summary>
     public object TakeValue(nint value)
     {
         if (!ObjectValues)
@@ -69,7 +73,20 @@ internal sealed unsafe class MapKind
             return StringHandles.GetString(value);
         }
 
-        return value == 0 ? null : new NativeReference(value);
+        if (value == 0)
+        {
+            return null;
+        }
+
+        if (HostObject.QueryInterface((void*)value, PropertyValueBox.IID_IPropertyValue, out void* propertyValue) < 0)
+        {
+            throw new HostException(HostObject.E_INVALIDARG, "The value is no property value (it has no IPropertyValue).");
+        }
+
+        int type;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)propertyValue)[6])(propertyValue, &type);
+        HostObject.Release(propertyValue);
+        return hr < 0 ? throw new HostException(hr, ErrorInfo.Take(hr) ?? $"Reading the type of the value failed (0x{hr:X8}).") : new NativeReference(value);
     }
 
     /// <summary>Gives a value out, owned by the caller: a new string handle, or an added reference to the object.</summary>
