@@ -1,3 +1,4 @@
+// Stand-in of the runtime library: the attributes of namespace WindowsRuntime that describe projected types (contract, runtime class name, default interface, boxed type).
 using System;
 
 namespace WindowsRuntime;

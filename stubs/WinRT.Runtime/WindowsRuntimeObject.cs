@@ -1,3 +1,4 @@
+// Stand-in of the runtime library: the base class of projected runtime classes, which wraps or activates their native objects and composes derived C# types.
 using System;
 using System.Collections.Concurrent;
 using System.Runtime.InteropServices;

@@ -1,3 +1,4 @@
+// Stand-in of the runtime library: the layouts of the IUnknown and IInspectable vtables, and the IUnknown calls made through them.
 using System;
 using System.Runtime.InteropServices;
 

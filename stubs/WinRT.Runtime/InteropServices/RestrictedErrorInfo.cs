@@ -1,3 +1,4 @@
+// Stand-in of the runtime library: conversion of failure HRESULTs (with the host's error information) to exceptions, and back.
 using System;
 using System.Runtime.InteropServices;
 using WindowsRuntime.Host;

@@ -1,3 +1,4 @@
+// Stand-in of the runtime library: the IIDs of the COM and runtime interfaces that every object may implement, and the HRESULTs of the vtables.
 using System;
 
 namespace WindowsRuntime.InteropServices;

@@ -1,3 +1,4 @@
+// Stand-in of the runtime library: activation factories from the host, and the markers and callbacks of the activating constructors.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -1,3 +1,4 @@
+// Stand-in of the runtime library: the runtime's ComWrappers, which exposes managed objects to native code, and the marshaller attribute that gives a type's interface entries.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;

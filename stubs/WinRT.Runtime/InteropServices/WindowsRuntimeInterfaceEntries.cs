@@ -1,3 +1,4 @@
+// Stand-in of the runtime library: the interface entries of C# classes that implement projected interfaces and have no marshaller attribute.
 using System;
 using System.Collections.Generic;
 using System.Reflection;

@@ -1,3 +1,4 @@
+// Stand-in of the runtime library: the object references that own a native interface pointer, and the owned pointer values handed to native code.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
