@@ -11,15 +11,21 @@ namespace WindowsRuntime;
 /// default interface, and gets references for the object's other interfaces from it. When a C# type
 /// derives from a composable class, the object is the outer object of its native base (the inner
 /// object): native code asking it for an interface the C# type doesn't expose gets the inner object's.
+/// Each object is recorded by its native object's identity, so that the native object coming back to C#
+/// while the object lives gives it again (see <see cref="TryGetObject"/>).
 /// </summary>
 public abstract unsafe class WindowsRuntimeObject : ICustomQueryInterface
 {
+    // The last projected object made for each native object, held weakly, by the native object's identity (IUnknown).
+    private static readonly ConcurrentDictionary<nint, WeakReference<WindowsRuntimeObject>> ObjectsByIdentity = new();
+
     private ConcurrentDictionary<Guid, WindowsRuntimeObjectReference> _interfaces;
 
     /// <summary>Wraps an existing native object.</summary>
     protected WindowsRuntimeObject(WindowsRuntimeObjectReference nativeObjectReference)
     {
         NativeObjectReference = nativeObjectReference;
+        Register();
     }
 
     /// <summary>Activates a sealed class through its factory's IActivationFactory.ActivateInstance.</summary>
@@ -29,6 +35,7 @@ public abstract unsafe class WindowsRuntimeObject : ICustomQueryInterface
         try
         {
             NativeObjectReference = WindowsRuntimeObjectReference.CreateUnsafe(instance, in iid, queryInterface: true);
+            Register();
         }
         finally
         {
@@ -49,6 +56,7 @@ public abstract unsafe class WindowsRuntimeObject : ICustomQueryInterface
         try
         {
             NativeObjectReference = WindowsRuntimeObjectReference.CreateUnsafe(defaultInterface, in iid, queryInterface: true);
+            Register();
         }
         finally
         {
@@ -73,6 +81,7 @@ public abstract unsafe class WindowsRuntimeObject : ICustomQueryInterface
             }
 
             NativeObjectReference = WindowsRuntimeObjectReference.CreateUnsafe(defaultInterface, in iid, queryInterface: true);
+            Register();
         }
         finally
         {
@@ -99,6 +108,21 @@ public abstract unsafe class WindowsRuntimeObject : ICustomQueryInterface
 
     /// <summary>Gets whether the interface is one whose calls a derived type may override.</summary>
     protected virtual bool IsOverridableInterface(in Guid iid) => false;
+
+    /// <summary>Gets the projected object made for a native object (its IUnknown identity, borrowed), if it still lives.</summary>
+    internal static bool TryGetObject(void* identity, out WindowsRuntimeObject value)
+    {
+        value = null;
+        return ObjectsByIdentity.TryGetValue((nint)identity, out WeakReference<WindowsRuntimeObject> reference) && reference.TryGetTarget(out value);
+    }
+
+    /// <summary>Records this object as the projected object of its native object's identity, in place of any earlier one.</summary>
+    private void Register()
+    {
+        Marshal.ThrowExceptionForHR(IUnknownVftbl.QueryInterfaceUnsafe(NativeObjectReference.GetThisPtrUnsafe(), in WellKnownInterfaceIIDs.IID_IUnknown, out void* identity));
+        IUnknownVftbl.ReleaseUnsafe(identity);
+        ObjectsByIdentity[(nint)identity] = new WeakReference<WindowsRuntimeObject>(this);
+    }
 
     /// <summary>Gets a reference for the interface of a projected interface type, querying the native object once.</summary>
     public WindowsRuntimeObjectReference GetObjectReferenceForInterface(RuntimeTypeHandle interfaceType)

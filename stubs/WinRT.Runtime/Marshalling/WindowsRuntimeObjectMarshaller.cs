@@ -84,7 +84,8 @@ public static unsafe class WindowsRuntimeObjectMarshaller
 
     /// <summary>
     /// Gets the managed object that a native pointer exposes (a managed object passed to native code, or the
-    /// outer object of a C# type derived from a projected class), if it is one of <paramref name="expectedType"/>.
+    /// outer object of a C# type derived from a projected class), else the projected object made for the native
+    /// object while it lives, if it is one of <paramref name="expectedType"/>.
     /// </summary>
     internal static bool TryGetManagedObject(void* value, Type expectedType, out object managed)
     {
@@ -100,6 +101,12 @@ public static unsafe class WindowsRuntimeObjectMarshaller
             {
                 if (identity != value && ComWrappers.TryGetObject((nint)identity, out managed) && IsExpected(managed, expectedType))
                 {
+                    return true;
+                }
+
+                if (WindowsRuntimeObject.TryGetObject(identity, out WindowsRuntimeObject projected) && IsExpected(projected, expectedType))
+                {
+                    managed = projected;
                     return true;
                 }
             }
