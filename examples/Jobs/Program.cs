@@ -86,7 +86,9 @@ object boxedNumber = PropertyValue.CreateInt32(42);
 Console.WriteLine($"  CreateInt32(42) comes back as {boxedNumber.GetType().Name} {boxedNumber}");
 Windows.Foundation.Collections.ValueSet days = new();
 days["first"] = Windows.Globalization.DayOfWeek.Friday;
+days["quality"] = (Windows.Media.MediaProperties.VideoEncodingQuality)3;
 Console.WriteLine($"  DayOfWeek.Friday boxed as IReference<DayOfWeek> for the host and read back: {days["first"]} ({days["first"].GetType().Name})");
+Console.WriteLine($"  VideoEncodingQuality 3 boxed as IReference<VideoEncodingQuality> and read back: {days["quality"]} ({days["quality"].GetType().Name})");
 
 Console.WriteLine("Job 10, a C# interface implementation the host calls: INumberRounder");
 formatter.NumberRounder = new HalvesRounder();
@@ -94,10 +96,11 @@ Console.WriteLine($"  with a rounder to halves: Format(2.34) = {formatter.Format
 
 Console.WriteLine("Job 11, a delegate handed to the host: SignalNotifier.AttachToEvent");
 int signalled = 0;
-Windows.System.Threading.Core.SignalNotifier notifier = Windows.System.Threading.Core.SignalNotifier.AttachToEvent("jobs-ready", (sender, timedOut) =>
+Windows.System.Threading.Core.SignalNotifier notifier = null;
+notifier = Windows.System.Threading.Core.SignalNotifier.AttachToEvent("jobs-ready", (sender, timedOut) =>
 {
     signalled++;
-    Console.WriteLine($"  the handler ran: timedOut = {timedOut}, sender is {(sender is null ? "null" : "the notifier")}");
+    Console.WriteLine($"  the handler ran: timedOut = {timedOut}, ReferenceEquals(sender, notifier) = {ReferenceEquals(sender, notifier)}");
 });
 notifier.Enable();
 WindowsRuntime.Host.Signals.Set("jobs-ready");

@@ -98,10 +98,19 @@ public class JobTests
     [Fact]
     public void Job9_Boxing_PropertyValueCreateInt32AndAnEnum()
     {
-        ValueSet values = new() { ["day"] = Windows.Globalization.DayOfWeek.Friday };
+        ValueSet values = new()
+        {
+            ["day"] = Windows.Globalization.DayOfWeek.Friday,
+            ["number"] = 7,
+            ["text"] = "seven",
+            ["quality"] = (Windows.Media.MediaProperties.VideoEncodingQuality)3,
+        };
 
         Assert.Equal(42, Assert.IsType<int>(PropertyValue.CreateInt32(42)));
         Assert.Equal(Windows.Globalization.DayOfWeek.Friday, Assert.IsType<Windows.Globalization.DayOfWeek>(values["day"]));
+        Assert.Equal(7, Assert.IsType<int>(values["number"]));
+        Assert.Equal("seven", values["text"]);
+        Assert.Equal((Windows.Media.MediaProperties.VideoEncodingQuality)3, Assert.IsType<Windows.Media.MediaProperties.VideoEncodingQuality>(values["quality"]));
     }
 
     [Fact]
@@ -116,10 +125,11 @@ public class JobTests
     public void Job11_Delegate_SignalNotifierAttachToEvent()
     {
         int signalled = 0;
+        object signalledBy = null;
         SignalNotifier notifier = SignalNotifier.AttachToEvent("job11", (sender, timedOut) =>
         {
-            Assert.NotNull(sender);
             Assert.False(timedOut);
+            signalledBy = sender;
             signalled++;
         });
 
@@ -129,6 +139,7 @@ public class JobTests
         Signals.Set("job11");
 
         Assert.Equal(1, signalled);
+        Assert.Same(notifier, signalledBy);
     }
 
     [Fact]
