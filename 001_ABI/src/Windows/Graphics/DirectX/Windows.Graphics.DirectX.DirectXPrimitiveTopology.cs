@@ -1,8 +1,8 @@
 // Written from its callers: they name the enum and use none of its values.
-// Its marshaller attribute (ABI.Windows.Graphics.DirectX.DirectXPrimitiveTopologyComWrappersMarshaller) waits on ABI/Windows/Graphics/DirectX/DirectXPrimitiveTopology.0.cs, which does not compile yet.
 namespace Windows.Graphics.DirectX
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Graphics.DirectX.DirectXPrimitiveTopology>")]
+    [global::ABI.Windows.Graphics.DirectX.DirectXPrimitiveTopologyComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Graphics.DirectX.DirectXPrimitiveTopology>))]
     public enum DirectXPrimitiveTopology
     {

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Graphics.Holographic.HolographicQuadLayerUpdateParametersMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Graphics.Holographic.HolographicQuadLayerUpdateParametersComWrappersMarshaller) waits on ABI/Windows/Graphics/Holographic/Windows.Graphics.Holographic.cs, which does not compile yet.
 namespace Windows.Graphics.Holographic
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Holographic.HolographicQuadLayerUpdateParameters")]
+    [global::ABI.Windows.Graphics.Holographic.HolographicQuadLayerUpdateParametersComWrappersMarshaller]
     public sealed partial class HolographicQuadLayerUpdateParameters : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal HolographicQuadLayerUpdateParameters(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -1,8 +1,8 @@
 // Written from its callers: they name the enum and use none of its values.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing.PrintHolePunchComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing/Windows.Graphics.Printing.PrintHolePunchComWrappersMarshallerAttribute.cs, which does not compile yet.
 namespace Windows.Graphics.Printing
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Graphics.Printing.PrintHolePunch>")]
+    [global::ABI.Windows.Graphics.Printing.PrintHolePunchComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Graphics.Printing.PrintHolePunch>))]
     public enum PrintHolePunch
     {

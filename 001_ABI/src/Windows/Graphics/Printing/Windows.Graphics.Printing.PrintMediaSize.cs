@@ -1,8 +1,8 @@
 // Written from its callers: they name the enum and use none of its values.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing.PrintMediaSizeComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing/Windows.Graphics.Printing.PrintMediaSizeComWrappersMarshallerAttribute.cs, which does not compile yet.
 namespace Windows.Graphics.Printing
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Graphics.Printing.PrintMediaSize>")]
+    [global::ABI.Windows.Graphics.Printing.PrintMediaSizeComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Graphics.Printing.PrintMediaSize>))]
     public enum PrintMediaSize
     {

@@ -1,8 +1,8 @@
 // Written from its callers: they name the enum and use none of its values.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing3D.Print3DTaskCompletionComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing3D/WinRT.Sdk.Projection.Windows.Graphics.Printing3D.cs, which does not compile yet.
 namespace Windows.Graphics.Printing3D
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Graphics.Printing3D.Print3DTaskCompletion>")]
+    [global::ABI.Windows.Graphics.Printing3D.Print3DTaskCompletionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Graphics.Printing3D.Print3DTaskCompletion>))]
     public enum Print3DTaskCompletion
     {

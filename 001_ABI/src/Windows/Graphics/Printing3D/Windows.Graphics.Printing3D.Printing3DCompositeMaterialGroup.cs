@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Graphics.Printing3D.Printing3DCompositeMaterialGroupMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing3D.Printing3DCompositeMaterialGroupComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing3D/Printing3DCompositeMaterialGroup.cs, which does not compile yet.
 namespace Windows.Graphics.Printing3D
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing3D.Printing3DCompositeMaterialGroup")]
+    [global::ABI.Windows.Graphics.Printing3D.Printing3DCompositeMaterialGroupComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing3D.IPrinting3DCompositeMaterialGroup))]
     public sealed partial class Printing3DCompositeMaterialGroup : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -1,8 +1,8 @@
 // Written from its callers: they name the enum and use none of its values.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing3D.Printing3DPackageCompressionComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing3D/Windows.Graphics.Printing3D.cs, which does not compile yet.
 namespace Windows.Graphics.Printing3D
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Graphics.Printing3D.Printing3DPackageCompression>")]
+    [global::ABI.Windows.Graphics.Printing3D.Printing3DPackageCompressionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Graphics.Printing3D.Printing3DPackageCompression>))]
     public enum Printing3DPackageCompression
     {

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Management.Deployment.AppInstallerManagerMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Management.Deployment.AppInstallerManagerComWrappersMarshaller) waits on ABI/Windows/Management/Deployment/AddPackageByAppInstallerOptions.cs, which does not compile yet.
 namespace Windows.Management.Deployment
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Management.Deployment.AppInstallerManager")]
+    [global::ABI.Windows.Management.Deployment.AppInstallerManagerComWrappersMarshaller]
     public sealed partial class AppInstallerManager : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal AppInstallerManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Management.Deployment.AutoUpdateSettingsOptionsMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Management.Deployment.AutoUpdateSettingsOptionsComWrappersMarshaller) waits on ABI/Windows/Management/Deployment/AddPackageByAppInstallerOptions.cs, which does not compile yet.
 namespace Windows.Management.Deployment
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Management.Deployment.AutoUpdateSettingsOptions")]
+    [global::ABI.Windows.Management.Deployment.AutoUpdateSettingsOptionsComWrappersMarshaller]
     public sealed partial class AutoUpdateSettingsOptions : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal AutoUpdateSettingsOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

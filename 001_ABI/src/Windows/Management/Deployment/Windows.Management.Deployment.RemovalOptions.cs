@@ -1,10 +1,10 @@
 // Written from its callers: they name the enum and use none of its values.
-// Its marshaller attribute (ABI.Windows.Management.Deployment.RemovalOptionsComWrappersMarshaller) waits on ABI/Windows/Management/Deployment/Windows.Management.Deployment.0.cs, which does not compile yet.
 namespace Windows.Management.Deployment
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Management.Deployment.RemovalOptions>")]
+    [global::ABI.Windows.Management.Deployment.RemovalOptionsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Management.Deployment.RemovalOptions>))]
-    public enum RemovalOptions
+    public enum RemovalOptions : uint
     {
     }
 }

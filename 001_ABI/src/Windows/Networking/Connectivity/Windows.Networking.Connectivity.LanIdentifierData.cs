@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.Connectivity.LanIdentifierDataMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.Connectivity.LanIdentifierDataComWrappersMarshaller) waits on ABI/Windows/Networking/Connectivity/Projections.cs, which does not compile yet.
 namespace Windows.Networking.Connectivity
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.Connectivity.LanIdentifierData")]
+    [global::ABI.Windows.Networking.Connectivity.LanIdentifierDataComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.Connectivity.ILanIdentifierData))]
     public sealed partial class LanIdentifierData : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.Connectivity.NetworkAdapterMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.Connectivity.NetworkAdapterComWrappersMarshaller) waits on ABI/Windows/Networking/Connectivity/Projections.cs, which does not compile yet.
 namespace Windows.Networking.Connectivity
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.Connectivity.NetworkAdapter")]
+    [global::ABI.Windows.Networking.Connectivity.NetworkAdapterComWrappersMarshaller]
     public sealed partial class NetworkAdapter : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal NetworkAdapter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.Connectivity.NetworkItemMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.Connectivity.NetworkItemComWrappersMarshaller) waits on ABI/Windows/Networking/Connectivity/Windows.Networking.Connectivity.0.cs, which does not compile yet.
 namespace Windows.Networking.Connectivity
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.Connectivity.NetworkItem")]
+    [global::ABI.Windows.Networking.Connectivity.NetworkItemComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.Connectivity.INetworkItem))]
     public sealed partial class NetworkItem : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.Connectivity.NetworkSecuritySettingsMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.Connectivity.NetworkSecuritySettingsComWrappersMarshaller) waits on ABI/Windows/Networking/Connectivity/Windows.Networking.Connectivity.0.cs, which does not compile yet.
 namespace Windows.Networking.Connectivity
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.Connectivity.NetworkSecuritySettings")]
+    [global::ABI.Windows.Networking.Connectivity.NetworkSecuritySettingsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.Connectivity.INetworkSecuritySettings))]
     public sealed partial class NetworkSecuritySettings : global::WindowsRuntime.WindowsRuntimeObject
     {

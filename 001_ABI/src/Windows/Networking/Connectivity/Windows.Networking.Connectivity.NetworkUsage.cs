@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.Connectivity.NetworkUsageMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.Connectivity.NetworkUsageComWrappersMarshaller) waits on ABI/Windows/Networking/Connectivity/NetworkUsage.cs, which does not compile yet.
 namespace Windows.Networking.Connectivity
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.Connectivity.NetworkUsage")]
+    [global::ABI.Windows.Networking.Connectivity.NetworkUsageComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.Connectivity.INetworkUsage))]
     public sealed partial class NetworkUsage : global::WindowsRuntime.WindowsRuntimeObject
     {

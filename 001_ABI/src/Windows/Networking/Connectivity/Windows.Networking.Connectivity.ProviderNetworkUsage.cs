@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.Connectivity.ProviderNetworkUsageMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.Connectivity.ProviderNetworkUsageComWrappersMarshaller) waits on ABI/Windows/Networking/Connectivity/ProviderNetworkUsage.cs, which does not compile yet.
 namespace Windows.Networking.Connectivity
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.Connectivity.ProviderNetworkUsage")]
+    [global::ABI.Windows.Networking.Connectivity.ProviderNetworkUsageComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.Connectivity.IProviderNetworkUsage))]
     public sealed partial class ProviderNetworkUsage : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.Connectivity.ProxyConfigurationMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.Connectivity.ProxyConfigurationComWrappersMarshaller) waits on ABI/Windows/Networking/Connectivity/ProxyConfiguration.cs, which does not compile yet.
 namespace Windows.Networking.Connectivity
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.Connectivity.ProxyConfiguration")]
+    [global::ABI.Windows.Networking.Connectivity.ProxyConfigurationComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.Connectivity.IProxyConfiguration))]
     public sealed partial class ProxyConfiguration : global::WindowsRuntime.WindowsRuntimeObject
     {

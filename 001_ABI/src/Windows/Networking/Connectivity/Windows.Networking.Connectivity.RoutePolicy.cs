@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.Connectivity.RoutePolicyMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.Connectivity.RoutePolicyComWrappersMarshaller) waits on ABI/Windows/Networking/Connectivity/RoutePolicy.cs, which does not compile yet.
 namespace Windows.Networking.Connectivity
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.Connectivity.RoutePolicy")]
+    [global::ABI.Windows.Networking.Connectivity.RoutePolicyComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.Connectivity.IRoutePolicy))]
     public sealed partial class RoutePolicy : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.Connectivity.WlanConnectionProfileDetailsMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.Connectivity.WlanConnectionProfileDetailsComWrappersMarshaller) waits on ABI/Windows/Networking/Connectivity/WlanConnectionProfileDetails.cs, which does not compile yet.
 namespace Windows.Networking.Connectivity
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.Connectivity.WlanConnectionProfileDetails")]
+    [global::ABI.Windows.Networking.Connectivity.WlanConnectionProfileDetailsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.Connectivity.IWlanConnectionProfileDetails))]
     public sealed partial class WlanConnectionProfileDetails : global::WindowsRuntime.WindowsRuntimeObject
     {

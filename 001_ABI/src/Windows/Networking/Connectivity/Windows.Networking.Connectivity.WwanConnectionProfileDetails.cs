@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.Connectivity.WwanConnectionProfileDetailsMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.Connectivity.WwanConnectionProfileDetailsComWrappersMarshaller) waits on ABI/Windows/Networking/Connectivity/WwanConnectionProfileDetails.cs, which does not compile yet.
 namespace Windows.Networking.Connectivity
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.Connectivity.WwanConnectionProfileDetails")]
+    [global::ABI.Windows.Networking.Connectivity.WwanConnectionProfileDetailsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.Connectivity.IWwanConnectionProfileDetails))]
     public sealed partial class WwanConnectionProfileDetails : global::WindowsRuntime.WindowsRuntimeObject
     {

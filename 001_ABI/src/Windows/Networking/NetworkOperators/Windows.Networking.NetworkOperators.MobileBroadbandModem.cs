@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.NetworkOperators.MobileBroadbandModemMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.NetworkOperators.MobileBroadbandModemComWrappersMarshaller) waits on ABI/Windows/Networking/NetworkOperators/Windows.Networking.NetworkOperators.MobileBroadbandModem.Marshaller.cs, which does not compile yet.
 namespace Windows.Networking.NetworkOperators
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.NetworkOperators.MobileBroadbandModem")]
+    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandModemComWrappersMarshaller]
     public sealed partial class MobileBroadbandModem : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal MobileBroadbandModem(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Networking.Sockets.MessageWebSocketMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Networking.Sockets.MessageWebSocketComWrappersMarshaller) waits on ABI/Windows/Networking/Sockets/Windows.Networking.Sockets.cs, which does not compile yet.
 namespace Windows.Networking.Sockets
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.Sockets.MessageWebSocket")]
+    [global::ABI.Windows.Networking.Sockets.MessageWebSocketComWrappersMarshaller]
     public sealed partial class MessageWebSocket : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal MessageWebSocket(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -1,8 +1,8 @@
 // Written from its callers: they name the enum and use none of its values.
-// Its marshaller attribute (ABI.Windows.Networking.Sockets.SocketQualityOfServiceComWrappersMarshaller) waits on ABI/Windows/Networking/Sockets/ABI.Windows.Networking.Sockets.5.cs, which does not compile yet.
 namespace Windows.Networking.Sockets
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Networking.Sockets.SocketQualityOfService>")]
+    [global::ABI.Windows.Networking.Sockets.SocketQualityOfServiceComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Networking.Sockets.SocketQualityOfService>))]
     public enum SocketQualityOfService
     {

@@ -1,8 +1,8 @@
 // Written from its callers: the constructor and properties ABI.Windows.Services.Store.StorePackageUpdateStatusMarshaller uses.
-// Its marshaller attribute (ABI.Windows.Services.Store.StorePackageUpdateStatusComWrappersMarshaller) waits on ABI/Windows/Services/Store/ABI.Windows.Services.Store.5.cs, which does not compile yet.
 namespace Windows.Services.Store
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Services.Store.StorePackageUpdateStatus>")]
+    [global::ABI.Windows.Services.Store.StorePackageUpdateStatusComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Services.Store.StorePackageUpdateStatus>))]
     public struct StorePackageUpdateStatus
     {

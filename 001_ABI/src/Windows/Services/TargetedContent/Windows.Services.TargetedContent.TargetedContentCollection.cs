@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Services.TargetedContent.TargetedContentCollectionMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Services.TargetedContent.TargetedContentCollectionComWrappersMarshaller) waits on ABI/Windows/Services/TargetedContent/WinRT.cs, which does not compile yet.
 namespace Windows.Services.TargetedContent
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Services.TargetedContent.TargetedContentCollection")]
+    [global::ABI.Windows.Services.TargetedContent.TargetedContentCollectionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Services.TargetedContent.ITargetedContentCollection))]
     public sealed partial class TargetedContentCollection : global::WindowsRuntime.WindowsRuntimeObject
     {

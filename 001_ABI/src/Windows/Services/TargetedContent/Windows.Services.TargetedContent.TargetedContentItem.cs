@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Services.TargetedContent.TargetedContentItemMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Services.TargetedContent.TargetedContentItemComWrappersMarshaller) waits on ABI/Windows/Services/TargetedContent/WinRT.cs, which does not compile yet.
 namespace Windows.Services.TargetedContent
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Services.TargetedContent.TargetedContentItem")]
+    [global::ABI.Windows.Services.TargetedContent.TargetedContentItemComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Services.TargetedContent.ITargetedContentItem))]
     public sealed partial class TargetedContentItem : global::WindowsRuntime.WindowsRuntimeObject
     {

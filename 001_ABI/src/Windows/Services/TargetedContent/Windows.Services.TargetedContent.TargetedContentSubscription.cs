@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Services.TargetedContent.TargetedContentSubscriptionMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Services.TargetedContent.TargetedContentSubscriptionComWrappersMarshaller) waits on ABI/Windows/Services/TargetedContent/WinRT.cs, which does not compile yet.
 namespace Windows.Services.TargetedContent
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Services.TargetedContent.TargetedContentSubscription")]
+    [global::ABI.Windows.Services.TargetedContent.TargetedContentSubscriptionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Services.TargetedContent.ITargetedContentSubscription))]
     public sealed partial class TargetedContentSubscription : global::WindowsRuntime.WindowsRuntimeObject
     {

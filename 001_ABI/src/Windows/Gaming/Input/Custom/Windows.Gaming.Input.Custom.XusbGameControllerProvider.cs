@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Gaming.Input.Custom.XusbGameControllerProviderMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Gaming.Input.Custom.XusbGameControllerProviderComWrappersMarshaller) waits on ABI/Windows/Gaming/Input/Custom/WindowsGamingInputProjection.cs, which does not compile yet.
 namespace Windows.Gaming.Input.Custom
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.Input.Custom.XusbGameControllerProvider")]
+    [global::ABI.Windows.Gaming.Input.Custom.XusbGameControllerProviderComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Gaming.Input.Custom.IXusbGameControllerProvider))]
     public sealed partial class XusbGameControllerProvider : global::WindowsRuntime.WindowsRuntimeObject
     {

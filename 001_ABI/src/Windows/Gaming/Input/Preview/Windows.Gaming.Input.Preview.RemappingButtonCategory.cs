@@ -1,8 +1,8 @@
 // Written from its callers: they name the enum and use none of its values.
-// Its marshaller attribute (ABI.Windows.Gaming.Input.Preview.RemappingButtonCategoryComWrappersMarshaller) waits on ABI/Windows/Gaming/Input/Preview/Windows.Gaming.Input.Preview.2.cs, which does not compile yet.
 namespace Windows.Gaming.Input.Preview
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Gaming.Input.Preview.RemappingButtonCategory>")]
+    [global::ABI.Windows.Gaming.Input.Preview.RemappingButtonCategoryComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Gaming.Input.Preview.RemappingButtonCategory>))]
     public enum RemappingButtonCategory
     {

@@ -1,8 +1,8 @@
 // Written from its callers: they name the enum and use none of its values.
-// Its marshaller attribute (ABI.Windows.Graphics.Display.Core.HdmiDisplayHdrOptionComWrappersMarshaller) waits on ABI/Windows/Graphics/Display/ResolutionScale.cs, which does not compile yet.
 namespace Windows.Graphics.Display.Core
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Graphics.Display.Core.HdmiDisplayHdrOption>")]
+    [global::ABI.Windows.Graphics.Display.Core.HdmiDisplayHdrOptionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Graphics.Display.Core.HdmiDisplayHdrOption>))]
     public enum HdmiDisplayHdrOption
     {

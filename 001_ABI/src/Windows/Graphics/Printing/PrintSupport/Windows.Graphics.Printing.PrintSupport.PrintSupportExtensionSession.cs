@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportExtensionSessionMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportExtensionSessionComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing/PrintSupport/WindowsRuntimeObjectMarshaller.cs, which does not compile yet.
 namespace Windows.Graphics.Printing.PrintSupport
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.PrintSupport.PrintSupportExtensionSession")]
+    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportExtensionSessionComWrappersMarshaller]
     public sealed partial class PrintSupportExtensionSession : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal PrintSupportExtensionSession(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

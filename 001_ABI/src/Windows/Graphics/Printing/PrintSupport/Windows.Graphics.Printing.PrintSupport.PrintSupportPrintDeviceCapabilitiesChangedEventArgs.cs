@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesChangedEventArgsMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesChangedEventArgsComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing/PrintSupport/WinRT.SdkProjection.cs, which does not compile yet.
 namespace Windows.Graphics.Printing.PrintSupport
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesChangedEventArgs")]
+    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesChangedEventArgsComWrappersMarshaller]
     public sealed partial class PrintSupportPrintDeviceCapabilitiesChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal PrintSupportPrintDeviceCapabilitiesChangedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesUpdatePolicyMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesUpdatePolicyComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing/PrintSupport/WinRT.SdkProjection.cs, which does not compile yet.
 namespace Windows.Graphics.Printing.PrintSupport
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesUpdatePolicy")]
+    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesUpdatePolicyComWrappersMarshaller]
     public sealed partial class PrintSupportPrintDeviceCapabilitiesUpdatePolicy : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal PrintSupportPrintDeviceCapabilitiesUpdatePolicy(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

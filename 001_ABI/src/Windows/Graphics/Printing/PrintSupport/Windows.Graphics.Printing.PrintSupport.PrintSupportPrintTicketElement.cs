@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketElementMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketElementComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing/PrintSupport/WinRT.SdkProjection.cs, which does not compile yet.
 namespace Windows.Graphics.Printing.PrintSupport
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketElement")]
+    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketElementComWrappersMarshaller]
     public sealed partial class PrintSupportPrintTicketElement : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal PrintSupportPrintTicketElement(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

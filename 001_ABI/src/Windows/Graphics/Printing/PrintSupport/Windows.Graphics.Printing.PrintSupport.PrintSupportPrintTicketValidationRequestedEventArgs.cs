@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketValidationRequestedEventArgsMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketValidationRequestedEventArgsComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing/PrintSupport/WinRT.SdkProjection.cs, which does not compile yet.
 namespace Windows.Graphics.Printing.PrintSupport
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketValidationRequestedEventArgs")]
+    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketValidationRequestedEventArgsComWrappersMarshaller]
     public sealed partial class PrintSupportPrintTicketValidationRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal PrintSupportPrintTicketValidationRequestedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

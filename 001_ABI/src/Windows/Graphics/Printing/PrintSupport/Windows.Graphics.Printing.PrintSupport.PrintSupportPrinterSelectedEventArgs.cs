@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrinterSelectedEventArgsMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrinterSelectedEventArgsComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing/PrintSupport/WinRT.SdkProjection.cs, which does not compile yet.
 namespace Windows.Graphics.Printing.PrintSupport
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.PrintSupport.PrintSupportPrinterSelectedEventArgs")]
+    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportPrinterSelectedEventArgsComWrappersMarshaller]
     public sealed partial class PrintSupportPrinterSelectedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal PrintSupportPrinterSelectedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

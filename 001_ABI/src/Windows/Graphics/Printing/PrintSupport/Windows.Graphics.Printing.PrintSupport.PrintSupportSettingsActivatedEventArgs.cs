@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsActivatedEventArgsMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsActivatedEventArgsComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing/PrintSupport/WinRT.SdkProjection.cs, which does not compile yet.
 namespace Windows.Graphics.Printing.PrintSupport
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsActivatedEventArgs")]
+    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsActivatedEventArgsComWrappersMarshaller]
     public sealed partial class PrintSupportSettingsActivatedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal PrintSupportSettingsActivatedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

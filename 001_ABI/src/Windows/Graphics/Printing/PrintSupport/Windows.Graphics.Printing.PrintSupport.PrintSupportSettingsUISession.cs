@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsUISessionMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsUISessionComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing/PrintSupport/WinRT.SdkProjection.cs, which does not compile yet.
 namespace Windows.Graphics.Printing.PrintSupport
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsUISession")]
+    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsUISessionComWrappersMarshaller]
     public sealed partial class PrintSupportSettingsUISession : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal PrintSupportSettingsUISession(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowJobBackgroundSessionMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowJobBackgroundSessionComWrappersMarshaller) waits on ABI/Windows/Graphics/Printing/Workflow/PrintWorkflowJobBackgroundSession.cs, which does not compile yet.
 namespace Windows.Graphics.Printing.Workflow
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowJobBackgroundSession")]
+    [global::ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowJobBackgroundSessionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing.Workflow.IPrintWorkflowJobBackgroundSession))]
     public sealed partial class PrintWorkflowJobBackgroundSession : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Services.Maps.Guidance.GuidanceMapMatchedCoordinateMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Services.Maps.Guidance.GuidanceMapMatchedCoordinateComWrappersMarshaller) waits on ABI/Windows/Services/Maps/Guidance/GuidanceMapMatchedCoordinate.Marshaller.cs, which does not compile yet.
 namespace Windows.Services.Maps.Guidance
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Services.Maps.Guidance.GuidanceMapMatchedCoordinate")]
+    [global::ABI.Windows.Services.Maps.Guidance.GuidanceMapMatchedCoordinateComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Services.Maps.Guidance.IGuidanceMapMatchedCoordinate))]
     public sealed partial class GuidanceMapMatchedCoordinate : global::WindowsRuntime.WindowsRuntimeObject
     {

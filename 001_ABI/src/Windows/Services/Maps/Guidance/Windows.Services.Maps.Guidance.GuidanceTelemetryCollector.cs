@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Services.Maps.Guidance.GuidanceTelemetryCollectorMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Services.Maps.Guidance.GuidanceTelemetryCollectorComWrappersMarshaller) waits on ABI/Windows/Services/Maps/Guidance/GuidanceTelemetryCollector.Marshaller.cs, which does not compile yet.
 namespace Windows.Services.Maps.Guidance
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Services.Maps.Guidance.GuidanceTelemetryCollector")]
+    [global::ABI.Windows.Services.Maps.Guidance.GuidanceTelemetryCollectorComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Services.Maps.Guidance.IGuidanceTelemetryCollector))]
     public sealed partial class GuidanceTelemetryCollector : global::WindowsRuntime.WindowsRuntimeObject
     {

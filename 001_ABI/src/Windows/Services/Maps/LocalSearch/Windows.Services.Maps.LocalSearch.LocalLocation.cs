@@ -1,8 +1,8 @@
 // Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.Services.Maps.LocalSearch.LocalLocationMarshaller); no member yet.
-// Its marshaller attribute (ABI.Windows.Services.Maps.LocalSearch.LocalLocationComWrappersMarshaller) waits on ABI/Windows/Services/Maps/LocalSearch/Windows.Services.Maps.LocalSearch.cs, which does not compile yet.
 namespace Windows.Services.Maps.LocalSearch
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Services.Maps.LocalSearch.LocalLocation")]
+    [global::ABI.Windows.Services.Maps.LocalSearch.LocalLocationComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Services.Maps.LocalSearch.ILocalLocation))]
     public sealed partial class LocalLocation : global::WindowsRuntime.WindowsRuntimeObject
     {
