@@ -633,9 +633,12 @@ namespace ABI.Windows.ApplicationModel.Background
             return default;
         }
         public static unsafe global::Windows.ApplicationModel.Background.MediaProcessingTrigger ConvertToManaged(void* value)
-            => (global::Windows.ApplicationModel.Background.MediaProcessingTrigger)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<MediaProcessingTriggerResultComWrappersCallback>(value);
+            => (global::Windows.ApplicationModel.Background.MediaProcessingTrigger)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<MediaProcessingTriggerComWrappersCallback>(value);
     }
     internal sealed class MediaProcessingTriggerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class MediaProcessingTriggerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 
