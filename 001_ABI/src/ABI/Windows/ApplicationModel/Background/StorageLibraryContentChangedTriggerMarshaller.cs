@@ -24,6 +24,6 @@ public static class StorageLibraryContentChangedTriggerMarshaller
     /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(void*)"/>
     public static unsafe global::Windows.ApplicationModel.Background.StorageLibraryContentChangedTrigger? ConvertToManaged(void* value)
     {
-        return (global::Windows.ApplicationModel.Background.StorageLibraryContentChangedTrigger)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SystemConditionFactoryCallback>(value);
+        return (global::Windows.ApplicationModel.Background.StorageLibraryContentChangedTrigger)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<StorageLibraryContentChangedTriggerComWrappersCallback>(value);
     }
 }
