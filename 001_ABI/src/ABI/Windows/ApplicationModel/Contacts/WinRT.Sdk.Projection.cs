@@ -454,7 +454,7 @@ namespace ABI.Windows.ApplicationModel.Contacts
 
         public static global::Windows.ApplicationModel.Contacts.ContactChange ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Contacts.ContactChange)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ContactChangeReaderComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Contacts.ContactChange)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ContactChangeComWrappersCallback>(value);
         }
     }
 }

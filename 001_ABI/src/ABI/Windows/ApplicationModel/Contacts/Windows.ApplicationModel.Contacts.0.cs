@@ -11,7 +11,7 @@ namespace ABI.Windows.ApplicationModel.Contacts
 {
     internal sealed class ContactChangeReaderComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
 
-    internal sealed class ContactChangeReaderComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
+    internal sealed class ContactChangeComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
 
     /// <summary>
     /// Marshaller stub for type <see cref="global::Windows.ApplicationModel.Contacts.ContactChangeReader"/>.
