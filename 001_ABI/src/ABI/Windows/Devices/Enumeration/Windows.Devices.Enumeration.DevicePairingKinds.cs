@@ -684,7 +684,7 @@ namespace ABI.Windows.Devices.Enumeration
         /// <returns>The managed <see cref="global::Windows.Devices.Enumeration.DeviceUnpairingResult"/> value for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Devices.Enumeration.DeviceUnpairingResult ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Enumeration.DeviceUnpairingResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Devices.Enumeration.DeviceUnpairingResultStatusCallback>(value);
+            return (global::Windows.Devices.Enumeration.DeviceUnpairingResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Devices.Enumeration.DeviceUnpairingResultComWrappersCallback>(value);
         }
     }
 
@@ -692,6 +692,13 @@ namespace ABI.Windows.Devices.Enumeration
     /// Marshaller for <see cref="global::Windows.Devices.Enumeration.DeviceUnpairingResult"/>.
     /// </summary>
     internal sealed class DeviceUnpairingResultComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    /// <summary>
+    /// The <see cref="global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback"/> implementation for <see cref="global::Windows.Devices.Enumeration.DeviceUnpairingResult"/>.
+    /// </summary>
+    internal sealed class DeviceUnpairingResultComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
