@@ -593,9 +593,11 @@ namespace ABI.Windows.Devices.Sensors
         /// </summary>
         public static unsafe global::Windows.Devices.Sensors.ProximitySensorReading ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Sensors.ProximitySensorReading)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProximitySensorReadingChangedEventArgsWrappersCallback>(value);
+            return (global::Windows.Devices.Sensors.ProximitySensorReading)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProximitySensorReadingComWrappersCallback>(value);
         }
     }
 
     internal sealed class ProximitySensorReadingComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
+
+    internal sealed class ProximitySensorReadingComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
 }
