@@ -18,6 +18,6 @@ namespace ABI.Windows.Graphics.Printing.PrintTicket
 
             return default;
         }
-        public static global::Windows.Graphics.Printing.PrintTicket.PrintTicketParameterInitializer ConvertToManaged(void* value) => (global::Windows.Graphics.Printing.PrintTicket.PrintTicketParameterInitializer)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTicketValueReferenceCallback>(value);
+        public static global::Windows.Graphics.Printing.PrintTicket.PrintTicketParameterInitializer ConvertToManaged(void* value) => (global::Windows.Graphics.Printing.PrintTicket.PrintTicketParameterInitializer)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTicketParameterInitializerComWrappersCallback>(value);
     }
 }
