@@ -38,7 +38,7 @@ public sealed unsafe class PrintTaskSourceRequestedHandlerEventSource : EventSou
         /// <inheritdoc/>
         protected override global::Windows.Graphics.Printing.PrintTaskSourceRequestedHandler GetEventInvoke() => (args) =>
         {
-            TargetDelegate.Invoke(args);
+            TargetDelegate?.Invoke(args);
         };
     }
 }
