@@ -9,7 +9,7 @@ namespace ABI.Windows.Management.Deployment
 {
     internal static class IAddPackageOptions2Methods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_ExternalLocationMap")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IDictionary<global::System.Uri, string> ConvertExternalLocationMapToManaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<<#corlib>System-Uri|string>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
@@ -53,16 +53,16 @@ namespace ABI.Windows.Management.Deployment
 
     internal static class IAddPackageOptionsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_DependencyPackageUris")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IList<global::System.Uri> ConvertUrisToManaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#corlib>System-Uri>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_OptionalPackageFamilyNames")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IList<string> ConvertStringsToManaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<string>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RelatedPackageUris")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IList<global::System.Uri> ConvertUrisToManaged2([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#corlib>System-Uri>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_TargetPackageUris")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IList<global::System.Uri> ConvertUrisToManaged3([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#corlib>System-Uri>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
