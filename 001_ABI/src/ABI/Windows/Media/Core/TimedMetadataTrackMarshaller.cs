@@ -16,7 +16,7 @@ namespace ABI.Windows.Media.Core
     {
     }
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008")]
-                internal sealed class TimedMetadataTrackWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+                internal sealed class TimedMetadataStreamDescriptorComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
         }
 

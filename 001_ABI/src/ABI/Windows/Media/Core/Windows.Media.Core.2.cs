@@ -841,7 +841,7 @@ namespace ABI.Windows.Media.Core
         /// <inheritdoc cref="WindowsRuntimeObjectMarshaller.ConvertToManaged{TComWrappers}"/>
         public static unsafe global::Windows.Media.Core.TimedMetadataStreamDescriptor ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.Core.TimedMetadataStreamDescriptor)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Media.Core.TimedMetadataTrackWrappersCallback>(value);
+            return (global::Windows.Media.Core.TimedMetadataStreamDescriptor)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Media.Core.TimedMetadataStreamDescriptorComWrappersCallback>(value);
         }
     }
 }
