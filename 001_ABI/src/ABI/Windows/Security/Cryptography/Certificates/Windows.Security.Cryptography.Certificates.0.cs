@@ -149,6 +149,10 @@ namespace ABI.Windows.Security.Cryptography.Certificates
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Security.Cryptography.Certificates.CertificateStore value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         
-        public static global::Windows.Security.Cryptography.Certificates.CertificateStore ConvertToManaged(void* value) => (global::Windows.Security.Cryptography.Certificates.CertificateStore)WindowsRuntimeObjectMarshaller.ConvertToManaged<ChainBuildingParametersComWrappersCallback>(value);
+        public static global::Windows.Security.Cryptography.Certificates.CertificateStore ConvertToManaged(void* value) => (global::Windows.Security.Cryptography.Certificates.CertificateStore)WindowsRuntimeObjectMarshaller.ConvertToManaged<CertificateStoreCallback>(value);
+    }
+
+    internal sealed class CertificateStoreCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
     }
 }
