@@ -475,11 +475,14 @@ namespace ABI.Windows.Services.Maps
         /// <returns>The managed Windows.Services.Maps.PlaceInfo value.</returns>
         public static unsafe global::Windows.Services.Maps.PlaceInfo ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.Maps.PlaceInfo)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Services.Maps.PlaceInfoCreateOptionsCallback>(value);
+            return (global::Windows.Services.Maps.PlaceInfo)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Services.Maps.PlaceInfoComWrappersCallback>(value);
         }
     }
 
     internal sealed class PlaceInfoComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class PlaceInfoComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
