@@ -299,13 +299,19 @@ namespace ABI.Windows.System.Diagnostics.TraceReporting
         }
         public static unsafe global::Windows.System.Diagnostics.TraceReporting.PlatformDiagnosticTraceRuntimeInfo ConvertToManaged(void* value)
         {
-            return (global::Windows.System.Diagnostics.TraceReporting.PlatformDiagnosticTraceRuntimeInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.System.Diagnostics.TraceReporting.PlatformDiagnosticTraceSlotStateComWrappersCallback>((void*)value);
+            return (global::Windows.System.Diagnostics.TraceReporting.PlatformDiagnosticTraceRuntimeInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.System.Diagnostics.TraceReporting.PlatformDiagnosticTraceRuntimeInfoCallback>((void*)value);
         }
     }
 }
 namespace ABI.Windows.System.Diagnostics.TraceReporting
 {
     internal sealed class PlatformDiagnosticTraceRuntimeInfoMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.System.Diagnostics.TraceReporting
+{
+    internal sealed class PlatformDiagnosticTraceRuntimeInfoCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
