@@ -13,11 +13,15 @@ namespace ABI.Windows.System
 
         public static unsafe global::Windows.System.AppActivationResult ConvertToManaged(void* value)
         {
-            return (global::Windows.System.AppActivationResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.AppDiagnosticInfoObjectCallback>(value);
+            return (global::Windows.System.AppActivationResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.AppActivationResultObjectCallback>(value);
         }
     }
 
     internal sealed class AppActivationResultComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class AppActivationResultObjectCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
