@@ -29,7 +29,7 @@ namespace ABI.Windows.System
         /// <returns>The converted managed <see cref="global::Windows.System.ProcessMemoryReport"/> instance.</returns>
         public static unsafe global::Windows.System.ProcessMemoryReport ConvertToManaged(void* value)
         {
-            return (global::Windows.System.ProcessMemoryReport)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProcessorArchitectureComWrappersCallback>(value);
+            return (global::Windows.System.ProcessMemoryReport)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProcessMemoryReportComWrappersCallback>(value);
         }
     }
 
@@ -37,6 +37,13 @@ namespace ABI.Windows.System
     /// The <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute"/> for <see cref="global::Windows.System.ProcessMemoryReport"/>.
     /// </summary>
     internal sealed class ProcessMemoryReportComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    /// <summary>
+    /// The <see cref="global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback"/> for <see cref="global::Windows.System.ProcessMemoryReport"/>.
+    /// </summary>
+    internal sealed class ProcessMemoryReportComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
