@@ -27,7 +27,7 @@ namespace ABI.Windows.System.UserProfile
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "WeekStartCalendars")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IReadOnlyList<string> GetSystemDateFormats(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _,
             void* value);
@@ -151,7 +151,7 @@ namespace ABI.Windows.System.UserProfile
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "WeekStartCalendars")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IReadOnlyList<string> GetUserDateFormats(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _,
             void* value);
