@@ -255,7 +255,6 @@ namespace ABI.Windows.System
         internal static extern unsafe IAsyncOperation<object> pps([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<object>Marshaller, WinRT.Interop")] object? _, void* value);
 
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        [return: UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")]
         internal static extern WindowsRuntimeObjectReferenceValue ppt([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object? _, global::System.Collections.Generic.IReadOnlyList<string> value);
 
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ToAbi")]
