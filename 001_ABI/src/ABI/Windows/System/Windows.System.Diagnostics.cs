@@ -432,10 +432,14 @@ namespace ABI.Windows.System
             }
             return default;
         }
-        public static global::Windows.System.AppResourceGroupInfoWatcher ConvertToManaged(void* value) => (global::Windows.System.AppResourceGroupInfoWatcher)WindowsRuntimeObjectMarshaller.ConvertToManaged<AppResourceGroupInfoWatcherEventArgsComWrappersCallback>(value);
+        public static global::Windows.System.AppResourceGroupInfoWatcher ConvertToManaged(void* value) => (global::Windows.System.AppResourceGroupInfoWatcher)WindowsRuntimeObjectMarshaller.ConvertToManaged<AppResourceGroupInfoWatcherComWrappersCallback>(value);
     }
 
         internal sealed class AppResourceGroupInfoWatcherComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+        {
+        }
+
+        internal sealed class AppResourceGroupInfoWatcherComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
         {
         }
 }
