@@ -15,7 +15,7 @@ namespace ABI.Windows.UI.Composition
 {
     internal static unsafe class ICompositionGraphicsDevice4Methods
     {
-        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CreateCompositionSurfaceAsync")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern global::Windows.Foundation.IAsyncOperation<global::Windows.UI.Composition.ICompositionSurface> CreateSurfaceAsync(
             [global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-UI-Composition-ICompositionSurface>Marshaller, WinRT.Interop")] object _,
             void* value);
@@ -47,7 +47,7 @@ namespace ABI.Windows.UI.Composition
 {
     internal static unsafe class ICompositorMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_InfluencedPropertyPaths")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertPropertyNamesToRef(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _,
             IEnumerable<string> value);
