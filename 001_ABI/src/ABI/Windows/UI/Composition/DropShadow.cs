@@ -23,11 +23,15 @@ namespace ABI.Windows.UI.Composition
         }
         public static global::Windows.UI.Composition.DropShadow ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.DropShadow)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ElasticEasingFunctionDefaultCallback>(value);
+            return (global::Windows.UI.Composition.DropShadow)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<DropShadowDefaultCallback>(value);
         }
     }
     internal
     sealed class DropShadowComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal
+    sealed class DropShadowDefaultCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
