@@ -469,10 +469,13 @@ namespace ABI.Windows.UI.Composition.Scenes
         }
         public static unsafe global::Windows.UI.Composition.Scenes.SceneRendererComponent ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.Scenes.SceneRendererComponent)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<SceneSurfaceMaterialInputUnsealedCallback>(value);
+            return (global::Windows.UI.Composition.Scenes.SceneRendererComponent)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<SceneRendererComponentComWrappersCallback>(value);
         }
     }
     internal sealed class SceneRendererComponentComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class SceneRendererComponentComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 }
