@@ -22,7 +22,7 @@ namespace ABI.Windows.UI.Composition
     internal sealed class NaturalMotionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class NaturalMotionComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class BounceEasingFunctionComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static class BounceScalarNaturalMotionAnimationMarshaller

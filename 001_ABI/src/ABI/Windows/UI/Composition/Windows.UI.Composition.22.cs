@@ -31,7 +31,7 @@ namespace ABI.Windows.UI.Composition
         /// <returns>The managed <see cref="global::Windows.UI.Composition.BounceEasingFunction" /> value for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.UI.Composition.BounceEasingFunction? ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.BounceEasingFunction?)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Composition.NaturalMotionComWrappersCallback>(value);
+            return (global::Windows.UI.Composition.BounceEasingFunction?)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Composition.BounceEasingFunctionComWrappersCallback>(value);
         }
     }
 }
