@@ -725,11 +725,15 @@ namespace ABI.Windows.UI.Composition
 
         public static unsafe global::Windows.UI.Composition.PointLight ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.PointLight)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionObjectCallback>(value);
+            return (global::Windows.UI.Composition.PointLight)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PointLightComWrappersCallback>(value);
         }
     }
 
     internal sealed class PointLightComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class PointLightComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
