@@ -388,11 +388,15 @@ namespace ABI.Windows.UI.Input.Preview.Text
 
         public static unsafe global::Windows.UI.Input.Preview.Text.TextCompositionSegment ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Input.Preview.Text.TextCompositionSegment)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Input.Preview.Text.TextConversionModeComWrappersCallback>(value);
+            return (global::Windows.UI.Input.Preview.Text.TextCompositionSegment)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Input.Preview.Text.TextCompositionSegmentComWrappersCallback>(value);
         }
     }
 
     internal sealed class TextCompositionSegmentComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class TextCompositionSegmentComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
