@@ -53,11 +53,14 @@ namespace ABI.Windows.UI.UIAutomation
 
         public static unsafe global::Windows.UI.UIAutomation.AutomationConnectionBoundObject ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.UIAutomation.AutomationConnectionBoundObject)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AutomationElementComWrappersCallback>(value);
+            return (global::Windows.UI.UIAutomation.AutomationConnectionBoundObject)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AutomationConnectionBoundObjectComWrappersCallback>(value);
         }
     }
 
     internal sealed class AutomationConnectionBoundObjectComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class AutomationConnectionBoundObjectComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
