@@ -24,7 +24,7 @@ namespace ABI.Windows.UI.WindowManagement
 
         public static unsafe global::Windows.UI.WindowManagement.AppWindowCloseRequestedEventArgs? ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.WindowManagement.AppWindowCloseRequestedEventArgs?)WindowsRuntimeObjectMarshaller.ConvertToManaged<AppWindowClosedEventHandlerComWrappersCallback>(value);
+            return (global::Windows.UI.WindowManagement.AppWindowCloseRequestedEventArgs?)WindowsRuntimeObjectMarshaller.ConvertToManaged<AppWindowCloseRequestedEventArgsComWrappersCallback>(value);
         }
     }
 }

@@ -3,7 +3,7 @@ namespace ABI.Windows.UI.WindowManagement
     internal sealed class AppWindowClosedEventHandlerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class AppWindowClosedEventHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class AppWindowCloseRequestedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static class AppWindowClosedEventArgsMarshaller
