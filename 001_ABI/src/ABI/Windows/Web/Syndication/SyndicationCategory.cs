@@ -22,7 +22,7 @@ namespace ABI.Windows.Web.Syndication
         /// <param name="value">The unmanaged value to convert.</param>
         /// <returns>The managed value.</returns>
         public static unsafe global::Windows.Web.Syndication.SyndicationCategory ConvertToManaged(void* value)
-        => (global::Windows.Web.Syndication.SyndicationCategory)WindowsRuntimeObjectMarshaller.ConvertToManaged <SyndicationClientComWrappersCallback> (value);
+        => (global::Windows.Web.Syndication.SyndicationCategory)WindowsRuntimeObjectMarshaller.ConvertToManaged <SyndicationCategoryComWrappersCallback> (value);
     }
 }
 
