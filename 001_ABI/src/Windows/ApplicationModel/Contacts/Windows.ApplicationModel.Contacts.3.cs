@@ -7,7 +7,7 @@ namespace Windows.ApplicationModel.Contacts
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.Contacts.ContactChange")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.ApplicationModel.Contacts.ContactChangeReaderComWrappersAttribute]
+    [global::ABI.Windows.ApplicationModel.Contacts.ContactChangeComWrappersAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Contacts.IContactChange))]
     public sealed class ContactChange : global::WindowsRuntime.WindowsRuntimeObject
     {

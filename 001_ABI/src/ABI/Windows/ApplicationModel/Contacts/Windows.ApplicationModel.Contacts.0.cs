@@ -9,7 +9,7 @@ using WindowsRuntime.InteropServices.Marshalling;
 #pragma warning disable CS0169, CS0649, CS1591, CS8500, CS8501
 namespace ABI.Windows.ApplicationModel.Contacts
 {
-    internal sealed class ContactChangeReaderComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
+    internal sealed class ContactChangeComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
 
     internal sealed class ContactChangeComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
 
