@@ -901,6 +901,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.ApplicationModel.Payments.Provider.IPaymentTransactionStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_ApplicationModel_Payments_Provider_IPaymentTransactionStatics = FromName("Windows.ApplicationModel.Payments.Provider.IPaymentTransactionStatics");
 
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.Holographic.IHolographicApplicationPreviewStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_Holographic_IHolographicApplicationPreviewStatics = FromName("Windows.ApplicationModel.Preview.Holographic.IHolographicApplicationPreviewStatics");
+
         /// <summary>The IID of <c>Windows.ApplicationModel.Preview.Holographic.IHolographicKeyboardPlacementOverridePreviewStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics = FromName("Windows.ApplicationModel.Preview.Holographic.IHolographicKeyboardPlacementOverridePreviewStatics");
 

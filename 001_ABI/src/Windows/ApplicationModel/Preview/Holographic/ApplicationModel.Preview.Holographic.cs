@@ -14,7 +14,8 @@ namespace Windows.ApplicationModel.Preview.Holographic
                     return objRef;
                 }
                 return field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory(
-                    "Windows.ApplicationModel.Preview.Holographic.HolographicApplicationPreview");
+                    "Windows.ApplicationModel.Preview.Holographic.HolographicApplicationPreview",
+                    in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Preview_Holographic_IHolographicApplicationPreviewStatics);
             }
         }
         public static bool IsCurrentViewPresentedOnHolographicDisplay()
