@@ -158,7 +158,7 @@ namespace Windows.Media.Core
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Core.TimedMetadataStreamDescriptor")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
-    [global::ABI.Windows.Media.Core.TimedMetadataTrackComWrappersAttribute]
+    [global::ABI.Windows.Media.Core.TimedMetadataStreamDescriptorComWrappersAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.Core.IMediaStreamDescriptor))]
     public sealed partial class TimedMetadataStreamDescriptor :
         global::WindowsRuntime.WindowsRuntimeObject,

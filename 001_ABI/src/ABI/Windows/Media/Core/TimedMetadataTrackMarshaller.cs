@@ -12,7 +12,7 @@ using Windows.Media.Core;
 namespace ABI.Windows.Media.Core
 {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008")]
-                internal sealed class TimedMetadataTrackComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+                internal sealed class TimedMetadataStreamDescriptorComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008")]
