@@ -185,7 +185,7 @@ namespace Windows.Media.Protection.PlayReady
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "MoveNext")]
         private static extern bool IEnumeratorMethods_IPlayReadyLicense_MoveNext([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerator'1<<#Windows>Windows-Media-Protection-PlayReady-IPlayReadyLicense>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_Current")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Current")]
         private static extern global::Windows.Media.Protection.PlayReady.IPlayReadyLicense IEnumeratorMethods_IPlayReadyLicense_Current([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerator'1<<#Windows>Windows-Media-Protection-PlayReady-IPlayReadyLicense>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerator_IPlayReadyLicense_ =>
