@@ -372,7 +372,7 @@ namespace Windows.Networking.XboxLive
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Networking.XboxLive.XboxLiveSecureSocketsContract")]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.XboxLive.IXboxLiveEndpointPairCreationResult))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Networking.XboxLive.XboxLiveSecureSocketsContract), 0x10000u)]
-    [ABI.Windows.Networking.XboxLive.EndpointPairCreationBehaviorsReferenceMarshallerAttribute]
+    [ABI.Windows.Networking.XboxLive.XboxLiveEndpointPairCreationResultProxyAttribute]
     public sealed class XboxLiveEndpointPairCreationResult : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_XboxLive_IXboxLiveEndpointPairCreationResult

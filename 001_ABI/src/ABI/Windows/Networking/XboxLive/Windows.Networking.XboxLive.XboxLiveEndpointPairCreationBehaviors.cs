@@ -110,7 +110,7 @@ namespace ABI.Windows.Networking.XboxLive
     /// <summary>
     /// Marshaller attribute type for '<see cref="global::Windows.Networking.XboxLive.XboxLiveEndpointPairCreationResult"/>'.
     /// </summary>
-    internal sealed class EndpointPairCreationBehaviorsReferenceMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class XboxLiveEndpointPairCreationResultProxyAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     /// <summary>
