@@ -343,7 +343,7 @@ namespace Windows.Security.Cryptography.Certificates
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Security.Cryptography.Certificates.CertificateStore")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Security.Cryptography.Certificates.ChainBuildingParametersComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Security.Cryptography.Certificates.CertificateStoreComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Security.Cryptography.Certificates.ICertificateStore))]
     public sealed partial class CertificateStore : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -438,7 +438,7 @@ namespace Windows.Security.Cryptography.Certificates
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Security.Cryptography.Certificates.ChainBuildingParameters")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Security.Cryptography.Certificates.ChainValidationParametersComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Security.Cryptography.Certificates.ChainBuildingParametersComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Security.Cryptography.Certificates.IChainBuildingParameters))]
     public sealed class ChainBuildingParameters : global::WindowsRuntime.WindowsRuntimeObject
     {

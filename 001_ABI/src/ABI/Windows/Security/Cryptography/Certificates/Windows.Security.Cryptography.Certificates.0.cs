@@ -152,6 +152,9 @@ namespace ABI.Windows.Security.Cryptography.Certificates
         public static global::Windows.Security.Cryptography.Certificates.CertificateStore ConvertToManaged(void* value) => (global::Windows.Security.Cryptography.Certificates.CertificateStore)WindowsRuntimeObjectMarshaller.ConvertToManaged<CertificateStoreCallback>(value);
     }
 
+    internal sealed class CertificateStoreComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
     internal sealed class CertificateStoreCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
