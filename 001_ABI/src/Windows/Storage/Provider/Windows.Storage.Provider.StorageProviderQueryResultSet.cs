@@ -68,7 +68,7 @@ namespace Windows.Storage.Provider
         {
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Marshal")]
             internal static extern void MarshalResults([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Storage.Provider.<<#Windows>IStorageProviderQueryResult>ArrayMarshaller, WinRT.Interop")] object p0, global::System.ReadOnlySpan<global::Windows.Storage.Provider.IStorageProviderQueryResult> span, uint length, void** data);
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Unmarshal")]
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
             internal static extern void ReleaseResults([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Storage.Provider.<<#Windows>IStorageProviderQueryResult>ArrayMarshaller, WinRT.Interop")] object p0, uint length, void** data);
             public static readonly CreateInstance_1 Instance = new();
 
