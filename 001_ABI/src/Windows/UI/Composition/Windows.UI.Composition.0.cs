@@ -246,7 +246,7 @@ namespace Windows.UI.Composition
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionBrush")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [global::ABI.Windows.UI.Composition.CompositionBorderModeComWrappersMarshallerAttribute2]
+    [global::ABI.Windows.UI.Composition.CompositionBrushComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.ICompositionBrush))]
     public unsafe partial class CompositionBrush : global::Windows.UI.Composition.CompositionObject
     {

@@ -93,7 +93,7 @@ namespace ABI.Windows.UI.Composition
     /// <summary>
     /// The ComWrappers marshaller attribute for <see cref="global::Windows.UI.Composition.CompositionBrush"/>.
     /// </summary>
-    internal sealed class CompositionBorderModeComWrappersMarshallerAttribute2 : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class CompositionBrushComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 
