@@ -97,7 +97,7 @@ namespace Windows.UI.WindowManagement
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.WindowManagement.AppWindowCloseRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 524288u)]
-    [global::ABI.Windows.UI.WindowManagement.AppWindowClosedEventHandlerComWrappersMarshallerAttribute]
+    [global::ABI.Windows.UI.WindowManagement.AppWindowCloseRequestedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.WindowManagement.IAppWindowCloseRequestedEventArgs))]
     /// <KeyIsWinRTType><Name>AppWindowCloseRequestedEventArgs</Name></KeyIsWinRTType>
     public sealed class AppWindowCloseRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
