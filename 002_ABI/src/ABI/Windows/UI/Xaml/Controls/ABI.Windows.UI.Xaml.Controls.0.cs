@@ -612,6 +612,9 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    internal sealed class ComboBoxComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+    }
     internal sealed class ComboBoxComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -628,6 +631,6 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         public unsafe static global::Windows.UI.Xaml.Controls.ComboBox ConvertToManaged(void* value)
-            => (global::Windows.UI.Xaml.Controls.ComboBox)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.ComboBoxItemDefaultCallback>(value);
+            => (global::Windows.UI.Xaml.Controls.ComboBox)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.ComboBoxComWrappersCallback>(value);
     }
 }
