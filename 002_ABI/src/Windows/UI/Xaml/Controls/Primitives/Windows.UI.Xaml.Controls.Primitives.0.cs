@@ -4,7 +4,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.Primitives.Popup")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::Windows.UI.Xaml.Markup.ContentProperty(Name = "Child")]
-    [global::ABI.Windows.UI.Xaml.Controls.Primitives.PlacementModeReferenceMarshallerAttribute]
+    [global::ABI.Windows.UI.Xaml.Controls.Primitives.PopupMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IPopup))]
     public sealed partial class Popup : global::Windows.UI.Xaml.FrameworkElement
     {

@@ -107,7 +107,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
 	/// </summary>
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0011:Add braces")]
-	internal unsafe sealed class PlacementModeReferenceMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+	internal unsafe sealed class PopupMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
 	{
 	}
 	/// <summary>
