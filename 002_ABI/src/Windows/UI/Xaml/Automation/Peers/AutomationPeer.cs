@@ -229,11 +229,11 @@ namespace Windows.UI.Xaml.Automation.Peers
         }
         public void ShowContextMenu()
         {
-            global::ABI.Windows.UI.Xaml.Automation.Peers.IAutomationPeer3Methods.ShowContextMenu(_objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeer3);
+            global::ABI.Windows.UI.Xaml.Automation.Peers.IAutomationPeer2Methods.ShowContextMenu(_objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeer2);
         }
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> GetControlledPeers()
         {
-            return global::ABI.Windows.UI.Xaml.Automation.Peers.IAutomationPeer3Methods.GetControlledPeers(_objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeer3);
+            return global::ABI.Windows.UI.Xaml.Automation.Peers.IAutomationPeer2Methods.GetControlledPeers(_objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeer2);
         }
         public global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Automation.Peers.AutomationPeerAnnotation> GetAnnotations()
         {
