@@ -687,7 +687,7 @@ namespace Windows.UI.Xaml.Media
         }
         global::Windows.UI.Xaml.Media.GeneralTransform global::Windows.UI.Xaml.Media.IGeneralTransformOverrides.InverseCore
         {
-            get => global::ABI.Windows.UI.Xaml.Media.IGeneralTransformOverridesMethods.InverseCore(_objRef_Windows_UI_Xaml_Media_IGeneralTransformOverrides);
+            get => InverseCore;
         }
         /// <summary>
         /// <see href="https://learn.microsoft.com/uwp/api/Windows.UI.Xaml.Media.GeneralTransform.Inverse">public Windows.UI.Xaml.Media.GeneralTransform Inverse { get; }</see>
