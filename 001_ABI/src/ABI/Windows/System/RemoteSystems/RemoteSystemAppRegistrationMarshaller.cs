@@ -30,6 +30,11 @@ public static class RemoteSystemAppRegistrationMarshaller
     /// <returns>The resulting managed 'RemoteSystemAppRegistration' object.</returns>
     public static unsafe global::Windows.System.RemoteSystems.RemoteSystemAppRegistration ConvertToManaged(void* value)
     {
-        return (global::Windows.System.RemoteSystems.RemoteSystemAppRegistration)WindowsRuntimeObjectMarshaller.ConvertToManaged<NullableRemoteSystemAuthorizationKindComWrappersCallback>(value);
+        return (global::Windows.System.RemoteSystems.RemoteSystemAppRegistration)WindowsRuntimeObjectMarshaller.ConvertToManaged<RemoteSystemAppRegistrationCallback>(value);
     }
 }
+
+/// <summary>
+/// Callback used to create managed <see cref="global::Windows.System.RemoteSystems.RemoteSystemAppRegistration"/> objects for native references.
+/// </summary>
+internal sealed class RemoteSystemAppRegistrationCallback : IWindowsRuntimeObjectComWrappersCallback;
