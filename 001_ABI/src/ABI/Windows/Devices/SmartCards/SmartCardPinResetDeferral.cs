@@ -8,12 +8,15 @@ namespace ABI.Windows.Devices.SmartCards
             => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
 
         public static unsafe global::Windows.Devices.SmartCards.SmartCardPinResetDeferral ConvertToManaged(void* value)
-            => (global::Windows.Devices.SmartCards.SmartCardPinResetDeferral)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SmartCardPinResetHandlerComCallback>(value);
+            => (global::Windows.Devices.SmartCards.SmartCardPinResetDeferral)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SmartCardPinResetDeferralComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.Devices.SmartCards
 {
     internal sealed class SmartCardPinResetDeferralComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class SmartCardPinResetDeferralComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
