@@ -2001,5 +2001,8 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailIrmTemplateFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailIrmTemplateFactory = FromName("Windows.ApplicationModel.Email.IEmailIrmTemplateFactory");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.IStartupAppsManagerPreviewStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_IStartupAppsManagerPreviewStatics = FromName("Windows.ApplicationModel.Preview.IStartupAppsManagerPreviewStatics");
     }
 }

@@ -57,7 +57,8 @@ namespace Windows.ApplicationModel.Preview
                     return objRef;
                 }
                 return field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory(
-                    "Windows.ApplicationModel.Preview.StartupAppsManagerPreview");
+                    "Windows.ApplicationModel.Preview.StartupAppsManagerPreview",
+                    in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Preview_IStartupAppsManagerPreviewStatics);
             }
         }
         internal StartupAppsManagerPreview(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
