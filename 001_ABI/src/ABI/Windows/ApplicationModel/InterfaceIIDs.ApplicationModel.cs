@@ -2004,5 +2004,8 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.ApplicationModel.Preview.IStartupAppsManagerPreviewStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_IStartupAppsManagerPreviewStatics = FromName("Windows.ApplicationModel.Preview.IStartupAppsManagerPreviewStatics");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.Notes.INotesWindowManagerPreviewStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreviewStatics = FromName("Windows.ApplicationModel.Preview.Notes.INotesWindowManagerPreviewStatics");
     }
 }

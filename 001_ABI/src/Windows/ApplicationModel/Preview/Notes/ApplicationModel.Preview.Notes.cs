@@ -114,7 +114,8 @@ namespace Windows.ApplicationModel.Preview.Notes
                     return objRef;
                 }
                 return field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory(
-                    "Windows.ApplicationModel.Preview.Notes.NotesWindowManagerPreview");
+                    "Windows.ApplicationModel.Preview.Notes.NotesWindowManagerPreview",
+                    in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreviewStatics);
             }
         }
         internal NotesWindowManagerPreview(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
