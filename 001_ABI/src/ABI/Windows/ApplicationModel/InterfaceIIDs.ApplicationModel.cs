@@ -2007,5 +2007,8 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.ApplicationModel.Preview.Notes.INotesWindowManagerPreviewStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreviewStatics = FromName("Windows.ApplicationModel.Preview.Notes.INotesWindowManagerPreviewStatics");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.InkWorkspace.IInkWorkspaceHostedAppManagerStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_InkWorkspace_IInkWorkspaceHostedAppManagerStatics = FromName("Windows.ApplicationModel.Preview.InkWorkspace.IInkWorkspaceHostedAppManagerStatics");
     }
 }

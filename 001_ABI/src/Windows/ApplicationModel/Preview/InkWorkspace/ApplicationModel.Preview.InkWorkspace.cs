@@ -18,7 +18,8 @@ namespace Windows.ApplicationModel.Preview.InkWorkspace
                     return objRef;
                 }
                 return field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory(
-                    "Windows.ApplicationModel.Preview.InkWorkspace.InkWorkspaceHostedAppManager");
+                    "Windows.ApplicationModel.Preview.InkWorkspace.InkWorkspaceHostedAppManager",
+                    in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Preview_InkWorkspace_IInkWorkspaceHostedAppManagerStatics);
             }
         }
         internal InkWorkspaceHostedAppManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
