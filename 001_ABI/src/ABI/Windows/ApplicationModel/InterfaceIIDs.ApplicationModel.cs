@@ -2010,5 +2010,8 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.ApplicationModel.Preview.InkWorkspace.IInkWorkspaceHostedAppManagerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_InkWorkspace_IInkWorkspaceHostedAppManagerStatics = FromName("Windows.ApplicationModel.Preview.InkWorkspace.IInkWorkspaceHostedAppManagerStatics");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Chat.IChatMessageBlockingStatic</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Chat_IChatMessageBlockingStatic = FromName("Windows.ApplicationModel.Chat.IChatMessageBlockingStatic");
     }
 }

@@ -358,7 +358,7 @@ namespace Windows.ApplicationModel.Chat
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     public static class ChatMessageBlocking
     {
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatMessageBlockingStatic => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatMessageBlocking");
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatMessageBlockingStatic => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatMessageBlocking", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageBlockingStatic);
         public static global::Windows.Foundation.IAsyncAction MarkMessageAsBlockedAsync(string localChatMessageId, bool blocked) => global::ABI.Windows.ApplicationModel.Chat.IChatMessageBlockingStaticMethods.MarkMessageAsBlockedAsync(_objRef_Windows_ApplicationModel_Chat_IChatMessageBlockingStatic, localChatMessageId, blocked);
     }
 }
