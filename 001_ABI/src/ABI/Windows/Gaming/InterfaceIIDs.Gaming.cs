@@ -59,5 +59,11 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Gaming.XboxLive.Storage.IGameSaveProviderStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Gaming_XboxLive_Storage_IGameSaveProviderStatics = FromName("Windows.Gaming.XboxLive.Storage.IGameSaveProviderStatics");
+
+        /// <summary>The IID of <c>Windows.Gaming.Input.IRacingWheelStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Gaming_Input_IRacingWheelStatics = FromName("Windows.Gaming.Input.IRacingWheelStatics");
+
+        /// <summary>The IID of <c>Windows.Gaming.Input.IRacingWheelStatics2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Gaming_Input_IRacingWheelStatics2 = FromName("Windows.Gaming.Input.IRacingWheelStatics2");
     }
 }
