@@ -25,10 +25,13 @@ namespace ABI.Windows.Media.Devices
 
         public static unsafe global::Windows.Media.Devices.AudioDeviceModulesManager ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.Devices.AudioDeviceModulesManager)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Media.Devices.AudioDeviceRoleComWrappersCallback>(value);
+            return (global::Windows.Media.Devices.AudioDeviceModulesManager)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Media.Devices.AudioDeviceModulesManagerComWrappersCallback>(value);
         }
     }
     internal sealed class AudioDeviceModulesManagerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class AudioDeviceModulesManagerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
