@@ -23,11 +23,16 @@ namespace ABI.Windows.Networking.NetworkOperators
 
         public static global::Windows.Networking.NetworkOperators.MobileBroadbandModem ConvertToManaged(void* value)
         {
-            return (global::Windows.Networking.NetworkOperators.MobileBroadbandModem)WindowsRuntimeObjectMarshaller.ConvertToManaged<MobileBroadbandModemConfigurationComWrappersCallback>(value);
+            return (global::Windows.Networking.NetworkOperators.MobileBroadbandModem)WindowsRuntimeObjectMarshaller.ConvertToManaged<MobileBroadbandModemComWrappersCallback>(value);
         }
     }
 
     internal sealed class MobileBroadbandModemComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+
+    }
+
+    internal sealed class MobileBroadbandModemComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
     {
 
     }
