@@ -40,7 +40,7 @@ namespace Windows.Web.Http.Headers
             return ABI.Windows.Web.Http.Headers.IHttpContentCodingWithQualityHeaderValueCollectionMethods.TryParseAdd(_objRef_Windows_Web_Http_Headers_IHttpContentCodingWithQualityHeaderValueCollection, input);
         }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IList_HttpContentCodingWithQualityHeaderValue_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_HttpContentCodingWithQualityHeaderValue_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = nameof(Count))]
@@ -113,7 +113,7 @@ namespace Windows.Web.Http.Headers
         public global::System.Collections.Generic.IEnumerator<global::Windows.Web.Http.Headers.HttpContentCodingWithQualityHeaderValue> GetEnumerator() => IEnumerableMethods_HttpContentCodingWithQualityHeaderValue_GetEnumerator(default, _objRef_System_Collections_Generic_IEnumerable_HttpContentCodingWithQualityHeaderValue_);
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_HttpContentCodingWithQualityHeaderValue_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_HttpContentCodingWithQualityHeaderValue_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
         WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>.GetInterface() => _objRef_Windows_Foundation_IStringable.AsValue();
