@@ -8,19 +8,19 @@ namespace ABI.Windows.Web.Syndication
 
     internal static class ISyndicationFeedMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_Authors")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationPerson> FeedAuthors([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-SyndicationPerson>Marshaller, WinRT.Interop")] object _, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_Categories")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationCategory> FeedCategories([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-SyndicationCategory>Marshaller, WinRT.Interop")] object _, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_Contributors")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationPerson> FeedContributors([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-SyndicationPerson>Marshaller, WinRT.Interop")] object _, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_Items")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationItem> FeedItems([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-SyndicationItem>Marshaller, WinRT.Interop")] object _, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_Links")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationLink> FeedLinks([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-SyndicationLink>Marshaller, WinRT.Interop")] object _, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
