@@ -8,16 +8,16 @@ namespace ABI.Windows.Web.Syndication
 
     internal static class ISyndicationItemMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_Authors")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationPerson> ItemAuthors([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-SyndicationPerson>Marshaller, WinRT.Interop")] object _, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_Categories")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationCategory> ItemCategories([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-SyndicationCategory>Marshaller, WinRT.Interop")] object _, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_Contributors")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationPerson> ItemContributors([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-SyndicationPerson>Marshaller, WinRT.Interop")] object _, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_Links")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationLink> ItemLinks([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-SyndicationLink>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe void Load(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string item)
