@@ -8,10 +8,10 @@ namespace ABI.Windows.Web.Syndication
 
     public static class ISyndicationNodeMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_AttributeExtensions")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> NodeAttributes([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-SyndicationAttribute>Marshaller, WinRT.Interop")] object _, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_ElementExtensions")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> NodeChildren([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-ISyndicationNode>Marshaller, WinRT.Interop")] object _, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
