@@ -10,10 +10,10 @@ namespace ABI.Windows.Web.UI.Interop
 
     internal static class IWebViewControlProcessMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateWebViewControlAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Web.UI.Interop.WebViewControl> WebViewControlOperation([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Web-UI-Interop-WebViewControl>Marshaller, WinRT.Interop")] object _, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetWebViewControls")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.Web.UI.Interop.WebViewControl> WebViewControlList([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Web-UI-Interop-WebViewControl>Marshaller, WinRT.Interop")] object _, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
