@@ -265,7 +265,7 @@ namespace ABI.Windows.Media.Capture
             {
                 return (global::Windows.Media.Capture.MediaCapture sender, global::Windows.Media.Capture.MediaCaptureFailedEventArgs errorEventArgs) =>
                 {
-                    ((global::Windows.Media.Capture.MediaCaptureFailedEventHandler)TargetDelegate)(sender, errorEventArgs);
+                    ((global::Windows.Media.Capture.MediaCaptureFailedEventHandler)TargetDelegate)?.Invoke(sender, errorEventArgs);
                 };
             }
         }
