@@ -131,7 +131,7 @@ namespace ABI.Windows.Media.Capture
             {
                 return (global::Windows.Media.Capture.MediaCapture sender) =>
                 {
-                    ((global::Windows.Media.Capture.RecordLimitationExceededEventHandler)TargetDelegate)(sender);
+                    ((global::Windows.Media.Capture.RecordLimitationExceededEventHandler)TargetDelegate)?.Invoke(sender);
                 };
             }
         }
