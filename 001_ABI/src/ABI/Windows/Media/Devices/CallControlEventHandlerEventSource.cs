@@ -24,7 +24,7 @@ namespace ABI.Windows.Media.Devices
 
             protected override global::Windows.Media.Devices.CallControlEventHandler GetEventInvoke()
             {
-                return (global::Windows.Media.Devices.CallControl sender) => TargetDelegate(sender);
+                return (global::Windows.Media.Devices.CallControl sender) => TargetDelegate?.Invoke(sender);
             }
         }
     }
