@@ -47,7 +47,7 @@ namespace ABI.Windows.Media.Devices
             {
                 return new global::Windows.Media.Devices.KeypadPressedEventHandler((global::Windows.Media.Devices.CallControl sender, global::Windows.Media.Devices.KeypadPressedEventArgs e) =>
                 {
-                    base.TargetDelegate.Invoke(sender, e);
+                    base.TargetDelegate?.Invoke(sender, e);
                 });
             }
         }
