@@ -453,7 +453,7 @@ namespace ABI.Windows.Media.Devices
             {
                 return new global::Windows.Media.Devices.RedialRequestedEventHandler((sender, e) =>
                 {
-                    TargetDelegate(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 });
             }
         }
