@@ -52,7 +52,7 @@ public sealed class DialRequestedEventHandlerEventSource : EventSource<global::W
         {
             return delegate(global::Windows.Media.Devices.CallControl sender, global::Windows.Media.Devices.DialRequestedEventArgs e)
             {
-                TargetDelegate.Invoke(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             };
         }
     }
