@@ -118,7 +118,7 @@ namespace ABI.Windows.Media.Protection
             protected override global::Windows.Media.Protection.ComponentLoadFailedEventHandler GetEventInvoke()
                 => new global::Windows.Media.Protection.ComponentLoadFailedEventHandler((sender, e) =>
                 {
-                    TargetDelegate.Invoke(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 });
         }
     }
