@@ -28,7 +28,7 @@ namespace ABI.Windows.Networking.Connectivity
             {
                 return new global::Windows.Networking.Connectivity.NetworkStatusChangedEventHandler((object sender) =>
                 {
-                    TargetDelegate.Invoke(sender);
+                    TargetDelegate?.Invoke(sender);
                 });
             }
         }
