@@ -184,7 +184,7 @@ namespace ABI.Windows.Networking.Proximity
             {
                 return (global::Windows.Networking.Proximity.ProximityDevice sender, long messageId) =>
                 {
-                    TargetDelegate.Invoke(sender, messageId);
+                    TargetDelegate?.Invoke(sender, messageId);
                 };
             }
         }
