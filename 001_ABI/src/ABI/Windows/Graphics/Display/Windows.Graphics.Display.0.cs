@@ -89,7 +89,7 @@ namespace ABI.Windows.Graphics.Display
                 return new global::Windows.Graphics.Display.DisplayPropertiesEventHandler(
                     delegate(object sender)
                     {
-                        TargetDelegate(sender);
+                        TargetDelegate?.Invoke(sender);
                     });
             }
         }
