@@ -154,7 +154,7 @@ namespace ABI.Windows.Graphics.Printing3D
             {
                 return (Print3DTaskSourceRequestedArgs args) =>
                 {
-                    TargetDelegate(args);
+                    TargetDelegate?.Invoke(args);
                 };
             }
         }
