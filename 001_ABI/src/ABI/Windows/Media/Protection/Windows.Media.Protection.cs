@@ -28,7 +28,7 @@ namespace ABI.Windows.Media.Protection
             }
             protected override global::Windows.Media.Protection.RebootNeededEventHandler GetEventInvoke()
             {
-                return new global::Windows.Media.Protection.RebootNeededEventHandler((sender) => TargetDelegate.Invoke(sender));
+                return new global::Windows.Media.Protection.RebootNeededEventHandler((sender) => TargetDelegate?.Invoke(sender));
             }
         }
     }
@@ -345,7 +345,7 @@ namespace ABI.Windows.Media.Protection
             }
             protected override global::Windows.Media.Protection.ServiceRequestedEventHandler GetEventInvoke()
             {
-                return new global::Windows.Media.Protection.ServiceRequestedEventHandler((sender, e) => TargetDelegate.Invoke(sender, e));
+                return new global::Windows.Media.Protection.ServiceRequestedEventHandler((sender, e) => TargetDelegate?.Invoke(sender, e));
             }
         }
     }
