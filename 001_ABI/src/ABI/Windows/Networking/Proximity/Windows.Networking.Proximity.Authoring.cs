@@ -28,7 +28,7 @@ namespace ABI.Windows.Networking.Proximity
             {
                 return new global::Windows.Networking.Proximity.DeviceArrivedEventHandler((global::Windows.Networking.Proximity.ProximityDevice sender) =>
                 {
-                    TargetDelegate(sender);
+                    TargetDelegate?.Invoke(sender);
                 });
             }
         }
@@ -200,7 +200,7 @@ namespace ABI.Windows.Networking.Proximity
             {
                 return new global::Windows.Networking.Proximity.DeviceDepartedEventHandler((global::Windows.Networking.Proximity.ProximityDevice sender) =>
                 {
-                    TargetDelegate(sender);
+                    TargetDelegate?.Invoke(sender);
                 });
             }
         }
@@ -630,7 +630,7 @@ namespace ABI.Windows.Networking.Proximity
             {
                 return new global::Windows.Networking.Proximity.MessageReceivedHandler((global::Windows.Networking.Proximity.ProximityDevice sender, global::Windows.Networking.Proximity.ProximityMessage message) =>
                 {
-                    TargetDelegate(sender, message);
+                    TargetDelegate?.Invoke(sender, message);
                 });
             }
         }
