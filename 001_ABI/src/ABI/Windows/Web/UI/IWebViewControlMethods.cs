@@ -50,103 +50,103 @@ namespace ABI.Windows.Web.UI
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Web-UI-WebViewControlDeferredPermissionRequest>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|object>, WinRT.Interop")]
         internal static extern object GetContainsFullScreenElementChangedSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlContentLoadingEventArgs>, WinRT.Interop")]
         internal static extern object GetContentLoadingSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlDOMContentLoadedEventArgs>, WinRT.Interop")]
         internal static extern object GetDomContentLoadedSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlContentLoadingEventArgs>, WinRT.Interop")]
         internal static extern object GetFrameContentLoadingSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlDOMContentLoadedEventArgs>, WinRT.Interop")]
         internal static extern object GetFrameDomContentLoadedSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlNavigationCompletedEventArgs>, WinRT.Interop")]
         internal static extern object GetFrameNavigationCompletedSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlNavigationStartingEventArgs>, WinRT.Interop")]
         internal static extern object GetFrameNavigationStartingSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlLongRunningScriptDetectedEventArgs>, WinRT.Interop")]
         internal static extern object GetLongRunningScriptDetectedSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlNavigationCompletedEventArgs>, WinRT.Interop")]
         internal static extern object GetNavigationCompletedSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlNavigationStartingEventArgs>, WinRT.Interop")]
         internal static extern object GetNavigationStartingSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlNewWindowRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetNewWindowRequestedSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlPermissionRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetPermissionRequestedSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlScriptNotifyEventArgs>, WinRT.Interop")]
         internal static extern object GetScriptNotifySource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|object>, WinRT.Interop")]
         internal static extern object GetUnsafeContentWarningDisplayingSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlUnsupportedUriSchemeIdentifiedEventArgs>, WinRT.Interop")]
         internal static extern object GetUnsupportedUriSchemeIdentifiedSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlUnviewableContentIdentifiedEventArgs>, WinRT.Interop")]
         internal static extern object GetUnviewableContentIdentifiedSource(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-IWebViewControl|<#Windows>Windows-Web-UI-WebViewControlWebResourceRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetWebResourceRequestedSource(
             WindowsRuntimeObjectReference nativeObjectReference,
