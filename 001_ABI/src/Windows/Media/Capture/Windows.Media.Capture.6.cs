@@ -24,13 +24,13 @@ namespace Windows.Media.Capture
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
 
         public void StopRecording() => ABI.Windows.Media.Capture.IAppCaptureRecordOperationMethods.StopRecording(_objRef_Windows_Media_Capture_IAppCaptureRecordOperation);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "_eventSource_DurationGenerated")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-AppCaptureRecordOperation|<#Windows>Windows-Media-Capture-AppCaptureDurationGeneratedEventArgs>, WinRT.Interop")]
         internal static extern object AccessDurationGeneratedSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "_eventSource_FileGenerated")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-AppCaptureRecordOperation|<#Windows>Windows-Media-Capture-AppCaptureFileGeneratedEventArgs>, WinRT.Interop")]
         internal static extern object AccessFileGeneratedSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "_eventSource_StateChanged")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-AppCaptureRecordOperation|<#Windows>Windows-Media-Capture-AppCaptureRecordingStateChangedEventArgs>, WinRT.Interop")]
         internal static extern object AccessStateChangedSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Capture.AppCaptureRecordOperation, global::Windows.Media.Capture.AppCaptureDurationGeneratedEventArgs> _DurationGenerated;
