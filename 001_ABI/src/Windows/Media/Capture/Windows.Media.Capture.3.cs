@@ -10,11 +10,11 @@ namespace Windows.Media.Capture
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Capture.AppBroadcastStreamReader, object> _AudioFrameArrived;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Capture.AppBroadcastStreamReader, object> _VideoFrameArrived;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "_get_EventSource_VideoFrameArrived")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-AppBroadcastStreamReader|object>, WinRT.Interop")]
         internal static extern object CreateVideoFrameArrivedSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "_get_EventSource_AudioFrameArrived")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-AppBroadcastStreamReader|object>, WinRT.Interop")]
         internal static extern object CreateAudioFrameArrivedSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -322,7 +322,7 @@ namespace Windows.Media.Capture
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _appCaptureStaticsReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _appCaptureStatics2Reference;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "_get_EventSource_CapturingChanged")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-AppCapture|object>, WinRT.Interop")]
         internal static extern object CreateCapturingChangedSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
