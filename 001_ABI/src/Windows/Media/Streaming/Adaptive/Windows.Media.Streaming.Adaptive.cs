@@ -167,7 +167,7 @@ namespace Windows.Media.Streaming.Adaptive
         /// with no compile-time reference to the type. The result is typed as object and is
         /// reinterpreted by the caller.
         /// </summary>
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComposition")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Streaming-Adaptive-AdaptiveMediaSourceDiagnostics|<#Windows>Windows-Media-Streaming-Adaptive-AdaptiveMediaSourceDiagnosticAvailableEventArgs>, WinRT.Interop")]
         internal static extern object GetDiagnosticAvailableSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
