@@ -17,15 +17,15 @@ public sealed class GlobalSystemMediaTransportControlsSession :
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Media_Control_IGlobalSystemMediaTransportControlsSession => base.NativeObjectReference;
 
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Create_Event_Windows_Media_Control_GlobalSystemMediaTransportControlsSession_MediaPropertiesChanged")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Control-GlobalSystemMediaTransportControlsSession|<#Windows>Windows-Media-Control-MediaPropertiesChangedEventArgs>, WinRT.Interop")]
     internal static extern object GetMediaPropertiesChangedEventSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Create_Event_Windows_Media_Control_GlobalSystemMediaTransportControlsSession_PlaybackInfoChanged")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Control-GlobalSystemMediaTransportControlsSession|<#Windows>Windows-Media-Control-PlaybackInfoChangedEventArgs>, WinRT.Interop")]
     internal static extern object GetPlaybackInfoChangedEventSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Create_Event_Windows_Media_Control_GlobalSystemMediaTransportControlsSession_TimelinePropertiesChanged")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Control-GlobalSystemMediaTransportControlsSession|<#Windows>Windows-Media-Control-TimelinePropertiesChangedEventArgs>, WinRT.Interop")]
     internal static extern object GetTimelinePropertiesChangedEventSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
