@@ -19,7 +19,7 @@ public sealed partial class VideoTrack :
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Media_Core_IMediaTrack => base.NativeObjectReference;
 
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Create_Event_Windows_Media_Core_VideoTrack_OpenFailed")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Core-VideoTrack|<#Windows>Windows-Media-Core-VideoTrackOpenFailedEventArgs>, WinRT.Interop")]
     internal static extern object GetOpenFailedEventSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
