@@ -19,13 +19,13 @@ namespace Windows.Media.Audio
         private WindowsRuntime.InteropServices.EventHandlerEventSource<AudioGraph, object> _quantumStartedSource;
         private WindowsRuntime.InteropServices.EventHandlerEventSource<AudioGraph, AudioGraphUnrecoverableErrorOccurredEventArgs> _unrecoverableErrorSource;
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _audioGraphStaticsReference;
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Get_EventSource_E")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Audio-AudioGraph|object>, WinRT.Interop")]
         internal static extern object ReadQuantumProcessedSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Get_EventSource_E")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Audio-AudioGraph|object>, WinRT.Interop")]
         internal static extern object ReadQuantumStartedSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Get_EventSource_E")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Audio-AudioGraph|<#Windows>Windows-Media-Audio-AudioGraphUnrecoverableErrorOccurredEventArgs>, WinRT.Interop")]
         internal static extern object ReadUnrecoverableErrorSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioGraph
