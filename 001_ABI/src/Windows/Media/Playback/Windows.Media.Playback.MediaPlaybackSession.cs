@@ -522,59 +522,59 @@ namespace Windows.Media.Playback
             return _supportedPlaybackRatesChangedEventSource;
         }
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessBufferingEndedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessBufferingProgressChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessBufferingStartedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessDownloadProgressChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessNaturalDurationChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessNaturalVideoSizeChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessPlaybackRateChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessPlaybackStateChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessPositionChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessSeekCompletedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessBufferedRangesChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessPlayedRangesChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessSeekableRangesChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessSupportedPlaybackRatesChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
