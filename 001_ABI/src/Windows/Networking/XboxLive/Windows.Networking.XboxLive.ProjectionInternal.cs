@@ -30,7 +30,7 @@ namespace Windows.Networking.XboxLive
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _deviceAddressStatics;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetValue")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-XboxLive-XboxLiveDeviceAddress|object>, WinRT.Interop")]
         internal static extern object CreateSnapshotChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
@@ -139,7 +139,7 @@ namespace Windows.Networking.XboxLive
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _endpointPairStatics;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetValue")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-XboxLive-XboxLiveEndpointPair|<#Windows>Windows-Networking-XboxLive-XboxLiveEndpointPairStateChangedEventArgs>, WinRT.Interop")]
         internal static extern object CreateStateChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
