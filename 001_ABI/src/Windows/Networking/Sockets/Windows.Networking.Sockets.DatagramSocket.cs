@@ -44,7 +44,7 @@ namespace Windows.Networking.Sockets
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.Sockets.DatagramSocket, global::Windows.Networking.Sockets.DatagramSocketMessageReceivedEventArgs> _eventSource_MessageReceived => _messageReceivedEventSource ?? Make_MessageReceived();
 
         // This method is an unsafe accessor for the 'CreateEventSource' method.
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-Sockets-DatagramSocket|<#Windows>Windows-Networking-Sockets-DatagramSocketMessageReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSource_MessageReceived(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
