@@ -114,7 +114,7 @@ namespace Windows.Graphics.Capture
         /// resolves the return type from the type name in the string, so the C# signature can only
         /// declare object and callers must cast the result themselves.
         /// </summary>
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = """_eventSource_FrameArrived""")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Capture-Direct3D11CaptureFramePool|object>, WinRT.Interop")]
         internal extern static object GetEventSourceByIndex(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
