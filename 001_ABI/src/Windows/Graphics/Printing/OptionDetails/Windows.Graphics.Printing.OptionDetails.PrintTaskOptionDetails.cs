@@ -21,13 +21,13 @@ namespace Windows.Graphics.Printing.OptionDetails
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.OptionDetails.PrintTaskOptionDetails, object> _beginValidationEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.OptionDetails.PrintTaskOptionDetails, global::Windows.Graphics.Printing.OptionDetails.PrintTaskOptionChangedEventArgs> _optionChangedEventSource;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEvent_1")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Printing-OptionDetails-PrintTaskOptionDetails|object>, WinRT.Interop")]
         internal static extern object CreateBeginValidationEventSource(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference,
             int index);
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEvent_2")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Printing-OptionDetails-PrintTaskOptionDetails|<#Windows>Windows-Graphics-Printing-OptionDetails-PrintTaskOptionChangedEventArgs>, WinRT.Interop")]
         internal static extern object CreateOptionChangedEventSource(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference,
