@@ -195,7 +195,7 @@ namespace Windows.Web.UI.Interop
         /// Terminates the app's child processes.
         /// </summary>
         public void Terminate() => ABI.Windows.Web.UI.Interop.IWebViewControlProcessMethods.Terminate(_objRef_Windows_Web_UI_Interop_IWebViewControlProcess);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ctor")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Web-UI-Interop-WebViewControlProcess|object>, WinRT.Interop")]
         internal extern static object GetEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
