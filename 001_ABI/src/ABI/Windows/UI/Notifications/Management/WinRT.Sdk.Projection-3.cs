@@ -16,10 +16,13 @@ namespace ABI.Windows.UI.Notifications.Management
         }
         public static unsafe global::Windows.UI.Notifications.Management.UserNotificationListener ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Notifications.Management.UserNotificationListener)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Notifications.Management.UserNotificationListenerAccessStatusCallback>(value);
+            return (global::Windows.UI.Notifications.Management.UserNotificationListener)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Notifications.Management.UserNotificationListenerComWrappersCallback>(value);
         }
     }
     internal sealed class UserNotificationListenerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class UserNotificationListenerComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
