@@ -13,7 +13,7 @@ namespace ABI.Windows.UI.ApplicationSettings
 {
     internal static unsafe class ISettingsPaneCommandsRequestMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ApplicationCommands")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IList<global::Windows.UI.ApplicationSettings.SettingsCommand> GetRequestedCommands(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-SettingsCommand>Marshaller, WinRT.Interop")] object _,
             void* value);
@@ -44,22 +44,22 @@ namespace ABI.Windows.UI.ApplicationSettings
 {
     internal static unsafe class IAccountsSettingsPaneCommandsRequestedEventArgsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ApplicationCommands")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IList<global::Windows.UI.ApplicationSettings.SettingsCommand> GetSettingsCommands(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-SettingsCommand>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "PasswordCommands")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IList<global::Windows.UI.ApplicationSettings.CredentialCommand> GetCredentialCommands(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-CredentialCommand>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "WebAccountCommands")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IList<global::Windows.UI.ApplicationSettings.WebAccountCommand> GetWebAccountCommands(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-WebAccountCommand>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "WebAccountProviderCommands")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IList<global::Windows.UI.ApplicationSettings.WebAccountProviderCommand> GetWebAccountProviderCommands(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-WebAccountProviderCommand>Marshaller, WinRT.Interop")] object _,
             void* value);
