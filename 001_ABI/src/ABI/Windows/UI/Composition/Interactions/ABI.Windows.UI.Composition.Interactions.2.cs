@@ -15,12 +15,12 @@ namespace ABI.Windows.UI.Composition.Interactions
 {
     internal static unsafe class IInteractionTracker2Methods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_PositionYModifiers")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConfigureConditionalValues(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-Interactions-CompositionConditionalValue>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_ScaleModifiers")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConfigureConditionalBindings(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-Interactions-CompositionConditionalValue>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> value);
@@ -31,7 +31,7 @@ namespace ABI.Windows.UI.Composition.Interactions
 {
     internal static unsafe class IInteractionTracker3Methods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_PositionInertiaModifiers")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConfigureVector2InertiaModifiers(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-Interactions-InteractionTrackerVector2InertiaModifier>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Composition.Interactions.InteractionTrackerVector2InertiaModifier> value);
@@ -42,17 +42,17 @@ namespace ABI.Windows.UI.Composition.Interactions
 {
     internal static unsafe class IInteractionTrackerMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_MinPositionXInertiaModifiers")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConfigureInertiaModifiers(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-Interactions-InteractionTrackerInertiaModifier>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Composition.Interactions.InteractionTrackerInertiaModifier> value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_MinPositionYInertiaModifiers")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConfigureRestrictionModifiers(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-Interactions-InteractionTrackerInertiaModifier>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Composition.Interactions.InteractionTrackerInertiaModifier> value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_MaxPositionXInertiaModifiers")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConfigureMotionModifiers(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-Interactions-InteractionTrackerInertiaModifier>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Composition.Interactions.InteractionTrackerInertiaModifier> value);
@@ -64,27 +64,27 @@ namespace ABI.Windows.UI.Composition.Interactions
 {
     internal static unsafe class IVisualInteractionSource2Methods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_PositionXChainingModeConditions")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConfigureManipulationValues(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-Interactions-CompositionConditionalValue>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_PositionYChainingModeConditions")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConfigureManipulationBindings(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-Interactions-CompositionConditionalValue>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_ScaleChainingModeConditions")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConfigureManipulationStops(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-Interactions-CompositionConditionalValue>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_PositionXSourceConditions")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConfigureManipulationLimits(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-Interactions-CompositionConditionalValue>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "set_PositionYSourceConditions")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConfigureManipulationRails(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-Interactions-CompositionConditionalValue>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> value);
