@@ -14,12 +14,12 @@ namespace ABI.Windows.UI.Core
 {
     internal static unsafe class ICoreWindowDialogMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ShowAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<global::Windows.UI.Popups.IUICommand> ShowDialogAsync(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-UI-Popups-IUICommand>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Commands")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IList<global::Windows.UI.Popups.IUICommand> GetDialogCommands(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Popups-IUICommand>Marshaller, WinRT.Interop")] object _,
             void* value);
@@ -203,12 +203,12 @@ namespace ABI.Windows.UI.Core
 {
     internal static unsafe class ICoreWindowFlyoutMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ShowAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<global::Windows.UI.Popups.IUICommand> ShowFlyoutAsync(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-UI-Popups-IUICommand>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Commands")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IList<global::Windows.UI.Popups.IUICommand> GetFlyoutCommands(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Popups-IUICommand>Marshaller, WinRT.Interop")] object _,
             void* value);
@@ -219,7 +219,7 @@ namespace ABI.Windows.UI.Core
 {
     internal static unsafe class IPointerEventArgsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetIntermediatePoints")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IList<global::Windows.UI.Input.PointerPoint> GetIntermediatePoints(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Input-PointerPoint>Marshaller, WinRT.Interop")] object _,
             void* value);
