@@ -12,12 +12,12 @@ namespace ABI.Windows.UI.Core
 {
     internal static unsafe class ICoreDispatcher2Methods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "RunAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<bool> RunIdleAsync(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "RunAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<bool> TryRunAsync(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _,
             void* value);
