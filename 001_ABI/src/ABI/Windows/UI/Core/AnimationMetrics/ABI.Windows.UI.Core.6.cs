@@ -13,7 +13,7 @@ namespace ABI.Windows.UI.Core.AnimationMetrics
 {
     internal static unsafe class IAnimationDescriptionMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetAnimations")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IReadOnlyList<global::Windows.UI.Core.AnimationMetrics.IPropertyAnimation> GetPropertyAnimations(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-UI-Core-AnimationMetrics-IPropertyAnimation>Marshaller, WinRT.Interop")] object _,
             void* value);
