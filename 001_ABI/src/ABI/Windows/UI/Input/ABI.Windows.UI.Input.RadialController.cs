@@ -13,7 +13,7 @@ namespace ABI.Windows.UI.Input
 {
     internal static unsafe class IRadialControllerConfigurationMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "SetMenuSuppressionScenarios")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertSystemMenuItemsToRef(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Input-RadialControllerSystemMenuItemKind>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.UI.Input.RadialControllerSystemMenuItemKind> value);
@@ -24,7 +24,7 @@ namespace ABI.Windows.UI.Input
 {
     internal static unsafe class IRadialControllerMenuMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Items")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IList<global::Windows.UI.Input.RadialControllerMenuItem> GetMenuItems(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Input-RadialControllerMenuItem>Marshaller, WinRT.Interop")] object _,
             void* value);
