@@ -13,7 +13,7 @@ namespace ABI.Windows.UI.Input
 {
     internal static unsafe class IGestureRecognizerMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "PointerPoints")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertPointsToRef(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Input-PointerPoint>Marshaller, WinRT.Interop")] object _,
             IList<global::Windows.UI.Input.PointerPoint> value);
@@ -397,7 +397,7 @@ namespace ABI.Windows.UI.Input
 {
     internal static unsafe class IPhysicalGestureRecognizerMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "PointerPoints")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertPhysicalPointsToRef(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Input-PointerPoint>Marshaller, WinRT.Interop")] object _,
             IList<global::Windows.UI.Input.PointerPoint> value);
