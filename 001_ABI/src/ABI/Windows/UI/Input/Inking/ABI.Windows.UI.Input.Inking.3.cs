@@ -12,7 +12,7 @@ namespace ABI.Windows.UI.Input.Inking
 {
     internal static unsafe class IInkStroke2Methods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInkPoints")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.InkPoint> GetStrokePoints(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-UI-Input-Inking-InkPoint>Marshaller, WinRT.Interop")] object _,
             void* value);
