@@ -600,11 +600,15 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public unsafe static global::Windows.UI.Xaml.Controls.IsTextTrimmedChangedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.IsTextTrimmedChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ItemClickEventArgsWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.IsTextTrimmedChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<IsTextTrimmedChangedEventArgsComWrappersCallback>(value);
         }
     }
 
     internal sealed class IsTextTrimmedChangedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class IsTextTrimmedChangedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
