@@ -16,9 +16,10 @@ public static class ToolTipServiceMarshaller
 
     public static unsafe global::Windows.UI.Xaml.Controls.ToolTipService ConvertToManaged(void* value)
     {
-        return (global::Windows.UI.Xaml.Controls.ToolTipService)WindowsRuntimeObjectMarshaller.ConvertToManaged<TreeViewObjectCallback>(value);
+        return (global::Windows.UI.Xaml.Controls.ToolTipService)WindowsRuntimeObjectMarshaller.ConvertToManaged<ToolTipServiceComWrappersCallback>(value);
 
     }
 }
 
 internal sealed class ToolTipServiceComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
+internal sealed class ToolTipServiceComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
