@@ -3,7 +3,7 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Automation.Peers.ImageAutomationPeer")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.UI.Xaml.Automation.Peers.AutomationPeerComWrappersMarshallerAttribute2]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.ImageAutomationPeerComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Automation.Peers.IImageAutomationPeer))]
     public partial class ImageAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer
     {

@@ -37,7 +37,7 @@ public static class ImageAutomationPeerMarshaller
 /// <summary>
 /// Marshaller attribute for <see cref="global::Windows.UI.Xaml.Automation.Peers.ImageAutomationPeer"/>.
 /// </summary>
-internal sealed unsafe class AutomationPeerComWrappersMarshallerAttribute2 : WindowsRuntimeComWrappersMarshallerAttribute;
+internal sealed unsafe class ImageAutomationPeerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
 
 /// <summary>
 /// C# <c>ComWrappers</c> callback for <see cref="global::Windows.UI.Xaml.Automation.Peers.ImageAutomationPeer"/>.
