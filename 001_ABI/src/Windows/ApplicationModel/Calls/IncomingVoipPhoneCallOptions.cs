@@ -55,7 +55,7 @@ namespace Windows.ApplicationModel.Calls {
         }
 
         private sealed class CreateInstance_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed {
-            [UnsafeAccessorAttribute(UnsafeAccessorKind.StaticMethod, Name = "QueryInterface")]
+            [UnsafeAccessorAttribute(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertAssociatedDeviceIds([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
             public static readonly global::Windows.ApplicationModel.Calls.IncomingVoipPhoneCallOptions.CreateInstance_1 Instance = new global::Windows.ApplicationModel.Calls.IncomingVoipPhoneCallOptions.CreateInstance_1();
             public CreateInstance_1() {}
