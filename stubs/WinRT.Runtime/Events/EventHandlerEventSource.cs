@@ -27,7 +27,7 @@ public sealed unsafe class EventHandlerEventSource : EventSource<EventHandler>
     private sealed class EventState(void* thisPtr, int index) : EventSourceState<EventHandler>(thisPtr, index)
     {
         protected override EventHandler GetEventInvoke()
-            => (sender, e) => TargetDelegate(sender, e);
+            => (sender, e) => TargetDelegate?.Invoke(sender, e);
     }
 }
 
@@ -50,7 +50,7 @@ public abstract unsafe class EventHandlerEventSource<TEventArgs> : EventSource<E
     private sealed class EventState(void* thisPtr, int index) : EventSourceState<EventHandler<TEventArgs>>(thisPtr, index)
     {
         protected override EventHandler<TEventArgs> GetEventInvoke()
-            => (sender, e) => TargetDelegate(sender, e);
+            => (sender, e) => TargetDelegate?.Invoke(sender, e);
     }
 }
 
@@ -73,6 +73,6 @@ public abstract unsafe class EventHandlerEventSource<TSender, TEventArgs> : Even
     private sealed class EventState(void* thisPtr, int index) : EventSourceState<EventHandler<TSender, TEventArgs>>(thisPtr, index)
     {
         protected override EventHandler<TSender, TEventArgs> GetEventInvoke()
-            => (sender, e) => TargetDelegate(sender, e);
+            => (sender, e) => TargetDelegate?.Invoke(sender, e);
     }
 }

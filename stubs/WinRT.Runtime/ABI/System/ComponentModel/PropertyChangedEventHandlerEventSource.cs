@@ -28,7 +28,7 @@ public sealed unsafe class PropertyChangedEventHandlerEventSource : EventSource<
     private sealed class EventState(void* thisPtr, int index) : EventSourceState<PropertyChangedEventHandler>(thisPtr, index)
     {
         protected override PropertyChangedEventHandler GetEventInvoke()
-            => (sender, e) => TargetDelegate(sender, e);
+            => (sender, e) => TargetDelegate?.Invoke(sender, e);
     }
 }
 
