@@ -32,7 +32,7 @@ namespace ABI.Windows.Storage.Provider
             return global::System.Threading.Volatile.Read(ref _changedEventSources);
         }
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "add_Changed")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-Provider-IStorageProviderStatusSource|object>, WinRT.Interop")]
         internal extern static object _i_Windows_Storage_Provider_IStorageProviderStatusSource_add_Changed(WindowsRuntimeObjectReference nativeObjectReference, int index);
     }
