@@ -31,7 +31,7 @@ namespace ABI.Windows.System.UserProfile
             return Volatile.Read(ref accountPictureChangedTable);
         }
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "eventSource_AccountPictureChanged_13")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object GetEventSourceObject(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
