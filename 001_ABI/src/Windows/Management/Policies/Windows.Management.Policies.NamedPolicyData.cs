@@ -65,10 +65,10 @@ namespace Windows.Management.Policies
         }
 
         /// <summary>
-        /// This extern has no body and is bound at run time to the static method EventChanged on
+        /// This extern has no body and is bound at run time to the constructor of
         /// the type named in UnsafeAccessorType. Its object return is narrowed by Make_changed.
         /// </summary>
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "EventChanged")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Management-Policies-NamedPolicyData|object>, WinRT.Interop")]
         internal static extern object CreateChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
