@@ -84,11 +84,11 @@ namespace Windows.Management.Setup
         }
 
         /// <summary>
-        /// This extern has no body: the runtime binds it to the static method
-        /// EventSessionConnectionChanged on the type named as a string in UnsafeAccessorType. That
+        /// This extern has no body: the runtime binds it to the constructor
+        /// of the type named as a string in UnsafeAccessorType. That
         /// is why the return is declared as object and narrowed by the caller.
         /// </summary>
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "EventSessionConnectionChanged")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Management-Setup-MachineProvisioningProgressReporter|<#Windows>Windows-Management-Setup-DeploymentSessionConnectionChangedEventArgs>, WinRT.Interop")]
         internal static extern object CreateSessionConnectionChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -106,10 +106,10 @@ namespace Windows.Management.Setup
         }
 
         /// <summary>
-        /// Bound at run time to the static method EventSessionStateChanged, in the same way as the
+        /// Bound at run time to the event source's constructor, in the same way as the
         /// accessor above.
         /// </summary>
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "EventSessionStateChanged")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Management-Setup-MachineProvisioningProgressReporter|<#Windows>Windows-Management-Setup-DeploymentSessionStateChangedEventArgs>, WinRT.Interop")]
         internal static extern object CreateSessionStateChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
