@@ -20,7 +20,7 @@ namespace Windows.Services.Store
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Services.Store.StorePackageLicense, object> _licenseLostEventSource;
 
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Services-Store-StorePackageLicense|object>, WinRT.Interop")]
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "FromAbi")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         internal static extern object CreateStorePackageLicenseEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStorePackageLicense => NativeObjectReference;
