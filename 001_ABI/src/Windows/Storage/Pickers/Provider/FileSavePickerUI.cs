@@ -16,11 +16,11 @@ namespace Windows.Storage.Pickers.Provider
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Pickers.Provider.FileSavePickerUI, object> fileNameChangedEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Pickers.Provider.FileSavePickerUI, global::Windows.Storage.Pickers.Provider.TargetFileRequestedEventArgs> targetFileRequestedEventSource;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "FromAbi")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-Pickers-Provider-FileSavePickerUI|object>, WinRT.Interop")]
         internal static extern object GetFileNameChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "FromAbi")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-Pickers-Provider-FileSavePickerUI|<#Windows>Windows-Storage-Pickers-Provider-TargetFileRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetTargetFileRequestedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
