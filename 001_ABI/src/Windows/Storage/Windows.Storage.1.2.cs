@@ -18,7 +18,7 @@ public sealed partial class StorageLibrary : WindowsRuntimeObject
     private WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageLibrary3 => field ??= (_objRef_Windows_Storage_IStorageLibrary.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageLibrary3));
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.StorageLibrary, object> _eventSource_DefinitionChanged => _definitionChangedEventSource ?? CreateDefinitionChangedEventSource();
 
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "<GetEventSource>[CsWinRT] Windows-Storage-StorageLibrary-DefinitionChanged|object")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-StorageLibrary|object>, WinRT.Interop")]
     internal static extern object ReadEventSourceField(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
