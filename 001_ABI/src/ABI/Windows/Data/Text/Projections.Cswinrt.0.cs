@@ -75,7 +75,7 @@ namespace ABI.Windows.Data.Text
             {
                 return (global::System.Collections.Generic.IEnumerable<global::Windows.Data.Text.WordSegment> precedingWords, global::System.Collections.Generic.IEnumerable<global::Windows.Data.Text.WordSegment> words) =>
                 {
-                    TargetDelegate.Invoke(precedingWords, words);
+                    TargetDelegate?.Invoke(precedingWords, words);
                 };
             }
         }
