@@ -31,7 +31,7 @@ public sealed class SelectableWordSegmentsTokenizingHandlerEventSource : EventSo
         protected override global::Windows.Data.Text.SelectableWordSegmentsTokenizingHandler GetEventInvoke()
             => new((precedingWords, words) =>
             {
-                TargetDelegate.Invoke(precedingWords, words);
+                TargetDelegate?.Invoke(precedingWords, words);
             });
     }
 }
