@@ -18,7 +18,7 @@ namespace ABI.Windows.Foundation.Collections
         private sealed class EventState(void* thisPtr, int index) : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.Foundation.Collections.MapChangedEventHandler<K, V>>(thisPtr, index)
         {
             protected override global::Windows.Foundation.Collections.MapChangedEventHandler<K, V> GetEventInvoke()
-                => (sender, @event) => TargetDelegate(sender, @event);
+                => (sender, @event) => TargetDelegate?.Invoke(sender, @event);
         }
     }
 }
