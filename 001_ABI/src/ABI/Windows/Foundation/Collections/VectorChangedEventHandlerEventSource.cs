@@ -18,7 +18,7 @@ namespace ABI.Windows.Foundation.Collections
         private sealed class EventState(void* thisPtr, int index) : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.Foundation.Collections.VectorChangedEventHandler<T>>(thisPtr, index)
         {
             protected override global::Windows.Foundation.Collections.VectorChangedEventHandler<T> GetEventInvoke()
-                => (sender, @event) => TargetDelegate(sender, @event);
+                => (sender, @event) => TargetDelegate?.Invoke(sender, @event);
         }
     }
 }
