@@ -184,7 +184,7 @@ namespace ABI.Windows.Management.Setup
         private sealed unsafe class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.Management.Setup.DeploymentSessionHeartbeatRequested>
         {
             public EventState(void* thisPtr, int index) : base(thisPtr, index) { }
-            protected override global::Windows.Management.Setup.DeploymentSessionHeartbeatRequested GetEventInvoke() => new global::Windows.Management.Setup.DeploymentSessionHeartbeatRequested(eventArgs => TargetDelegate(eventArgs));
+            protected override global::Windows.Management.Setup.DeploymentSessionHeartbeatRequested GetEventInvoke() => new global::Windows.Management.Setup.DeploymentSessionHeartbeatRequested(eventArgs => TargetDelegate?.Invoke(eventArgs));
         }
     }
 
