@@ -171,7 +171,7 @@ namespace ABI.Windows.Security.Isolation
             /// <inheritdoc/>
             protected override global::Windows.Security.Isolation.HostMessageReceivedCallback GetEventInvoke()
             {
-                return (global::System.Guid receiverId, global::System.Collections.Generic.IReadOnlyList<object> message) => { TargetDelegate.Invoke(receiverId, message); };
+                return (global::System.Guid receiverId, global::System.Collections.Generic.IReadOnlyList<object> message) => { TargetDelegate?.Invoke(receiverId, message); };
             }
         }
     }
