@@ -209,7 +209,7 @@ namespace ABI.Windows.Security.Isolation
             {
                 return delegate (global::System.Guid receiverId, global::System.Collections.Generic.IReadOnlyList<object> message)
                 {
-                    TargetDelegate.Invoke(receiverId, message);
+                    TargetDelegate?.Invoke(receiverId, message);
                 };
             }
         }
