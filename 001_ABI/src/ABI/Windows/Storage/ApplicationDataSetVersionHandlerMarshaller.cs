@@ -184,7 +184,7 @@ public sealed class ApplicationDataSetVersionHandlerEventSource : EventSource<gl
         {
             return new global::Windows.Storage.ApplicationDataSetVersionHandler((global::Windows.Storage.SetVersionRequest setVersionRequest) =>
             {
-                TargetDelegate.Invoke(setVersionRequest);
+                TargetDelegate?.Invoke(setVersionRequest);
             });
         }
     }
