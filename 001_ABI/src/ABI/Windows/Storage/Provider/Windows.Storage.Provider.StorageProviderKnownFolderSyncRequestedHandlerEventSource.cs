@@ -40,7 +40,7 @@ namespace ABI.Windows.Storage.Provider
             /// <inheritdoc/>
             protected override global::Windows.Storage.Provider.StorageProviderKnownFolderSyncRequestedHandler GetEventInvoke()
             {
-                return new global::Windows.Storage.Provider.StorageProviderKnownFolderSyncRequestedHandler((global::Windows.Storage.Provider.StorageProviderKnownFolderSyncRequestArgs args) => { this.TargetDelegate(args); });
+                return new global::Windows.Storage.Provider.StorageProviderKnownFolderSyncRequestedHandler((global::Windows.Storage.Provider.StorageProviderKnownFolderSyncRequestArgs args) => { this.TargetDelegate?.Invoke(args); });
             }
         }
     }
