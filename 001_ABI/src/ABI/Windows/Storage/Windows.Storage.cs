@@ -370,7 +370,7 @@ namespace ABI.Windows.Storage
             {
                 return new global::Windows.Storage.StreamedFileDataRequestedHandler((stream) =>
                 {
-                    this.TargetDelegate.Invoke(stream);
+                    this.TargetDelegate?.Invoke(stream);
                 });
             }
         }
