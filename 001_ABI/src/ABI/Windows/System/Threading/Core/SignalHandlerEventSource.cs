@@ -38,7 +38,7 @@ public sealed class SignalHandlerEventSource(
         protected override global::Windows.System.Threading.Core.SignalHandler GetEventInvoke()
         {
             return new global::Windows.System.Threading.Core.SignalHandler(
-                (signalNotifier, timedOut) => TargetDelegate(signalNotifier, timedOut));
+                (signalNotifier, timedOut) => TargetDelegate?.Invoke(signalNotifier, timedOut));
         }
     }
 }
