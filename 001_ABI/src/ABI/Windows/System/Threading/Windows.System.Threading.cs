@@ -208,7 +208,7 @@ namespace ABI.Windows.System.Threading
             /// <inheritdoc/>
             protected override global::Windows.System.Threading.TimerDestroyedHandler GetEventInvoke()
             {
-                return new global::Windows.System.Threading.TimerDestroyedHandler((global::Windows.System.Threading.ThreadPoolTimer timer) => this.TargetDelegate.Invoke(timer));
+                return new global::Windows.System.Threading.TimerDestroyedHandler((global::Windows.System.Threading.ThreadPoolTimer timer) => this.TargetDelegate?.Invoke(timer));
             }
         }
     }
@@ -381,7 +381,7 @@ namespace ABI.Windows.System.Threading
             /// <inheritdoc/>
             protected override global::Windows.System.Threading.TimerElapsedHandler GetEventInvoke()
             {
-                return new global::Windows.System.Threading.TimerElapsedHandler((global::Windows.System.Threading.ThreadPoolTimer timer) => this.TargetDelegate.Invoke(timer));
+                return new global::Windows.System.Threading.TimerElapsedHandler((global::Windows.System.Threading.ThreadPoolTimer timer) => this.TargetDelegate?.Invoke(timer));
             }
         }
     }
@@ -554,7 +554,7 @@ namespace ABI.Windows.System.Threading
             /// <inheritdoc/>
             protected override global::Windows.System.Threading.WorkItemHandler GetEventInvoke()
             {
-                return new global::Windows.System.Threading.WorkItemHandler((global::Windows.Foundation.IAsyncAction operation) => this.TargetDelegate.Invoke(operation));
+                return new global::Windows.System.Threading.WorkItemHandler((global::Windows.Foundation.IAsyncAction operation) => this.TargetDelegate?.Invoke(operation));
             }
         }
     }
