@@ -138,7 +138,7 @@ namespace ABI.Windows.System
             
             protected override global::Windows.System.DispatcherQueueHandler GetEventInvoke()
             {
-                return new global::Windows.System.DispatcherQueueHandler(() => ((global::Windows.System.DispatcherQueueHandler) TargetDelegate)());
+                return new global::Windows.System.DispatcherQueueHandler(() => ((global::Windows.System.DispatcherQueueHandler) TargetDelegate)?.Invoke());
             }
         }
     }
