@@ -540,7 +540,7 @@ namespace Windows.Globalization
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public static class CalendarIdentifiers
     {
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICalendarIdentifiersStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.CalendarIdentifiers");
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICalendarIdentifiersStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.CalendarIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_ICalendarIdentifiersStatics);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICalendarIdentifiersStatics2 => field ??= _objRef_Windows_Globalization_ICalendarIdentifiersStatics.As(typeof(global::Windows.Globalization.ICalendarIdentifiersStatics2).GUID);
 
@@ -566,7 +566,7 @@ namespace Windows.Globalization
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public static class ClockIdentifiers
     {
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_IClockIdentifiersStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.ClockIdentifiers");
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_IClockIdentifiersStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.ClockIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_IClockIdentifiersStatics);
         public static string TwelveHour => global::ABI.Windows.Globalization.IClockIdentifiersStaticsMethods.TwelveHour(_objRef_Windows_Globalization_IClockIdentifiersStatics);
         public static string TwentyFourHour => global::ABI.Windows.Globalization.IClockIdentifiersStaticsMethods.TwentyFourHour(_objRef_Windows_Globalization_IClockIdentifiersStatics);
     }

@@ -28,6 +28,12 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Globalization.ICalendarFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Globalization_ICalendarFactory = FromName("Windows.Globalization.ICalendarFactory");
 
+        /// <summary>The IID of <c>Windows.Globalization.ICalendarIdentifiersStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Globalization_ICalendarIdentifiersStatics = FromName("Windows.Globalization.ICalendarIdentifiersStatics");
+
+        /// <summary>The IID of <c>Windows.Globalization.IClockIdentifiersStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Globalization_IClockIdentifiersStatics = FromName("Windows.Globalization.IClockIdentifiersStatics");
+
         /// <summary>The IID of <c>Windows.Globalization.ICurrencyAmountFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Globalization_ICurrencyAmountFactory = FromName("Windows.Globalization.ICurrencyAmountFactory");
 
