@@ -319,11 +319,17 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Security.Isolation.IIsolatedWindowsEnvironmentFile2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentFile2 = FromName("Windows.Security.Isolation.IIsolatedWindowsEnvironmentFile2");
 
+        /// <summary>The IID of <c>Windows.Security.Isolation.IIsolatedWindowsEnvironmentHostStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentHostStatics = FromName("Windows.Security.Isolation.IIsolatedWindowsEnvironmentHostStatics");
+
         /// <summary>The IID of <c>Windows.Security.Isolation.IIsolatedWindowsEnvironmentOptions2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOptions2 = FromName("Windows.Security.Isolation.IIsolatedWindowsEnvironmentOptions2");
 
         /// <summary>The IID of <c>Windows.Security.Isolation.IIsolatedWindowsEnvironmentOptions3</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOptions3 = FromName("Windows.Security.Isolation.IIsolatedWindowsEnvironmentOptions3");
+
+        /// <summary>The IID of <c>Windows.Security.Isolation.IIsolatedWindowsEnvironmentOwnerRegistrationStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOwnerRegistrationStatics = FromName("Windows.Security.Isolation.IIsolatedWindowsEnvironmentOwnerRegistrationStatics");
 
         /// <summary>The IID of <c>Windows.Security.Isolation.IIsolatedWindowsEnvironmentUserInfo2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentUserInfo2 = FromName("Windows.Security.Isolation.IIsolatedWindowsEnvironmentUserInfo2");

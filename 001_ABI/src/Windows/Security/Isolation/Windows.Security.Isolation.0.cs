@@ -128,7 +128,7 @@ namespace Windows.Security.Isolation
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Security.Isolation.Isolatedwindowsenvironmentcontract")]
     public static class IsolatedWindowsEnvironmentHost
     {
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentHostStatics => field ?? (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Isolation.IsolatedWindowsEnvironmentHost"));
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentHostStatics => field ?? (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Isolation.IsolatedWindowsEnvironmentHost", in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentHostStatics));
         public static global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Isolation.IsolatedWindowsEnvironmentHostError> HostErrors
         {
             get => global::ABI.Windows.Security.Isolation.IIsolatedWindowsEnvironmentHostStaticsMethods.HostErrors(_objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentHostStatics);
@@ -292,7 +292,7 @@ namespace Windows.Security.Isolation
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Security.Isolation.Isolatedwindowsenvironmentcontract")]
     public static class IsolatedWindowsEnvironmentOwnerRegistration
     {
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOwnerRegistrationStatics => field ?? (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Isolation.IsolatedWindowsEnvironmentOwnerRegistration"));
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOwnerRegistrationStatics => field ?? (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Isolation.IsolatedWindowsEnvironmentOwnerRegistration", in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOwnerRegistrationStatics));
         public static global::Windows.Security.Isolation.IsolatedWindowsEnvironmentOwnerRegistrationResult Register(string ownerName, global::Windows.Security.Isolation.IsolatedWindowsEnvironmentOwnerRegistrationData ownerRegistrationData)
         {
             return global::ABI.Windows.Security.Isolation.IIsolatedWindowsEnvironmentOwnerRegistrationStaticsMethods.Register(_objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOwnerRegistrationStatics, ownerName, ownerRegistrationData);
