@@ -12,17 +12,17 @@ namespace ABI.Windows.System.UserProfile
 {
     internal static unsafe class IGlobalizationPreferencesStaticsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Languages")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IReadOnlyList<string> GetSystemLanguages(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Calendars")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IReadOnlyList<string> GetSystemCalendars(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Clocks")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IReadOnlyList<string> GetSystemClocks(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _,
             void* value);
@@ -136,17 +136,17 @@ namespace ABI.Windows.System.UserProfile
 {
     internal static unsafe class IGlobalizationPreferencesForUserMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Languages")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IReadOnlyList<string> GetUserLanguages(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Calendars")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IReadOnlyList<string> GetUserCalendars(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Clocks")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IReadOnlyList<string> GetUserClocks(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _,
             void* value);
@@ -277,7 +277,7 @@ namespace ABI.Windows.System.UserProfile
 {
     internal static unsafe class IGlobalizationPreferencesStatics2Methods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "put_Languages")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertLanguagesToRef(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _,
             IEnumerable<string> value);
