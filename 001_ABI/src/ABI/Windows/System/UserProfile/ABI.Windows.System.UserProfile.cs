@@ -13,12 +13,12 @@ namespace ABI.Windows.System.UserProfile
 {
     internal static unsafe class IUserProfilePersonalizationSettingsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "TrySetWallpaperImageAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<bool> TrySetProfilePictureAsync(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "TrySetLockScreenImageAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<bool> TrySetLockScreenAsync(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _,
             void* value);
