@@ -13,7 +13,7 @@ namespace ABI.Windows.System.UserProfile
 {
     internal static unsafe class ILockScreenImageFeedStaticsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "TrySetImageFeedAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<global::Windows.System.UserProfile.SetImageFeedResult> SetLockScreenImageFeedAsync(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-System-UserProfile-SetImageFeedResult>Marshaller, WinRT.Interop")] object _,
             void* value);
