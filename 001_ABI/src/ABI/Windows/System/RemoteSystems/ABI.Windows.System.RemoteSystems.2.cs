@@ -12,7 +12,7 @@ namespace ABI.Windows.System.RemoteSystems
 {
     internal static unsafe class IRemoteSystemSessionParticipantMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetHostNames")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IReadOnlyList<global::Windows.Networking.HostName> GetParticipantHostNames(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Networking-HostName>Marshaller, WinRT.Interop")] object _,
             void* value);
