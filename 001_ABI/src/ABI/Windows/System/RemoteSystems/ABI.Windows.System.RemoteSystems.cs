@@ -13,17 +13,17 @@ namespace ABI.Windows.System.RemoteSystems
 {
     internal static unsafe class IRemoteSystemStaticsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "FindByHostNameAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<global::Windows.System.RemoteSystems.RemoteSystem> FindRemoteSystemAsync(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-System-RemoteSystems-RemoteSystem>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "findByHostNameAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertFilterListToRef(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-System-RemoteSystems-IRemoteSystemFilter>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.System.RemoteSystems.IRemoteSystemFilter> value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "RequestAccessAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<global::Windows.System.RemoteSystems.RemoteSystemAccessStatus> RequestAccessStatusAsync(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-System-RemoteSystems-RemoteSystemAccessStatus>Marshaller, WinRT.Interop")] object _,
             void* value);
@@ -113,7 +113,7 @@ namespace ABI.Windows.System.RemoteSystems
 {
     internal static unsafe class IRemoteSystemStatics3Methods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "findByHostNameAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertFiltersToRef(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-System-RemoteSystems-IRemoteSystemFilter>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.System.RemoteSystems.IRemoteSystemFilter> value);
@@ -164,7 +164,7 @@ namespace ABI.Windows.System.RemoteSystems
 {
     internal static unsafe class IRemoteSystemSessionMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "JoinAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<bool> JoinSessionAsync(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _,
             void* value);
@@ -264,22 +264,22 @@ namespace ABI.Windows.System.RemoteSystems
 {
     internal static unsafe class IRemoteSystemSessionMessageChannelMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "SendValueSetAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<bool> AwaitBoolOperation(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "SendMessageAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<bool> CompleteBoolOperation(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "BroadcastValueSetAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertParticipantsToRef(
             [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-System-RemoteSystems-RemoteSystemSessionParticipant>Marshaller, WinRT.Interop")] object _,
             IEnumerable<global::Windows.System.RemoteSystems.RemoteSystemSessionParticipant> value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "BroadcastMessageAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern IAsyncOperation<bool> CancelBoolOperation(
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _,
             void* value);
