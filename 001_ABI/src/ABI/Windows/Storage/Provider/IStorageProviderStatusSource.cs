@@ -103,7 +103,7 @@ namespace ABI.Windows.Storage.Provider
             return global::System.Threading.Volatile.Read(ref _changedTokenTables);
         }
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Do_Abi_add_Changed_0")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal extern unsafe static global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderStatusSource, object> _Do_Abi_add_Changed_0([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Storage-Provider-IStorageProviderStatusSource|object>Marshaller, WinRT.Interop")] object _, void* value);
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
         private static IStorageProviderStatusSourceVftbl Vftbl;
