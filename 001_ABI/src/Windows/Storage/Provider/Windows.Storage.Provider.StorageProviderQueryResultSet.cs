@@ -66,7 +66,7 @@ namespace Windows.Storage.Provider
 
         private sealed unsafe class CreateInstance_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Marshal")]
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern void MarshalResults([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Storage.Provider.<<#Windows>IStorageProviderQueryResult>ArrayMarshaller, WinRT.Interop")] object p0, global::System.ReadOnlySpan<global::Windows.Storage.Provider.IStorageProviderQueryResult> span, uint length, void** data);
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
             internal static extern void ReleaseResults([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Storage.Provider.<<#Windows>IStorageProviderQueryResult>ArrayMarshaller, WinRT.Interop")] object p0, uint length, void** data);
