@@ -8,7 +8,7 @@ namespace ABI.Windows.Management
 {
     internal static class IMdmSessionManagerStaticsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "FindAllSessions")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IReadOnlyList<string> ConvertSessionIdsToManaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
@@ -96,7 +96,7 @@ namespace ABI.Windows.Management
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CopyToAbi")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertAlertsToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Management-MdmAlert>Marshaller, WinRT.Interop")] object marshaller, IEnumerable<global::Windows.Management.MdmAlert> value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetExtendedErrors")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IReadOnlyList<global::Windows.Management.MdmAlert> ConvertAlertsToManaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Management-MdmAlert>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
