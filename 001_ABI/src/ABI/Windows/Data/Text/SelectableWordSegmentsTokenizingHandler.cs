@@ -53,11 +53,11 @@ internal static unsafe partial class SelectableWordSegmentsTokenizingHandlerImpl
         get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
     }
 
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CreateObject")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
 #pragma warning disable IDE0060
     internal extern static global::System.Collections.Generic.IEnumerable<global::Windows.Data.Text.SelectableWordSegment> ConvertPrecedingWords([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Data-Text-SelectableWordSegment>Marshaller, WinRT.Interop")] object _, void* value);
 
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CreateObject")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal extern static global::System.Collections.Generic.IEnumerable<global::Windows.Data.Text.SelectableWordSegment> ConvertWords([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Data-Text-SelectableWordSegment>Marshaller, WinRT.Interop")] object _, void* value);
 #pragma warning restore IDE0060
 
