@@ -13,7 +13,7 @@ namespace ABI.Windows.ApplicationModel.Calls
             [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-Calls-PhoneCallStore>Marshaller, WinRT.Interop")] object _,
             void* value);
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CreateCallStateChanged")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object GetEventSource(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference,
