@@ -244,11 +244,11 @@ namespace ABI.Windows.ApplicationModel.Core
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.SuspendingEventArgs>> suspendingSourceTable;
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object AccessResumingEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<<#Windows>Windows-ApplicationModel-SuspendingEventArgs>, WinRT.Interop")]
         internal static extern object AccessSuspendingEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _Resuming
