@@ -11,13 +11,13 @@ namespace ABI.Windows.ApplicationModel.Core
         private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs>> backgroundActivatedTable;
         private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.EnteredBackgroundEventArgs>> enteredBackgroundTable;
         private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.LeavingBackgroundEventArgs>> leavingBackgroundTable;
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<<#Windows>Windows-ApplicationModel-Activation-BackgroundActivatedEventArgs>, WinRT.Interop")]
         internal static extern object GetBackgroundActivatedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<<#Windows>Windows-ApplicationModel-EnteredBackgroundEventArgs>, WinRT.Interop")]
         internal static extern object GetEnteredBackgroundSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<<#Windows>Windows-ApplicationModel-LeavingBackgroundEventArgs>, WinRT.Interop")]
         internal static extern object GetLeavingBackgroundSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs>> _BackgroundActivated => global::System.Threading.Volatile.Read(ref backgroundActivatedTable) ?? CreateBackgroundActivatedTable();
