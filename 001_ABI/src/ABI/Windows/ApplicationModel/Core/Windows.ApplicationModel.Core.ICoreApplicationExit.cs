@@ -9,7 +9,7 @@ namespace ABI.Windows.ApplicationModel.Core
     internal static class ICoreApplicationExitMethods
     {
         private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object?>> exitingTable;
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object GetExitingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object?>> _Exiting => global::System.Threading.Volatile.Read(ref exitingTable) ?? CreateExitingTable();
