@@ -91,7 +91,7 @@ namespace ABI.Windows.ApplicationModel.Core
     public static class ICoreApplicationUnhandledErrorMethods
     {
         private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>> unhandledErrorDetectedTable;
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSource")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<<#Windows>Windows-ApplicationModel-Core-UnhandledErrorDetectedEventArgs>, WinRT.Interop")]
         internal static extern object GetUnhandledErrorDetectedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>> _UnhandledErrorDetected => global::System.Threading.Volatile.Read(ref unhandledErrorDetectedTable) ?? CreateUnhandledErrorDetectedTable();
