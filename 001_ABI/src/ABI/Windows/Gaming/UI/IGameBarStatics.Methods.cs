@@ -29,7 +29,7 @@ namespace ABI.Windows.Gaming.UI
             Interlocked.CompareExchange(ref _isInputRedirectedChangedSources, new(), null);
             return Volatile.Read(ref _isInputRedirectedChangedSources);
         }
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "EventSource_IsInputRedirectedChanged")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal extern static object GetIsInputRedirectedChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> IsInputRedirectedChanged (object thisObject, WindowsRuntimeObjectReference thisReference)
@@ -50,7 +50,7 @@ namespace ABI.Windows.Gaming.UI
             Interlocked.CompareExchange(ref _visibilityChangedSources, new(), null);
             return Volatile.Read(ref _visibilityChangedSources);
         }
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "EventSource_VisibilityChanged")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal extern static object GetVisibilityChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> VisibilityChanged (object thisObject, WindowsRuntimeObjectReference thisReference)
