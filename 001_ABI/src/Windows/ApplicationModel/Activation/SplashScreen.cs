@@ -12,7 +12,7 @@ namespace Windows.ApplicationModel.Activation
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Activation.SplashScreen, object>? _eventSourceCache_Dismissed;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetOrCreateEventSource")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Activation-SplashScreen|object>, WinRT.Interop")]
         internal static extern object GetEventSourceField(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference,
