@@ -107,23 +107,23 @@ namespace Windows.ApplicationModel.Calls
             return _Stopped;
         }
         #region EventSource Unsafe Accessor Methods
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Get_EventSource")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Calls-PhoneLineWatcher|object>, WinRT.Interop")]
         internal static extern object GetEnumerationCompletedSource(
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Get_EventSource")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Calls-PhoneLineWatcher|<#Windows>Windows-ApplicationModel-Calls-PhoneLineWatcherEventArgs>, WinRT.Interop")]
         internal static extern object GetLineAddedSource(
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Get_EventSource")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Calls-PhoneLineWatcher|<#Windows>Windows-ApplicationModel-Calls-PhoneLineWatcherEventArgs>, WinRT.Interop")]
         internal static extern object GetLineRemovedSource(
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Get_EventSource")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Calls-PhoneLineWatcher|<#Windows>Windows-ApplicationModel-Calls-PhoneLineWatcherEventArgs>, WinRT.Interop")]
         internal static extern object GetLineUpdatedSource(
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Get_EventSource")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Calls-PhoneLineWatcher|object>, WinRT.Interop")]
         internal static extern object GetStoppedSource(
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
