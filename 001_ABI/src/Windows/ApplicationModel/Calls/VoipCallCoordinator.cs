@@ -122,7 +122,7 @@ namespace Windows.ApplicationModel.Calls
             return _MuteStateChanged;
         }
 #region EventSource Unsafe Accessor Methods
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Get_EventSource")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Calls-VoipCallCoordinator|<#Windows>Windows-ApplicationModel-Calls-MuteChangeEventArgs>, WinRT.Interop")]
         internal static extern object GetMuteStateChangedSource(
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
