@@ -13,7 +13,7 @@ namespace Windows.ApplicationModel.Contacts.Provider
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _contactPickerUI2ObjectReference;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Contacts.Provider.ContactPickerUI, global::Windows.ApplicationModel.Contacts.Provider.ContactRemovedEventArgs> _contactRemovedEventSource;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Get_ContactRemoved")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Contacts-Provider-ContactPickerUI|<#Windows>Windows-ApplicationModel-Contacts-Provider-ContactRemovedEventArgs>, WinRT.Interop")]
         internal static extern
         object GetContactRemovedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
