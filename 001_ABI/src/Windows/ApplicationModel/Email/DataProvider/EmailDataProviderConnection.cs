@@ -29,49 +29,49 @@ public sealed class EmailDataProviderConnection : global::WindowsRuntime.Windows
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Email.DataProvider.EmailDataProviderConnection, global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxSetAutoReplySettingsRequestEventArgs> _setAutoReplySettingsRequestedSource;
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Email.DataProvider.EmailDataProviderConnection, global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxUpdateMeetingResponseRequestEventArgs> _updateMeetingResponseRequestedSource;
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Email.DataProvider.EmailDataProviderConnection, global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxValidateCertificatesRequestEventArgs> _validateCertificatesRequestedSource;
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxCreateFolderRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadCreateFolderRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxDeleteFolderRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadDeleteFolderRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxDownloadAttachmentRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadDownloadAttachmentRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxDownloadMessageRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadDownloadMessageRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxEmptyFolderRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadEmptyFolderRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxForwardMeetingRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadForwardMeetingRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxGetAutoReplySettingsRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadGetAutoReplySettingsRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxSyncManagerSyncRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadMailboxSyncRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxMoveFolderRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadMoveFolderRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxProposeNewTimeForMeetingRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadProposeNewTimeRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxResolveRecipientsRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadResolveRecipientsRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxServerSearchReadBatchRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadServerSearchReadBatchRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxSetAutoReplySettingsRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadSetAutoReplySettingsRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxUpdateMeetingResponseRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadUpdateMeetingResponseRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateRcwForComponent")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailDataProviderConnection|<#Windows>Windows-ApplicationModel-Email-DataProvider-EmailMailboxValidateCertificatesRequestEventArgs>, WinRT.Interop")]
     internal extern static object ReadValidateCertificatesRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
     private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_DataProvider_IEmailDataProviderConnection => NativeObjectReference;
