@@ -74,10 +74,10 @@ namespace Windows.ApplicationModel.ExtendedExecution.Foreground
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _cachedActivationFactory;
         /// <summary>
-        /// UnsafeAccessor binds this to a method named _eventSource_Revoked on the type named in
+        /// UnsafeAccessor binds this to the constructor of the type named in
         /// the return attribute; the object it returns is cast only in Make_eventSource_Revoked.
         /// </summary>
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "_eventSource_Revoked")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-ApplicationModel-ExtendedExecution-Foreground-ExtendedExecutionForegroundRevokedEventArgs>, WinRT.Interop")]
         internal static extern object GetForegroundEventSourceByIndex(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_ExtendedExecution_Foreground_IExtendedExecutionForegroundSession => NativeObjectReference;
