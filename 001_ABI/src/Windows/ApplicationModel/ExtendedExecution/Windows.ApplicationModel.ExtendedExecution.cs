@@ -34,11 +34,11 @@ namespace Windows.ApplicationModel.ExtendedExecution
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _cachedActivationFactory;
         /// <summary>
-        /// Bound by UnsafeAccessor to a method named _eventSource_Revoked in the assembly given by
+        /// Bound by UnsafeAccessor to the constructor of the event source type given by
         /// the return attribute; its result is typed object and is cast by
         /// Make_eventSource_Revoked.
         /// </summary>
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "_eventSource_Revoked")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-ApplicationModel-ExtendedExecution-ExtendedExecutionRevokedEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSourceByIndex(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_ExtendedExecution_IExtendedExecutionSession => NativeObjectReference;
