@@ -125,12 +125,12 @@ namespace Windows.ApplicationModel.Search.Core
         }
 
         /// <summary>
-        /// Bound by the runtime to a static method named ConvertToUnmanagedSharedAbi on the type
+        /// Bound by the runtime to the constructor of the type
         /// named in UnsafeAccessorType, found in the WinRT.Interop assembly. That type cannot be
         /// named in this file, so the return is typed object and the caller casts it with
         /// Unsafe.As.
         /// </summary>
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanagedSharedAbi")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Search-Core-SearchSuggestionManager|<#Windows>Windows-ApplicationModel-Search-Core-RequestingFocusOnKeyboardInputEventArgs>, WinRT.Interop")]
         internal static extern object GetRequestingFocusOnKeyboardInputEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -161,7 +161,7 @@ namespace Windows.ApplicationModel.Search.Core
             return _suggestionsRequestedEventSource;
         }
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanagedSharedAbi")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Search-Core-SearchSuggestionManager|<#Windows>Windows-ApplicationModel-Search-Core-SearchSuggestionsRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetSuggestionsRequestedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
