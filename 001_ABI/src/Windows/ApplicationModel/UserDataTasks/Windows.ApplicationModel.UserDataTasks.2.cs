@@ -164,7 +164,7 @@ namespace Windows.ApplicationModel.UserDataTasks
         /// <summary>SyncStatusChanged</summary>
         private WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.ApplicationModel.UserDataTasks.UserDataTaskListSyncManager, object> _syncStatusChangedEventSource;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CreateInstance")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-UserDataTasks-UserDataTaskListSyncManager|object>, WinRT.Interop")]
         internal static extern object GetSyncStatusEventSourceObject(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
