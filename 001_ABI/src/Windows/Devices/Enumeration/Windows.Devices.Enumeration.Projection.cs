@@ -220,10 +220,10 @@ namespace Windows.Devices.Enumeration
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __IDeviceInformationCustomPairing2;        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Enumeration.DeviceInformationCustomPairing, global::Windows.Devices.Enumeration.DevicePairingRequestedEventArgs> _PairingRequested;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Enumeration.DeviceInformationCustomPairing, global::Windows.Devices.Enumeration.DevicePairingSetMembersRequestedEventArgs> _PairingSetMembersRequested;
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_PairingRequested")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return:global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Enumeration-DeviceInformationCustomPairing|<#Windows>Windows-Devices-Enumeration-DevicePairingRequestedEventArgs>, WinRT.Interop")]
         internal extern static object GetPairingRequestedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_PairingSetMembersRequested")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return:global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Enumeration-DeviceInformationCustomPairing|<#Windows>Windows-Devices-Enumeration-DevicePairingSetMembersRequestedEventArgs>, WinRT.Interop")]
         internal extern static object GetPairingSetMembersRequestedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceInformationCustomPairing { get => NativeObjectReference; }
