@@ -10,10 +10,10 @@ namespace Windows.Devices.Geolocation.Geofencing
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object>? _geofenceStateChangedEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object>? _statusChangedEventSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _geofenceMonitorStaticsReference;
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CreateEvent")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Geolocation-Geofencing-GeofenceMonitor|object>, WinRT.Interop")]
         internal static extern object __CreateEventSource_GeofenceStateChanged(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CreateEvent")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Geolocation-Geofencing-GeofenceMonitor|object>, WinRT.Interop")]
         internal static extern object __CreateEventSource_StatusChanged(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_Geofencing_IGeofenceMonitor => this.NativeObjectReference;
@@ -228,7 +228,7 @@ namespace Windows.Devices.Enumeration
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _deviceAccessInformation2Reference;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Enumeration.DeviceAccessInformation, global::Windows.Devices.Enumeration.DeviceAccessChangedEventArgs>? _accessChangedEventSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _deviceAccessInformationStaticsReference;
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CreateEvent")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Enumeration-DeviceAccessInformation|<#Windows>Windows-Devices-Enumeration-DeviceAccessChangedEventArgs>, WinRT.Interop")]
         internal static extern object __CreateEventSource_AccessChanged(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceAccessInformation => this.NativeObjectReference;
