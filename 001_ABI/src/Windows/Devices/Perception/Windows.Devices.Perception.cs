@@ -417,11 +417,11 @@ namespace Windows.Devices.Perception
             return false;
         }
         /// <summary>
-        /// The runtime binds this extern to the static method named in the attribute. The return
+        /// The runtime binds this extern to the constructor of the event-source type. The return
         /// attribute names the event-source type as a string, so this file needs no compile-time
         /// reference to that type and receives it as object.
         /// </summary>
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "__get_IPerceptionColorFrameReader_FrameArrived_abi_handler")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionColorFrameReader|<#Windows>Windows-Devices-Perception-PerceptionColorFrameArrivedEventArgs>, WinRT.Interop")]
         internal static extern global::System.Object CreateEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
