@@ -13,7 +13,7 @@ namespace Windows.Devices.PointOfService
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ____IBarcodeScannerStatics_Instance;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ____IBarcodeScannerStatics2_Instance;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Get_StatusUpdated")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-PointOfService-BarcodeScanner|<#Windows>Windows-Devices-PointOfService-BarcodeScannerStatusUpdatedEventArgs>, WinRT.Interop")]
         internal static extern object GetStatusUpdatedSourceHandle(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
