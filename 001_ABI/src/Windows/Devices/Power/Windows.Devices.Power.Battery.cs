@@ -10,7 +10,7 @@ namespace Windows.Devices.Power
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Power.Battery, object> __ReportUpdated;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ____IBatteryStatics_Instance;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Get_ReportUpdated")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Power-Battery|object>, WinRT.Interop")]
         internal static extern object GetReportUpdatedSourceHandle(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
