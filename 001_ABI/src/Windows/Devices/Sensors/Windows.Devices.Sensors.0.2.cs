@@ -14,7 +14,7 @@ namespace Windows.Devices.Sensors
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Sensors.Gyrometer, global::Windows.Devices.Sensors.GyrometerReadingChangedEventArgs> _readingChangedEventSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference s_staticsObjectReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference s_statics2ObjectReference;
-        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "_GetEventSourceValue")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sensors-Gyrometer|<#Windows>Windows-Devices-Sensors-GyrometerReadingChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetReadingChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IGyrometer => NativeObjectReference;
@@ -300,7 +300,7 @@ namespace Windows.Devices.Sensors
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Sensors.HingeAngleSensor, global::Windows.Devices.Sensors.HingeAngleSensorReadingChangedEventArgs> _readingChangedEventSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference s_staticsObjectReference;
-        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "_GetEventSourceValue")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sensors-HingeAngleSensor|<#Windows>Windows-Devices-Sensors-HingeAngleSensorReadingChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetReadingChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHingeAngleSensor => NativeObjectReference;
