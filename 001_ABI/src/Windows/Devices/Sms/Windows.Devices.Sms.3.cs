@@ -31,12 +31,12 @@ namespace Windows.Devices.Sms
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_Sms_ISmsMessageRegistrationStatics;
 
         /// <summary>
-        /// UnsafeAccessor binds this extern method at runtime to the static
-        /// get_EventSource_MessageReceived on the type named by UnsafeAccessorType, which the
+        /// UnsafeAccessor binds this extern method at runtime to the constructor
+        /// of the type named by UnsafeAccessorType, which the
         /// compiler could not otherwise reach. The declared return type is object because that
         /// target type is named only by a string.
         /// </summary>
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_EventSource_MessageReceived")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sms-SmsMessageRegistration|<#Windows>Windows-Devices-Sms-SmsMessageReceivedTriggerDetails>, WinRT.Interop")]
         internal static extern object GetEventSourceField(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
