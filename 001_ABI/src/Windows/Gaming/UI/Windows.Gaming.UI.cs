@@ -128,11 +128,11 @@ namespace Windows.Gaming.UI
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
         /// <summary>
-        /// No C# body: through UnsafeAccessor the runtime binds this to a method named
-        /// add_MessageReceived. The return type is named by a string in UnsafeAccessorType, so the
+        /// No C# body: through UnsafeAccessor the runtime binds this to the constructor of the
+        /// event source. The return type is named by a string in UnsafeAccessorType, so the
         /// result comes back as object and the caller must cast it.
         /// </summary>
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "add_MessageReceived")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Gaming-UI-GameChatOverlayMessageSource|<#Windows>Windows-Gaming-UI-GameChatMessageReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSourceFromNative(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_UI_IGameChatOverlayMessageSource => NativeObjectReference;
