@@ -261,7 +261,7 @@ public sealed class BackgroundTaskCanceledEventHandlerEventSource : EventSource<
         {
             return (global::Windows.ApplicationModel.Background.IBackgroundTaskInstance sender, global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason reason) =>
             {
-                TargetDelegate.Invoke(sender, reason);
+                TargetDelegate?.Invoke(sender, reason);
             };
         }
     }
