@@ -186,7 +186,7 @@ internal sealed class BackgroundTaskCompletedEventArgsComCallback : global::Wind
         {
             public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index) { }
             protected override global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler GetEventInvoke() => new global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler((global::Windows.ApplicationModel.Background.BackgroundTaskRegistration sender, global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventArgs args) => {
-                TargetDelegate.Invoke(sender, args);
+                TargetDelegate?.Invoke(sender, args);
             });
         }
     }
@@ -343,7 +343,7 @@ internal sealed class BackgroundTaskProgressEventArgsComCallback : global::Windo
         {
             public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index) { }
             protected override global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler GetEventInvoke() => new global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler((global::Windows.ApplicationModel.Background.BackgroundTaskRegistration sender, global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventArgs args) => {
-                TargetDelegate.Invoke(sender, args);
+                TargetDelegate?.Invoke(sender, args);
             });
         }
     }
