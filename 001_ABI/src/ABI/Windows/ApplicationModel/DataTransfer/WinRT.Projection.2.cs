@@ -314,7 +314,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
             {
             }
 
-            protected override global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler GetEventInvoke() => new((operation) => TargetDelegate(operation));
+            protected override global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler GetEventInvoke() => new((operation) => TargetDelegate?.Invoke(operation));
         }
     }
     public static class ShareProviderOperationMarshaller
