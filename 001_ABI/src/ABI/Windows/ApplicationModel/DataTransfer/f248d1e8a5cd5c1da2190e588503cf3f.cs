@@ -171,7 +171,7 @@ public sealed unsafe class DataProviderHandlerEventSource : global::WindowsRunti
         {
             return new global::Windows.ApplicationModel.DataTransfer.DataProviderHandler((request) =>
             {
-                this.TargetDelegate(request);
+                this.TargetDelegate?.Invoke(request);
             });
         }
     }
