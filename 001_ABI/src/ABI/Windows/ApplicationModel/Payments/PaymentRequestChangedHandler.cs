@@ -190,7 +190,7 @@ namespace ABI.Windows.ApplicationModel.Payments
             {
                 return new global::Windows.ApplicationModel.Payments.PaymentRequestChangedHandler((global::Windows.ApplicationModel.Payments.PaymentRequest paymentRequest, global::Windows.ApplicationModel.Payments.PaymentRequestChangedArgs args) =>
                 {
-                    this.TargetDelegate.Invoke(paymentRequest, args);
+                    this.TargetDelegate?.Invoke(paymentRequest, args);
                 });
             }
         }
