@@ -178,7 +178,7 @@ namespace ABI.Windows.ApplicationModel.Store
             {
                 return () =>
                 {
-                    this.TargetDelegate.Invoke();
+                    this.TargetDelegate?.Invoke();
                     return;
                 };
             }
