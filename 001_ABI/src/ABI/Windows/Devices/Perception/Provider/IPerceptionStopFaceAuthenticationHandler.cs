@@ -176,7 +176,7 @@ public sealed class PerceptionStopFaceAuthenticationHandlerEventSource : EventSo
     
             protected override global::Windows.Devices.Perception.Provider.PerceptionStopFaceAuthenticationHandler GetEventInvoke()
             {
-                return new global::Windows.Devices.Perception.Provider.PerceptionStopFaceAuthenticationHandler((global::Windows.Devices.Perception.Provider.PerceptionFaceAuthenticationGroup sender) => { TargetDelegate(sender); });
+                return new global::Windows.Devices.Perception.Provider.PerceptionStopFaceAuthenticationHandler((global::Windows.Devices.Perception.Provider.PerceptionFaceAuthenticationGroup sender) => { TargetDelegate?.Invoke(sender); });
             }
         }
 }
