@@ -177,7 +177,7 @@ namespace ABI.Windows.Devices.SmartCards
             {
                 return new global::Windows.Devices.SmartCards.SmartCardPinResetHandler((global::Windows.Devices.SmartCards.SmartCardProvisioning sender, global::Windows.Devices.SmartCards.SmartCardPinResetRequest request) =>
                 {
-                    TargetDelegate(sender, request);
+                    TargetDelegate?.Invoke(sender, request);
                     return;
                 });
             }
