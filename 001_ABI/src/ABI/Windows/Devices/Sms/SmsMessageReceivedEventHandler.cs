@@ -165,7 +165,7 @@ public sealed class SmsMessageReceivedEventHandlerEventSource(global::WindowsRun
         {
             return (global::Windows.Devices.Sms.SmsDevice sender, global::Windows.Devices.Sms.SmsMessageReceivedEventArgs e) =>
             {
-                TargetDelegate.Invoke(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             };
         }
     }
