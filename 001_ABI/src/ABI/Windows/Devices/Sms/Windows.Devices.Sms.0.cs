@@ -186,7 +186,7 @@ namespace ABI.Windows.Devices.Sms
         {
             public unsafe EventState(void* thisPtr, int index)
                 : base(thisPtr, index) {}
-            protected override global::Windows.Devices.Sms.SmsDeviceStatusChangedEventHandler GetEventInvoke() => new global::Windows.Devices.Sms.SmsDeviceStatusChangedEventHandler((sender) => { TargetDelegate((sender)); });
+            protected override global::Windows.Devices.Sms.SmsDeviceStatusChangedEventHandler GetEventInvoke() => new global::Windows.Devices.Sms.SmsDeviceStatusChangedEventHandler((sender) => { TargetDelegate?.Invoke((sender)); });
         }
     }
 }
