@@ -16,6 +16,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Perception.IPerceptionTimestampHelperStatics2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Perception_IPerceptionTimestampHelperStatics2 = FromName("Windows.Perception.IPerceptionTimestampHelperStatics2");
 
+        /// <summary>The IID of <c>Windows.Perception.People.IEyesPoseStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Perception_People_IEyesPoseStatics = FromName("Windows.Perception.People.IEyesPoseStatics");
+
         /// <summary>The IID of <c>Windows.Perception.Spatial.ISpatialAnchor2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Perception_Spatial_ISpatialAnchor2 = FromName("Windows.Perception.Spatial.ISpatialAnchor2");
 

@@ -19,7 +19,7 @@ namespace Windows.Perception.People
         {
             // The factory is reused while it is in the current context; otherwise it is fetched
             // again and stored in the backing field.
-            get => field?.IsInCurrentContext == true ? field : field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.People.EyesPose");
+            get => field?.IsInCurrentContext == true ? field : field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.People.EyesPose", in global::ABI.InterfaceIIDs.IID_Windows_Perception_People_IEyesPoseStatics);
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef__Windows_Perception_People_IEyesPose => NativeObjectReference;
