@@ -40,6 +40,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Perception.Spatial.ISpatialStageFrameOfReferenceStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Perception_Spatial_ISpatialStageFrameOfReferenceStatics = FromName("Windows.Perception.Spatial.ISpatialStageFrameOfReferenceStatics");
 
+        /// <summary>The IID of <c>Windows.Perception.Spatial.Preview.ISpatialGraphInteropPreviewStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Perception_Spatial_Preview_ISpatialGraphInteropPreviewStatics = FromName("Windows.Perception.Spatial.Preview.ISpatialGraphInteropPreviewStatics");
+
         /// <summary>The IID of <c>Windows.Perception.Spatial.Preview.ISpatialGraphInteropPreviewStatics2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Perception_Spatial_Preview_ISpatialGraphInteropPreviewStatics2 = FromName("Windows.Perception.Spatial.Preview.ISpatialGraphInteropPreviewStatics2");
 

@@ -65,7 +65,7 @@ namespace Windows.Perception.Spatial.Preview
         /// The same per-context cache in expression form: the backing field is returned while
         /// IsInCurrentContext is true, otherwise the factory is fetched again and stored.
         /// </summary>
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Perception_Spatial_Preview_ISpatialGraphInteropPreviewStatics => field?.IsInCurrentContext == true ? field : field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Spatial.Preview.SpatialGraphInteropPreview");
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Perception_Spatial_Preview_ISpatialGraphInteropPreviewStatics => field?.IsInCurrentContext == true ? field : field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Spatial.Preview.SpatialGraphInteropPreview", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_Preview_ISpatialGraphInteropPreviewStatics);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Perception_Spatial_Preview_ISpatialGraphInteropPreviewStatics2
         {
