@@ -205,7 +205,7 @@ namespace Windows.Perception.Spatial
         /// initialization; if it throws, every later use of the class throws
         /// TypeInitializationException.
         /// </summary>
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactory = global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.Perception.Spatial.SpatialStageFrameOfReference");
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactory = global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.Perception.Spatial.SpatialStageFrameOfReference", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_ISpatialStageFrameOfReferenceStatics);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_Spatial_ISpatialStageFrameOfReference => NativeObjectReference;
         internal SpatialStageFrameOfReference(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
