@@ -362,11 +362,11 @@ namespace ABI.Windows.Gaming.Input
             Interlocked.CompareExchange(ref userChangedTokenTables, [], null);
             return Volatile.Read(ref userChangedTokenTables);
         }
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "_add_HeadsetConnected")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.EventHandler<global::Windows.Gaming.Input.IGameController, global::Windows.Gaming.Input.Headset> CreateHeadsetConnectedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Gaming-Input-IGameController|<#Windows>Windows-Gaming-Input-Headset>Marshaller, WinRT.Interop")] object _, void* value);
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "_add_HeadsetDisconnected")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.EventHandler<global::Windows.Gaming.Input.IGameController, global::Windows.Gaming.Input.Headset> CreateHeadsetDisconnectedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Gaming-Input-IGameController|<#Windows>Windows-Gaming-Input-Headset>Marshaller, WinRT.Interop")] object _, void* value);
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "_add_UserChanged")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.EventHandler<global::Windows.Gaming.Input.IGameController, global::Windows.System.UserChangedEventArgs> CreateUserChangedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Gaming-Input-IGameController|<#Windows>Windows-System-UserChangedEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
     }
 }
