@@ -31,7 +31,7 @@ public sealed unsafe partial class GetSmsDeviceOperation : WindowsRuntimeObject,
     /// Gives read-only, by-reference access to a static Guid field of ABI.InterfaceIIDs. The object
     /// parameter only names the owning type and is never used as an instance.
     /// </summary>
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "IID_Windows_Foundation_IAsyncOperation_SmsDevice_")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_IAsyncOperation_SmsDevice_")]
     private static extern ref readonly global::System.Guid IID_Windows_Foundation_IAsyncOperation_SmsDevice_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
     /// <summary>
