@@ -31,7 +31,7 @@ public sealed unsafe partial class GetSmsMessageOperation : WindowsRuntimeObject
     /// Yields a read-only reference to a static Guid field of ABI.InterfaceIIDs. The object
     /// argument only identifies the type and is not read.
     /// </summary>
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "IID_Windows_Foundation_IAsyncOperation_ISmsMessage_")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_IAsyncOperation_ISmsMessage_")]
     private static extern ref readonly global::System.Guid IID_Windows_Foundation_IAsyncOperation_ISmsMessage_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
     /// <summary>
