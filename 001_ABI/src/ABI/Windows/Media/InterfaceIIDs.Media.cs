@@ -513,6 +513,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Media.Import.IPhotoImportSession2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Media_Import_IPhotoImportSession2 = FromName("Windows.Media.Import.IPhotoImportSession2");
 
+        /// <summary>The IID of <c>Windows.Media.MediaProperties.IAv1ProfileIdsStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_MediaProperties_IAv1ProfileIdsStatics = FromName("Windows.Media.MediaProperties.IAv1ProfileIdsStatics");
+
         /// <summary>The IID of <c>Windows.Media.MediaProperties.IContainerEncodingProperties</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Media_MediaProperties_IContainerEncodingProperties = FromName("Windows.Media.MediaProperties.IContainerEncodingProperties");
 

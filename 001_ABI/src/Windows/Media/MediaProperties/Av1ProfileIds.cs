@@ -34,7 +34,7 @@ public static class Av1ProfileIds
     /// field stays null, so the next read tries the lookup again.
     /// </summary>
     private static WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IAv1ProfileIdsStatics => field ??=
-        WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.Av1ProfileIds");
+        WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.Av1ProfileIds", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IAv1ProfileIdsStatics);
 
     /// <summary>
     /// Gets the HighChromaSubsampling444BitDepth10.
