@@ -522,6 +522,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Media.MediaProperties.IContainerEncodingProperties2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Media_MediaProperties_IContainerEncodingProperties2 = FromName("Windows.Media.MediaProperties.IContainerEncodingProperties2");
 
+        /// <summary>The IID of <c>Windows.Media.MediaProperties.IH264ProfileIdsStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_MediaProperties_IH264ProfileIdsStatics = FromName("Windows.Media.MediaProperties.IH264ProfileIdsStatics");
+
         /// <summary>The IID of <c>Windows.Media.MediaProperties.IHevcProfileIdsStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Media_MediaProperties_IHevcProfileIdsStatics = FromName("Windows.Media.MediaProperties.IHevcProfileIdsStatics");
 

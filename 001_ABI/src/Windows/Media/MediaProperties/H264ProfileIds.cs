@@ -33,7 +33,7 @@ public static class H264ProfileIds
     /// repeats the lookup.
     /// </summary>
     private static WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IH264ProfileIdsStatics => field ??=
-        WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.H264ProfileIds");
+        WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.H264ProfileIds", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IH264ProfileIdsStatics);
 
     /// <summary>
     /// Gets the Baseline.
