@@ -25,7 +25,7 @@ namespace ABI.Windows.Graphics.Printing.PrintTicket
 {
     internal static class IPrintTicketFeatureMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetOptions")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IReadOnlyList<global::Windows.Graphics.Printing.PrintTicket.PrintTicketOption> ConvertOptionsToManaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Graphics-Printing-PrintTicket-PrintTicketOption>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
@@ -183,7 +183,7 @@ namespace ABI.Windows.Graphics.Printing.PrintTicket
 
     internal static class IWorkflowPrintTicketMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ValidateAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicketValidationResult> ConvertValidationResultOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicketValidationResult>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
@@ -684,7 +684,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
 {
     internal static class IPrintWorkflowBackgroundSetupRequestedEventArgsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetPrintTicketAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertPrintTicketOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
@@ -752,7 +752,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
 
     internal static class IPrintWorkflowForegroundSetupRequestedEventArgsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetPrintTicketAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertPrintTicketOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
@@ -1071,7 +1071,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
 
     internal static class IPrintWorkflowPdlSourceContentMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetStorageFileAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IAsyncOperation<global::Windows.Storage.StorageFile> ConvertStorageFileOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
@@ -1131,7 +1131,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
 
     internal static class IPrintWorkflowPrinterJob2Methods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetJobPropertiesAsIPPAttributes")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IDictionary<string, global::Windows.Devices.Printers.IppAttributeValue> ConvertIppAttributesToManaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|<#Windows>Windows-Devices-Printers-IppAttributeValue>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
@@ -1173,10 +1173,10 @@ namespace ABI.Windows.Graphics.Printing.Workflow
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "FromAbi")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertStringsToUnmanaged2([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object marshaller, IEnumerable<string> value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetJobPropertiesAsIPPAttributes")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IDictionary<string, global::Windows.Devices.Printers.IppAttributeValue> ConvertIppAttributesToManaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|<#Windows>Windows-Devices-Printers-IppAttributeValue>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "SetJobPropertiesFromIPPAttributes")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertIppAttributesToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|<#Windows>Windows-Devices-Printers-IppAttributeValue>>Marshaller, WinRT.Interop")] object marshaller, IEnumerable<global::System.Collections.Generic.KeyValuePair<string, global::Windows.Devices.Printers.IppAttributeValue>> value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
@@ -1317,7 +1317,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
 
     internal static class IPrintWorkflowSourceContentMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetPrintTicketAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertPrintTicketOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
@@ -1377,7 +1377,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
 
     internal static class IPrintWorkflowUILauncherMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ShowPrintUIFromTaskAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IAsyncOperation<global::Windows.Graphics.Printing.Workflow.PrintWorkflowUICompletionStatus> ConvertCompletionStatusOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowUICompletionStatus>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
@@ -1413,7 +1413,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
 
     internal static class IPrintWorkflowVirtualPrinterDataAvailableEventArgsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetStorageFileAsync")]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IAsyncOperation<global::Windows.Storage.StorageFile> ConvertStorageFileOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
