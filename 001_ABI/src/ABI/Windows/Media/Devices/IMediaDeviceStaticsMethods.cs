@@ -16,11 +16,11 @@ internal static class IMediaDeviceStaticsMethods
     private static ConditionalWeakTable<object, EventHandlerEventSource<object, global::Windows.Media.Devices.DefaultAudioRenderDeviceChangedEventArgs>> _renderDeviceChangedTable;
 
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-Media-Devices-DefaultAudioCaptureDeviceChangedEventArgs>, WinRT.Interop")]
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     internal extern static object GetCaptureDeviceChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-Media-Devices-DefaultAudioRenderDeviceChangedEventArgs>, WinRT.Interop")]
-    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     internal extern static object GetRenderDeviceChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
     private static ConditionalWeakTable<object, EventHandlerEventSource<object, global::Windows.Media.Devices.DefaultAudioCaptureDeviceChangedEventArgs>> _DefaultAudioCaptureDeviceChanged
