@@ -135,7 +135,7 @@ namespace ABI.Windows.UI.ApplicationSettings
             {
                 return (global::Windows.UI.ApplicationSettings.WebAccountCommand command, global::Windows.UI.ApplicationSettings.WebAccountInvokedArgs args) =>
                 {
-                    TargetDelegate.Invoke(command, args);
+                    TargetDelegate?.Invoke(command, args);
                 };
             }
         }
