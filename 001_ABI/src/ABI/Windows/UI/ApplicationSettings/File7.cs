@@ -135,7 +135,7 @@ namespace ABI.Windows.UI.ApplicationSettings
             {
                 return (global::Windows.UI.ApplicationSettings.WebAccountProviderCommand command) =>
                 {
-                    TargetDelegate.Invoke(command);
+                    TargetDelegate?.Invoke(command);
                 };
             }
         }
