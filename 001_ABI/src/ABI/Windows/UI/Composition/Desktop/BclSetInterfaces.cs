@@ -310,7 +310,7 @@ namespace ABI.Windows.UI.ApplicationSettings
             {
                 return new global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler((command) =>
                 {
-                    TargetDelegate(command);
+                    TargetDelegate?.Invoke(command);
                 });
             }
         }
