@@ -26,7 +26,7 @@ namespace ABI.Windows.UI.Core
             {
                 return () =>
                 {
-                    TargetDelegate();
+                    TargetDelegate?.Invoke();
                 };
             }
         }
