@@ -281,7 +281,7 @@ namespace ABI.Windows.UI.Core
 
             protected override global::Windows.UI.Core.IdleDispatchedHandler GetEventInvoke()
             {
-                return (global::Windows.UI.Core.IdleDispatchedHandlerArgs e) => { base.TargetDelegate.Invoke(e); };
+                return (global::Windows.UI.Core.IdleDispatchedHandlerArgs e) => { base.TargetDelegate?.Invoke(e); };
             }
         }
     }
