@@ -107,7 +107,7 @@ namespace ABI.Windows.UI.Popups
             {
                 return new global::Windows.UI.Popups.UICommandInvokedHandler((command) =>
                 {
-                    this.TargetDelegate.Invoke((command));
+                    this.TargetDelegate?.Invoke((command));
                 });
             }
         }
