@@ -134,7 +134,7 @@ namespace ABI.Windows.UI.WebUI
             {
                 return new global::Windows.UI.WebUI.BackgroundActivatedEventHandler((object sender, global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs eventArgs) =>
                 {
-                    TargetDelegate.Invoke(sender, eventArgs);
+                    TargetDelegate?.Invoke(sender, eventArgs);
                 });
             }
         }
@@ -298,7 +298,7 @@ namespace ABI.Windows.UI.WebUI
             {
                 return new global::Windows.UI.WebUI.EnteredBackgroundEventHandler((object sender, global::Windows.ApplicationModel.IEnteredBackgroundEventArgs e) =>
                 {
-                    TargetDelegate.Invoke(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 });
             }
         }
