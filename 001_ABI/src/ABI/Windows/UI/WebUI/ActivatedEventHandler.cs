@@ -205,7 +205,7 @@ public sealed class ActivatedEventHandlerEventSource : global::WindowsRuntime.In
         /// <inheritdoc/>
         protected override global::Windows.UI.WebUI.ActivatedEventHandler GetEventInvoke()
         {
-            return (sender, eventArgs) => TargetDelegate(sender, eventArgs);
+            return (sender, eventArgs) => TargetDelegate?.Invoke(sender, eventArgs);
         }
     }
 }
