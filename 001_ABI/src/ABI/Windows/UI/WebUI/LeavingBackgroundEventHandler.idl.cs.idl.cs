@@ -28,7 +28,7 @@ namespace ABI.Windows.UI.WebUI
         {
             protected override global::Windows.UI.WebUI.LeavingBackgroundEventHandler GetEventInvoke()
             {
-                return new global::Windows.UI.WebUI.LeavingBackgroundEventHandler((global::System.Object sender, global::Windows.ApplicationModel.ILeavingBackgroundEventArgs e) => TargetDelegate(sender, e));
+                return new global::Windows.UI.WebUI.LeavingBackgroundEventHandler((global::System.Object sender, global::Windows.ApplicationModel.ILeavingBackgroundEventArgs e) => TargetDelegate?.Invoke(sender, e));
             }
         }
     }
