@@ -122,7 +122,7 @@ namespace ABI.Windows.UI.WebUI {
             {
                 return (global::System.Object sender, global::Windows.UI.WebUI.IWebUINavigatedEventArgs e) =>
                 {
-                    TargetDelegate.Invoke(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 };
             }
         }
@@ -368,7 +368,7 @@ namespace ABI.Windows.UI.WebUI {
             {
                 return (global::System.Object sender) =>
                 {
-                    TargetDelegate.Invoke(sender);
+                    TargetDelegate?.Invoke(sender);
                 };
             }
         }
@@ -593,7 +593,7 @@ namespace ABI.Windows.UI.WebUI {
             {
                 return (global::System.Object sender, global::Windows.ApplicationModel.ISuspendingEventArgs e) =>
                 {
-                    TargetDelegate.Invoke(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 };
             }
         }
