@@ -274,7 +274,7 @@ namespace ABI.Windows.UI.Xaml.Interop
     
             protected override global::Windows.UI.Xaml.Interop.BindableVectorChangedEventHandler GetEventInvoke() => (global::Windows.UI.Xaml.Interop.IBindableObservableVector vector, global::System.Object e) =>
             { 
-                TargetDelegate(vector, e);
+                TargetDelegate?.Invoke(vector, e);
             };
         }
     }
