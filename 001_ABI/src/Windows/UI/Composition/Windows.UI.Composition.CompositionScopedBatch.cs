@@ -8,7 +8,7 @@ namespace Windows.UI.Composition
     public sealed class CompositionScopedBatch : global::Windows.UI.Composition.CompositionObject
     {
         private WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Composition.CompositionBatchCompletedEventArgs> _EventSource_Completed;
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CreateCompletedHandlerEventSource")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource`2<object|<#Windows>Windows-UI-Composition-CompositionBatchCompletedEventArgs>, WinRT.Interop")]
         internal static extern object InvokeCompletedEventSourceAccessor(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
