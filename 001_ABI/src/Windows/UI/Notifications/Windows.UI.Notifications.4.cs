@@ -12,7 +12,7 @@ namespace Windows.UI.Notifications
 #endif
      sealed partial class ToastNotifier : global::WindowsRuntime.WindowsRuntimeObject
     {
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "#ctor")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Notifications-ToastNotifier|<#Windows>Windows-UI-Notifications-ScheduledToastNotificationShowingEventArgs>, WinRT.Interop")]
         internal static extern object CreateScheduledToastShowingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, global::System.Int32 index);
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotifier
