@@ -12,7 +12,7 @@ namespace Windows.UI.Notifications.Management
 #endif
      sealed partial class UserNotificationListener : global::WindowsRuntime.WindowsRuntimeObject
     {
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "#ctor")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Notifications-Management-UserNotificationListener|<#Windows>Windows-UI-Notifications-UserNotificationChangedEventArgs>, WinRT.Interop")]
         internal static extern object CreateNotificationChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, global::System.Int32 index);
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Notifications_Management_IUserNotificationListenerStatics;
