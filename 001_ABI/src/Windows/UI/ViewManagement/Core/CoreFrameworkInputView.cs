@@ -21,11 +21,11 @@ public sealed partial class CoreFrameworkInputView : global::WindowsRuntime.Wind
     /// <summary>Enables native interop, including discovery and activation.</summary>
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference staticsObjectReference;
 
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetOrCreateEventSource" )]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-ViewManagement-Core-CoreFrameworkInputView|<#Windows>Windows-UI-ViewManagement-Core-CoreFrameworkInputViewOcclusionsChangedEventArgs>, WinRT.Interop")]
     internal static extern object GetOcclusionsChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetOrCreateEventSource" )]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-ViewManagement-Core-CoreFrameworkInputView|<#Windows>Windows-UI-ViewManagement-Core-CoreFrameworkInputViewAnimationStartingEventArgs>, WinRT.Interop")]
     internal static extern object GetAnimationStartingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
