@@ -38,16 +38,16 @@ namespace Windows.UI.Shell
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_UI_Shell_IWindowTabManagerStatics;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_IWindowTabManager => this.NativeObjectReference;
 
-        [UnsafeAccessor(UnsafeAccessorKind.Method, Name = "EventActivator")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Shell-WindowTabManager|<#Windows>Windows-UI-Shell-WindowTabCloseRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetCloseRequestedSourceHandle(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [UnsafeAccessor(UnsafeAccessorKind.Method, Name = "EventActivator")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Shell-WindowTabManager|<#Windows>Windows-UI-Shell-WindowTabSwitchRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetSwitchRequestedSourceHandle(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [UnsafeAccessor(UnsafeAccessorKind.Method, Name = "EventActivator")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Shell-WindowTabManager|<#Windows>Windows-UI-Shell-WindowTabTearOutRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetTearOutRequestedSourceHandle(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [UnsafeAccessor(UnsafeAccessorKind.Method, Name = "EventActivator")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Shell-WindowTabManager|<#Windows>Windows-UI-Shell-WindowTabThumbnailRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetThumbnailRequestedSourceHandle(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         internal WindowTabManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
