@@ -82,11 +82,11 @@ namespace Windows.UI.Core
         }
 
         /// <summary>
-        /// An UnsafeAccessor binds this extern declaration to a static method of the named type in
-        /// the WinRT.Interop assembly, so the body comes from that method; the name and the type
+        /// An UnsafeAccessor binds this extern declaration to the constructor of the named type in
+        /// the WinRT.Interop assembly, so the event source comes from that constructor; the type
         /// string must match it exactly or the call fails at runtime.
         /// </summary>
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "cba")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-CoreWindowPopupShowingEventArgs>, WinRT.Interop")]
         internal static extern object GetShowingEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
