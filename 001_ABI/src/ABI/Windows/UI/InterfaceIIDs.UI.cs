@@ -307,6 +307,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.UI.Composition.Scenes.ISceneMeshRendererComponentStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_Scenes_ISceneMeshRendererComponentStatics = FromName("Windows.UI.Composition.Scenes.ISceneMeshRendererComponentStatics");
 
+        /// <summary>The IID of <c>Windows.UI.Composition.Scenes.ISceneMeshStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_Scenes_ISceneMeshStatics = FromName("Windows.UI.Composition.Scenes.ISceneMeshStatics");
+
         /// <summary>The IID of <c>Windows.UI.Composition.Scenes.ISceneNodeCollection</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_Scenes_ISceneNodeCollection = FromName("Windows.UI.Composition.Scenes.ISceneNodeCollection");
 

@@ -561,7 +561,7 @@ namespace Windows.UI.Composition.Scenes
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Scenes_ISceneMeshStatics
         {
             [global::System.Diagnostics.StackTraceHidden]
-            get => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Scenes.SceneMesh");
+            get => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Scenes.SceneMesh", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneMeshStatics);
         }
 
         /// <summary>
