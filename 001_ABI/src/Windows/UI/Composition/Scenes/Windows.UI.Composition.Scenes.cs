@@ -174,7 +174,7 @@ namespace Windows.UI.Composition.Scenes
         /// </summary>
         /// <param name="_"><see langword="this"/> object, which used to infer the generic method type.</param>
         /// <returns>The IID of the implemented interface.</returns>
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IList_SceneComponent_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_SceneComponent_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace Windows.UI.Composition.Scenes
         /// </summary>
         /// <param name="_"><see langword="this"/> object, which used to infer the generic method type.</param>
         /// <returns>The IID of the implemented interface.</returns>
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_SceneComponent_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_SceneComponent_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
         /// <summary>
