@@ -9,7 +9,7 @@ namespace Windows.UI.Composition
     {
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Composition_CompositionProjectedShadowCaster_;
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Composition_ICompositionProjectedShadowCasterCollectionStatics;
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<Iid>k__BackingField")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_UI_Composition_CompositionProjectedShadowCaster_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_UI_Composition_CompositionProjectedShadowCaster_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<global::Windows.UI.Composition.CompositionProjectedShadowCaster> IEnumerableMethods_Windows_UI_Composition_CompositionProjectedShadowCaster_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable`1<<#Windows>Windows-UI-Composition-CompositionProjectedShadowCaster>Methods, WinRT.Interop")] object @this, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
