@@ -105,7 +105,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
 
             protected override global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandler GetEventInvoke()
-                => (object sender, global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventArgs e) => TargetDelegate.Invoke(sender, e);
+                => (object sender, global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventArgs e) => TargetDelegate?.Invoke(sender, e);
         }
     }
 }
