@@ -207,7 +207,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             /// <returns>The <see cref="global::Windows.UI.Xaml.Controls.ItemClickEventHandler"/> instance to forward events to.</returns>
             protected override global::Windows.UI.Xaml.Controls.ItemClickEventHandler GetEventInvoke()
             {
-                return new global::Windows.UI.Xaml.Controls.ItemClickEventHandler((object sender, global::Windows.UI.Xaml.Controls.ItemClickEventArgs e) => { base.TargetDelegate(sender, e); });
+                return new global::Windows.UI.Xaml.Controls.ItemClickEventHandler((object sender, global::Windows.UI.Xaml.Controls.ItemClickEventArgs e) => { base.TargetDelegate?.Invoke(sender, e); });
             }
         }
     }
