@@ -176,7 +176,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
             protected override global::Windows.UI.Xaml.Controls.TextChangedEventHandler GetEventInvoke()
             {
-                return new global::Windows.UI.Xaml.Controls.TextChangedEventHandler((sender, e) => TargetDelegate.Invoke(sender, e));
+                return new global::Windows.UI.Xaml.Controls.TextChangedEventHandler((sender, e) => TargetDelegate?.Invoke(sender, e));
             }
         }
     }
