@@ -159,7 +159,7 @@ namespace ABI.Windows.UI.Xaml.Controls
                 return new global::Windows.UI.Xaml.Controls.WebViewNavigationFailedEventHandler(
                     (sender, e) =>
                     {
-                        base.TargetDelegate.Invoke(sender, e);
+                        base.TargetDelegate?.Invoke(sender, e);
                     });
             }
         }
