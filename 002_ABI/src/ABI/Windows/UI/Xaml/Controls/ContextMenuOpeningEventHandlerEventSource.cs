@@ -52,7 +52,7 @@ public sealed unsafe class ContextMenuOpeningEventHandlerEventSource : EventSour
         {
             return new global::Windows.UI.Xaml.Controls.ContextMenuOpeningEventHandler((sender, e) =>
             {
-                TargetDelegate.Invoke(sender, e);
+                TargetDelegate?.Invoke(sender, e);
                 return;
             });
         }
