@@ -55,7 +55,7 @@ public sealed unsafe class DragItemsStartingEventHandlerEventSource : EventSourc
         {
             return (sender, e) =>
             {
-                TargetDelegate.Invoke(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             }
             ;
         }
