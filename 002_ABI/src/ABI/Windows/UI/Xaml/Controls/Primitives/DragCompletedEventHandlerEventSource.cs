@@ -29,7 +29,7 @@ public sealed class DragCompletedEventHandlerEventSource(global::WindowsRuntime.
         {
             return delegate (object sender, global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs e)
             {
-                TargetDelegate.Invoke(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             };
         }
     }
