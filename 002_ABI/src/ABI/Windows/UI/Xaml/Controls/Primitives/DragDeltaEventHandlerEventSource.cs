@@ -29,7 +29,7 @@ public sealed class DragDeltaEventHandlerEventSource(global::WindowsRuntime.Inte
         {
             return delegate (object sender, global::Windows.UI.Xaml.Controls.Primitives.DragDeltaEventArgs e)
             {
-                TargetDelegate.Invoke(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             };
         }
     }
