@@ -29,7 +29,7 @@ public sealed class DragStartedEventHandlerEventSource(global::WindowsRuntime.In
         {
             return delegate (object sender, global::Windows.UI.Xaml.Controls.Primitives.DragStartedEventArgs e)
             {
-                TargetDelegate.Invoke(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             };
         }
     }
