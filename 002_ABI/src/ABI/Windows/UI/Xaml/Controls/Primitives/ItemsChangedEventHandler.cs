@@ -183,7 +183,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
             {
                 return new global::Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventHandler((sender, e) =>
                 {
-                    TargetDelegate.Invoke(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 });
             }
         }
