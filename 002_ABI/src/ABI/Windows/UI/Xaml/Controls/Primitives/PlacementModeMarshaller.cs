@@ -632,7 +632,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
 
 			void InvokeHandler(object sender, global::Windows.UI.Xaml.Controls.Primitives.RangeBaseValueChangedEventArgs e)
 			{
-				TargetDelegate.Invoke(sender, e);
+				TargetDelegate?.Invoke(sender, e);
 			}
 		}
 		}
