@@ -92,7 +92,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
             public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index) { }
 
             protected override global::Windows.UI.Xaml.Controls.Primitives.ScrollEventHandler GetEventInvoke() => new global::Windows.UI.Xaml.Controls.Primitives.ScrollEventHandler((sender, e) => {
-                TargetDelegate(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             });
         }
     }
