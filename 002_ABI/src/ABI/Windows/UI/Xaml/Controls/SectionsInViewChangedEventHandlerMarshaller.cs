@@ -165,7 +165,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             protected override global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler GetEventInvoke()
             {
                 return new global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler((sender, e) => {
-                    TargetDelegate.Invoke(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 });
             }
         }
