@@ -168,7 +168,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
             protected override global::Windows.UI.Xaml.Controls.SelectionChangedEventHandler GetEventInvoke()
             {
-                return (sender, e) => TargetDelegate.Invoke(sender, e);
+                return (sender, e) => TargetDelegate?.Invoke(sender, e);
             }
         }
     }
