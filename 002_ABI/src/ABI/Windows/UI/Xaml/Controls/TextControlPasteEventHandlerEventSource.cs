@@ -27,7 +27,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
             protected override global::Windows.UI.Xaml.Controls.TextControlPasteEventHandler GetEventInvoke() => new global::Windows.UI.Xaml.Controls.TextControlPasteEventHandler((sender, e) =>
             {
-                TargetDelegate.Invoke(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             });
         }
     }
