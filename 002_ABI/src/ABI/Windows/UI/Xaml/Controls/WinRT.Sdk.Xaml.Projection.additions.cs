@@ -469,7 +469,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             /// <inheritdoc/>
             protected override global::Windows.UI.Xaml.Controls.NotifyEventHandler GetEventInvoke()
             {
-                return (sender, e) => { TargetDelegate(sender, e); return; };
+                return (sender, e) => { TargetDelegate?.Invoke(sender, e); return; };
             }
         }
     }
