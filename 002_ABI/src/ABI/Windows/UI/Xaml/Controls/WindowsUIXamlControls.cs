@@ -1574,7 +1574,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
             protected override global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler GetEventInvoke()
             {
-                return (sender, e) => TargetDelegate.Invoke(sender, e);
+                return (sender, e) => TargetDelegate?.Invoke(sender, e);
             }
         }
     }
