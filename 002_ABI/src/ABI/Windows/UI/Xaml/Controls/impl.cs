@@ -86,7 +86,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
             protected override global::Windows.UI.Xaml.Controls.BackClickEventHandler GetEventInvoke()
             {
                 return delegate (object sender, global::Windows.UI.Xaml.Controls.BackClickEventArgs e) {
-                    TargetDelegate.Invoke(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 };            }
         }
 
@@ -625,7 +625,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
             protected override global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler GetEventInvoke()
             {
                 return delegate (global::Windows.UI.Xaml.Controls.CalendarView sender, global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs e) {
-                    TargetDelegate.Invoke(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 };            }
         }
 
