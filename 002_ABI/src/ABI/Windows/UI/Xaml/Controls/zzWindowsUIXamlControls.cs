@@ -526,7 +526,7 @@ namespace ABI.Windows.UI.Xaml.Controls
                 return (object sender, global::Windows.UI.Xaml.Controls.HubSectionHeaderClickEventArgs e) =>
                 {
                     
-                    TargetDelegate.Invoke(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 };
             }
         }
