@@ -41,7 +41,7 @@ public sealed unsafe class CurrentChangingEventHandlerEventSource : global::Wind
         /// <returns>The invocation list entry point.</returns>
         protected override global::Windows.UI.Xaml.Data.CurrentChangingEventHandler GetEventInvoke()
         {
-            return (sender, e) => TargetDelegate.Invoke(sender, e);
+            return (sender, e) => TargetDelegate?.Invoke(sender, e);
         }
     }
 }
