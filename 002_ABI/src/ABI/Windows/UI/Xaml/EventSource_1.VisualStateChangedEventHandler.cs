@@ -42,7 +42,7 @@ public sealed class VisualStateChangedEventHandlerEventSource : global::WindowsR
         {
             return new global::Windows.UI.Xaml.VisualStateChangedEventHandler((global::System.Object sender, global::Windows.UI.Xaml.VisualStateChangedEventArgs e) =>
             {
-                base.TargetDelegate.Invoke(sender, e);
+                base.TargetDelegate?.Invoke(sender, e);
             });
         }
     }
