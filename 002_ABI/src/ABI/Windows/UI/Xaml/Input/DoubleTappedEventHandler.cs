@@ -23,7 +23,7 @@ namespace ABI.Windows.UI.Xaml.Input
             public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index) { }
 
             protected override global::Windows.UI.Xaml.Input.DoubleTappedEventHandler GetEventInvoke()
-                => (object sender, global::Windows.UI.Xaml.Input.DoubleTappedRoutedEventArgs e) => { base.TargetDelegate.Invoke(sender, e); };
+                => (object sender, global::Windows.UI.Xaml.Input.DoubleTappedRoutedEventArgs e) => { base.TargetDelegate?.Invoke(sender, e); };
         }
     }
     public static class DoubleTappedRoutedEventArgsMarshaller
