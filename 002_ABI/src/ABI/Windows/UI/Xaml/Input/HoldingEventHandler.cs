@@ -38,7 +38,7 @@ namespace ABI.Windows.UI.Xaml.Input
             public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index) { }
 
             protected override global::Windows.UI.Xaml.Input.HoldingEventHandler GetEventInvoke()
-                => (object sender, global::Windows.UI.Xaml.Input.HoldingRoutedEventArgs e) => { base.TargetDelegate.Invoke(sender, e); };
+                => (object sender, global::Windows.UI.Xaml.Input.HoldingRoutedEventArgs e) => { base.TargetDelegate?.Invoke(sender, e); };
         }
     }
     public static class HoldingRoutedEventArgsMarshaller
