@@ -35,7 +35,7 @@ namespace ABI.Windows.UI.Xaml.Input
 
             protected override global::Windows.UI.Xaml.Input.KeyEventHandler GetEventInvoke()
             {
-                return (sender, args) => TargetDelegate(sender, args);
+                return (sender, args) => TargetDelegate?.Invoke(sender, args);
             }
         }
     }
