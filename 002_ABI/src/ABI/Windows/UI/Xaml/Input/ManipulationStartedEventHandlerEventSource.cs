@@ -35,7 +35,7 @@ public sealed class ManipulationStartedEventHandlerEventSource : EventSource<glo
         {
             return (global::System.Object sender, global::Windows.UI.Xaml.Input.ManipulationStartedRoutedEventArgs e) =>
             {
-                TargetDelegate(sender, e);
+                TargetDelegate?.Invoke(sender, e);
 
                 return;
             };
