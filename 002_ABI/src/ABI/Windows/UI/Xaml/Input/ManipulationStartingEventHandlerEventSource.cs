@@ -35,7 +35,7 @@ public sealed class ManipulationStartingEventHandlerEventSource : EventSource<gl
         {
             return (global::System.Object sender, global::Windows.UI.Xaml.Input.ManipulationStartingRoutedEventArgs e) =>
             {
-                TargetDelegate(sender, e);
+                TargetDelegate?.Invoke(sender, e);
 
                 return;
             };
