@@ -35,7 +35,7 @@ public sealed class PointerEventHandlerEventSource : global::WindowsRuntime.Inte
 
         protected override global::Windows.UI.Xaml.Input.PointerEventHandler GetEventInvoke()
         {
-            return (sender, e) => this.TargetDelegate.Invoke(sender, e);
+            return (sender, e) => this.TargetDelegate?.Invoke(sender, e);
         }
     }
 }
