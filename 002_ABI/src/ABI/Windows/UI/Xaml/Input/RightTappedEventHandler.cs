@@ -176,7 +176,7 @@ public sealed class RightTappedEventHandlerEventSource : global::WindowsRuntime.
 
         protected override global::Windows.UI.Xaml.Input.RightTappedEventHandler GetEventInvoke()
         {
-            return (sender, e) => this.TargetDelegate.Invoke(sender, e);
+            return (sender, e) => this.TargetDelegate?.Invoke(sender, e);
         }
     }
 }
