@@ -176,7 +176,7 @@ public sealed class TappedEventHandlerEventSource : global::WindowsRuntime.Inter
 
         protected override global::Windows.UI.Xaml.Input.TappedEventHandler GetEventInvoke()
         {
-            return (sender, e) => this.TargetDelegate.Invoke(sender, e);
+            return (sender, e) => this.TargetDelegate?.Invoke(sender, e);
         }
     }
 }
