@@ -171,7 +171,7 @@ namespace ABI.Windows.UI.Xaml.Input
                 return new (
                     (object sender, global::Windows.UI.Xaml.Input.ManipulationCompletedRoutedEventArgs args) =>
                     {
-                        this.TargetDelegate(sender, args);
+                        this.TargetDelegate?.Invoke(sender, args);
                     });
             }
         }
@@ -404,7 +404,7 @@ namespace ABI.Windows.UI.Xaml.Input
                 return new (
                     (object sender, global::Windows.UI.Xaml.Input.ManipulationDeltaRoutedEventArgs args) =>
                     {
-                        this.TargetDelegate(sender, args);
+                        this.TargetDelegate?.Invoke(sender, args);
                     });
             }
         }
@@ -637,7 +637,7 @@ namespace ABI.Windows.UI.Xaml.Input
                 return new (
                     (object sender, global::Windows.UI.Xaml.Input.ManipulationInertiaStartingRoutedEventArgs args) =>
                     {
-                        this.TargetDelegate(sender, args);
+                        this.TargetDelegate?.Invoke(sender, args);
                     });
             }
         }
