@@ -154,7 +154,7 @@ namespace ABI.Windows.UI.Xaml
             public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
             {
             }
-            protected override global::Windows.UI.Xaml.LeavingBackgroundEventHandler GetEventInvoke() => (global::System.Object sender,global::Windows.ApplicationModel.LeavingBackgroundEventArgs e) => this.TargetDelegate.Invoke(sender,e);
+            protected override global::Windows.UI.Xaml.LeavingBackgroundEventHandler GetEventInvoke() => (global::System.Object sender,global::Windows.ApplicationModel.LeavingBackgroundEventArgs e) => this.TargetDelegate?.Invoke(sender,e);
         }
     }
     
@@ -531,7 +531,7 @@ namespace ABI.Windows.UI.Xaml
             public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
             {
             }
-            protected override global::Windows.UI.Xaml.PropertyChangedCallback GetEventInvoke() => (global::Windows.UI.Xaml.DependencyObject d,global::Windows.UI.Xaml.DependencyPropertyChangedEventArgs e) => this.TargetDelegate.Invoke(d,e);
+            protected override global::Windows.UI.Xaml.PropertyChangedCallback GetEventInvoke() => (global::Windows.UI.Xaml.DependencyObject d,global::Windows.UI.Xaml.DependencyPropertyChangedEventArgs e) => this.TargetDelegate?.Invoke(d,e);
         }
     }
     
