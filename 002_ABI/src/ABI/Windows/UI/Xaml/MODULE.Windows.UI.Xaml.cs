@@ -72,7 +72,7 @@ namespace ABI.Windows.UI.Xaml
             {
                 return new global::Windows.UI.Xaml.DependencyPropertyChangedEventHandler((__sender, __e) =>
                 {
-                    base.TargetDelegate.Invoke(__sender, __e);
+                    base.TargetDelegate?.Invoke(__sender, __e);
                 });
             }
         }
@@ -315,7 +315,7 @@ namespace ABI.Windows.UI.Xaml
             {
                 return new global::Windows.UI.Xaml.DragEventHandler((__sender, __e) =>
                 {
-                    base.TargetDelegate.Invoke(__sender, __e);
+                    base.TargetDelegate?.Invoke(__sender, __e);
                 });
             }
         }
