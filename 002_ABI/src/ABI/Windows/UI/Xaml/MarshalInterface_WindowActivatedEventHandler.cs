@@ -126,7 +126,7 @@ namespace ABI.Windows.UI.Xaml
 
             protected override global::Windows.UI.Xaml.WindowActivatedEventHandler GetEventInvoke()
             {
-                return new global::Windows.UI.Xaml.WindowActivatedEventHandler((sender, e) => base.TargetDelegate.Invoke(sender, e));
+                return new global::Windows.UI.Xaml.WindowActivatedEventHandler((sender, e) => base.TargetDelegate?.Invoke(sender, e));
             }
         }
     }
