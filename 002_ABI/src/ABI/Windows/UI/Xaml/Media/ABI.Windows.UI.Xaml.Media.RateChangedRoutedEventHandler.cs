@@ -157,7 +157,7 @@ namespace ABI.Windows.UI.Xaml.Media
             protected override global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler GetEventInvoke()
             {
                 return (object sender, global::Windows.UI.Xaml.Media.RateChangedRoutedEventArgs e) => {
-                    TargetDelegate.Invoke(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 };
             }
         }
