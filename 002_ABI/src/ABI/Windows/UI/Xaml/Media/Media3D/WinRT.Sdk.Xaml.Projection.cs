@@ -555,7 +555,7 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
             protected override global::Windows.UI.Xaml.Media.Imaging.DownloadProgressEventHandler GetEventInvoke()
             {
                 return new global::Windows.UI.Xaml.Media.Imaging.DownloadProgressEventHandler(
-                    (sender, e) => base.TargetDelegate.Invoke(sender, e));
+                    (sender, e) => base.TargetDelegate?.Invoke(sender, e));
             }
         }
     }
