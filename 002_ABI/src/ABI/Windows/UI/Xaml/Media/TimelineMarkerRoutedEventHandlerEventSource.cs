@@ -49,7 +49,7 @@ namespace ABI.Windows.UI.Xaml.Media
             {
                 return new global::Windows.UI.Xaml.Media.TimelineMarkerRoutedEventHandler((object sender, global::Windows.UI.Xaml.Media.TimelineMarkerRoutedEventArgs e) =>
                 {
-                    TargetDelegate.Invoke(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 });
             }
         }
