@@ -215,7 +215,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
             {
                 return (object sender, global::Windows.UI.Xaml.Navigation.NavigationEventArgs e) =>
                 {
-                    TargetDelegate(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 };
             }
         }
