@@ -158,7 +158,7 @@ public sealed class LoadCompletedEventHandlerEventSource : EventSource<global::W
         {
             return (sender, e) =>
             {
-                TargetDelegate(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             };
         }
     }
