@@ -80,7 +80,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
             protected override global::Windows.UI.Xaml.Navigation.NavigatedEventHandler GetEventInvoke()
             {
                 return new global::Windows.UI.Xaml.Navigation.NavigatedEventHandler(
-                    (global::System.Object sender, global::Windows.UI.Xaml.Navigation.NavigationEventArgs e) => { this.TargetDelegate(sender, e); });
+                    (global::System.Object sender, global::Windows.UI.Xaml.Navigation.NavigationEventArgs e) => { this.TargetDelegate?.Invoke(sender, e); });
             }
         }
     }
@@ -280,7 +280,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
             protected override global::Windows.UI.Xaml.Navigation.NavigatingCancelEventHandler GetEventInvoke()
             {
                 return new global::Windows.UI.Xaml.Navigation.NavigatingCancelEventHandler(
-                    (global::System.Object sender, global::Windows.UI.Xaml.Navigation.NavigatingCancelEventArgs e) => { this.TargetDelegate(sender, e); });
+                    (global::System.Object sender, global::Windows.UI.Xaml.Navigation.NavigatingCancelEventArgs e) => { this.TargetDelegate?.Invoke(sender, e); });
             }
         }
     }
@@ -593,7 +593,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
             protected override global::Windows.UI.Xaml.Navigation.NavigationFailedEventHandler GetEventInvoke()
             {
                 return new global::Windows.UI.Xaml.Navigation.NavigationFailedEventHandler(
-                    (global::System.Object sender, global::Windows.UI.Xaml.Navigation.NavigationFailedEventArgs e) => { this.TargetDelegate(sender, e); });
+                    (global::System.Object sender, global::Windows.UI.Xaml.Navigation.NavigationFailedEventArgs e) => { this.TargetDelegate?.Invoke(sender, e); });
             }
         }
     }
