@@ -170,7 +170,7 @@ public sealed class AddPagesEventHandlerEventSource : EventSource<global::Window
         {
             return delegate (object sender, global::Windows.UI.Xaml.Printing.AddPagesEventArgs e)
             {
-                TargetDelegate.Invoke(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             };
         }
     }
