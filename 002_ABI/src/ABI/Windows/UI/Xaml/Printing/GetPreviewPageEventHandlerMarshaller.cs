@@ -170,7 +170,7 @@ public sealed class GetPreviewPageEventHandlerEventSource : EventSource<global::
         {
             return delegate (object sender, global::Windows.UI.Xaml.Printing.GetPreviewPageEventArgs e)
             {
-                TargetDelegate.Invoke(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             };
         }
     }
