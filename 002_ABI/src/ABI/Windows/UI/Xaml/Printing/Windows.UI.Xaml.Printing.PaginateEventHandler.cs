@@ -161,7 +161,7 @@ public sealed class PaginateEventHandlerEventSource : EventSource<global::Window
         {
             return (sender, e) =>
             {
-                TargetDelegate(sender, e);
+                TargetDelegate?.Invoke(sender, e);
             };
         }
     }
