@@ -184,7 +184,7 @@ namespace ABI.Windows.UI.Xaml
             {
                 return (global::System.Object sender, global::Windows.UI.Xaml.SizeChangedEventArgs e) =>
                 {
-                    TargetDelegate(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 };
             }
         }
