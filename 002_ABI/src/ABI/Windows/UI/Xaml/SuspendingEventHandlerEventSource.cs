@@ -30,7 +30,7 @@ namespace ABI.Windows.UI.Xaml
             {
                 return (object sender, global::Windows.ApplicationModel.SuspendingEventArgs e) =>
                 {
-                    TargetDelegate(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 };
             }
         }
