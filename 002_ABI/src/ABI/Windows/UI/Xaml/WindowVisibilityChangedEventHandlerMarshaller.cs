@@ -225,7 +225,7 @@ namespace ABI.Windows.UI.Xaml
 
             protected override global::Windows.UI.Xaml.WindowVisibilityChangedEventHandler GetEventInvoke()
             {
-                return new global::Windows.UI.Xaml.WindowVisibilityChangedEventHandler((sender, e) => base.TargetDelegate.Invoke(sender, e));
+                return new global::Windows.UI.Xaml.WindowVisibilityChangedEventHandler((sender, e) => base.TargetDelegate?.Invoke(sender, e));
             }
         }
     }
