@@ -727,7 +727,7 @@ namespace ABI.Windows.UI.Xaml
             {
                 return delegate (global::Windows.UI.Xaml.DependencyObject sender, global::Windows.UI.Xaml.DependencyProperty dp)
                 {
-                    TargetDelegate.Invoke(sender, dp);
+                    TargetDelegate?.Invoke(sender, dp);
                 };
             }
         }
