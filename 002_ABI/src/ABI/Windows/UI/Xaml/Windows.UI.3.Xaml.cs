@@ -553,7 +553,7 @@ namespace ABI.Windows.UI.Xaml
             protected override global::Windows.UI.Xaml.UnhandledExceptionEventHandler GetEventInvoke()
             {
                 // Return a delegate to register with the event
-                return new global::Windows.UI.Xaml.UnhandledExceptionEventHandler((sender, e) => TargetDelegate(sender, e));
+                return new global::Windows.UI.Xaml.UnhandledExceptionEventHandler((sender, e) => TargetDelegate?.Invoke(sender, e));
             }
         }
     }
