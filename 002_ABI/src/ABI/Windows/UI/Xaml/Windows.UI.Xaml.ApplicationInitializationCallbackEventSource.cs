@@ -18,7 +18,7 @@ public sealed unsafe class ApplicationInitializationCallbackEventSource : global
         protected override global::Windows.UI.Xaml.ApplicationInitializationCallback GetEventInvoke() => new global::Windows.UI.Xaml.ApplicationInitializationCallback(
             (global::Windows.UI.Xaml.ApplicationInitializationCallbackParams p) =>
             {
-                TargetDelegate.Invoke(p);
+                TargetDelegate?.Invoke(p);
             });
     }
 
