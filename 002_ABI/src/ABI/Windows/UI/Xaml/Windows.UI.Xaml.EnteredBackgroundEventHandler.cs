@@ -197,7 +197,7 @@ namespace ABI.Windows.UI.Xaml
             {
                 return (object sender, global::Windows.ApplicationModel.EnteredBackgroundEventArgs e) =>
                 {
-                    TargetDelegate(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 };
             }
         }
