@@ -196,7 +196,7 @@ namespace ABI.Windows.UI.Xaml
             {
                 return (object sender, global::Windows.UI.Xaml.ExceptionRoutedEventArgs e) =>
                 {
-                    TargetDelegate(sender, e);
+                    TargetDelegate?.Invoke(sender, e);
                 };
             }
         }
