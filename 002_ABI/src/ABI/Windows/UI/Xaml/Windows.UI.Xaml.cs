@@ -414,7 +414,7 @@ namespace ABI.Windows.UI.Xaml
 
             protected override global::Windows.UI.Xaml.BindingFailedEventHandler GetEventInvoke()
             {
-                return (object sender, global::Windows.UI.Xaml.BindingFailedEventArgs e) => TargetDelegate.Invoke(sender, e);
+                return (object sender, global::Windows.UI.Xaml.BindingFailedEventArgs e) => TargetDelegate?.Invoke(sender, e);
             }
         }
     }
