@@ -9,9 +9,9 @@ namespace Windows.UI.Core
     {
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreInputSourceBase => base.NativeObjectReference;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-InputEnabledEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-InputEnabledEventArgs>, WinRT.Interop")]
-        internal extern static object FetchInputEnabledSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchInputEnabledSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.InputEnabledEventArgs> _inputEnabledEventSource;
 
@@ -51,9 +51,9 @@ namespace Windows.UI.Core
             ABI.Windows.UI.Core.ICorePointerInputSourceMethods.SetPointerCapture(_objRef_Windows_UI_Core_ICorePointerInputSource);
         }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-        internal extern static object FetchPointerCaptureLostSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchPointerCaptureLostSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs> _pointerCaptureLostEventSource;
 
@@ -75,9 +75,9 @@ namespace Windows.UI.Core
         /// <inheritdoc />
         public event global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs> PointerCaptureLost { add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerCaptureLost).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerCaptureLost).Unsubscribe(value); }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-        internal extern static object FetchPointerEnteredSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchPointerEnteredSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs> _pointerEnteredEventSource;
 
@@ -99,9 +99,9 @@ namespace Windows.UI.Core
         /// <inheritdoc />
         public event global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs> PointerEntered { add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerEntered).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerEntered).Unsubscribe(value); }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-        internal extern static object FetchPointerExitedSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchPointerExitedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs> _pointerExitedEventSource;
 
@@ -123,9 +123,9 @@ namespace Windows.UI.Core
         /// <inheritdoc />
         public event global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs> PointerExited { add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerExited).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerExited).Unsubscribe(value); }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-        internal extern static object FetchPointerMovedSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchPointerMovedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs> _pointerMovedEventSource;
 
@@ -147,9 +147,9 @@ namespace Windows.UI.Core
         /// <inheritdoc />
         public event global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs> PointerMoved { add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerMoved).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerMoved).Unsubscribe(value); }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-        internal extern static object FetchPointerPressedSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchPointerPressedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs> _pointerPressedEventSource;
 
@@ -171,9 +171,9 @@ namespace Windows.UI.Core
         /// <inheritdoc />
         public event global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs> PointerPressed { add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerPressed).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerPressed).Unsubscribe(value); }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-        internal extern static object FetchPointerReleasedSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchPointerReleasedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs> _pointerReleasedEventSource;
 
@@ -195,9 +195,9 @@ namespace Windows.UI.Core
         /// <inheritdoc />
         public event global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs> PointerReleased { add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerReleased).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.PointerEventArgs>>)_eventSource_PointerReleased).Unsubscribe(value); }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-        internal extern static object FetchPointerWheelChangedSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchPointerWheelChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs> _pointerWheelChangedEventSource;
 
@@ -229,9 +229,9 @@ namespace Windows.UI.Core
             return ABI.Windows.UI.Core.ICoreKeyboardInputSourceMethods.GetCurrentKeyState(_objRef_Windows_UI_Core_ICoreKeyboardInputSource, virtualKey);
         }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-CharacterReceivedEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-CharacterReceivedEventArgs>, WinRT.Interop")]
-        internal extern static object FetchCharacterReceivedSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchCharacterReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.CharacterReceivedEventArgs> _characterReceivedEventSource;
 
@@ -253,9 +253,9 @@ namespace Windows.UI.Core
         /// <inheritdoc />
         public event global::System.EventHandler<object, global::Windows.UI.Core.CharacterReceivedEventArgs> CharacterReceived { add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.CharacterReceivedEventArgs>>)_eventSource_CharacterReceived).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.CharacterReceivedEventArgs>>)_eventSource_CharacterReceived).Unsubscribe(value); }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-KeyEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-KeyEventArgs>, WinRT.Interop")]
-        internal extern static object FetchKeyDownSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchKeyDownSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.KeyEventArgs> _keyDownEventSource;
 
@@ -277,9 +277,9 @@ namespace Windows.UI.Core
         /// <inheritdoc />
         public event global::System.EventHandler<object, global::Windows.UI.Core.KeyEventArgs> KeyDown { add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.KeyEventArgs>>)_eventSource_KeyDown).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.KeyEventArgs>>)_eventSource_KeyDown).Unsubscribe(value); }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-KeyEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-KeyEventArgs>, WinRT.Interop")]
-        internal extern static object FetchKeyUpSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchKeyUpSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.KeyEventArgs> _keyUpEventSource;
 
@@ -301,9 +301,9 @@ namespace Windows.UI.Core
         /// <inheritdoc />
         public event global::System.EventHandler<object, global::Windows.UI.Core.KeyEventArgs> KeyUp { add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.KeyEventArgs>>)_eventSource_KeyUp).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.KeyEventArgs>>)_eventSource_KeyUp).Unsubscribe(value); }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-CoreWindowEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-CoreWindowEventArgs>, WinRT.Interop")]
-        internal extern static object FetchGotFocusSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchGotFocusSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.CoreWindowEventArgs> _gotFocusEventSource;
 
@@ -325,9 +325,9 @@ namespace Windows.UI.Core
         /// <inheritdoc />
         public event global::System.EventHandler<object, global::Windows.UI.Core.CoreWindowEventArgs> GotFocus { add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.CoreWindowEventArgs>>)_eventSource_GotFocus).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.CoreWindowEventArgs>>)_eventSource_GotFocus).Unsubscribe(value); }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-CoreWindowEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-CoreWindowEventArgs>, WinRT.Interop")]
-        internal extern static object FetchLostFocusSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchLostFocusSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.CoreWindowEventArgs> _lostFocusEventSource;
 
@@ -353,9 +353,9 @@ namespace Windows.UI.Core
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreTouchHitTesting => _touchHitTestingReference ?? InitializeTouchHitTestingReference();
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-TouchHitTestingEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-TouchHitTestingEventArgs>, WinRT.Interop")]
-        internal extern static object FetchTouchHitTestingSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchTouchHitTestingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.UI.Core.TouchHitTestingEventArgs> _touchHitTestingEventSource;
 
@@ -381,9 +381,9 @@ namespace Windows.UI.Core
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreComponentFocusable => _componentFocusableReference ?? InitializeComponentFocusableReference();
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Core-CoreComponentInputSource|<#Windows>Windows-UI-Core-ClosestInteractiveBoundsRequestedEventArgs>")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Core-CoreComponentInputSource|<#Windows>Windows-UI-Core-ClosestInteractiveBoundsRequestedEventArgs>, WinRT.Interop")]
-        internal extern static object FetchClosestInteractiveBoundsRequestedSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("WindowsRuntime.InteropServices.WindowsRuntimeObjectReference, WinRT.Runtime")] global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        internal extern static object FetchClosestInteractiveBoundsRequestedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Core.CoreComponentInputSource, global::Windows.UI.Core.ClosestInteractiveBoundsRequestedEventArgs> _closestInteractiveBoundsRequestedEventSource;
 
