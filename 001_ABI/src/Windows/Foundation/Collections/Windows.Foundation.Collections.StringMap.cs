@@ -77,7 +77,7 @@ namespace Windows.Foundation.Collections
         private static extern global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>> IEnumerableMethods_System_Collections_Generic_KeyValuePair_string__string__GetEnumerator([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|string>>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef);
 
         [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
-        [return: UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>MapChangedEventHandler'2<|>, WinRT.Interop")]
+        [return: UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>MapChangedEventHandler'2<string|string>, WinRT.Interop")]
         internal static extern object GetMapChangedHandlerObject(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IDictionary_string__string_
