@@ -73,7 +73,7 @@ public sealed class ValueSet : global::WindowsRuntime.WindowsRuntimeObject, glob
     private static extern global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, object>> IEnumerableMethods_System_Collections_Generic_KeyValuePair_string__object__GetEnumerator([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|object>>Methods, WinRT.Interop")] object? _, WindowsRuntimeObjectReference objRef);
 
     [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
-    [return: UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>MapChangedEventHandler'2<|>, WinRT.Interop")]
+    [return: UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>MapChangedEventHandler'2<string|object>, WinRT.Interop")]
     internal static extern object GetMapChangedEventHandler(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
     private WindowsRuntimeObjectReference _IPropertySet => NativeObjectReference;
