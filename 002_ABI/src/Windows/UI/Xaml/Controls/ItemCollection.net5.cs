@@ -95,7 +95,7 @@ namespace Windows.UI.Xaml.Controls
 
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
-        [return: UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>VectorChangedEventHandler'1<>, WinRT.Interop")]
+        [return: UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>VectorChangedEventHandler'1<object>, WinRT.Interop")]
         internal static extern object NewVectorChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_object_ => _objRefIListObject ?? _objRef_System_Collections_Generic_IList_object__Initialize();
 
