@@ -50,7 +50,7 @@ public partial class DependencyObjectCollection : global::Windows.UI.Xaml.Depend
     public event global::Windows.Foundation.Collections.VectorChangedEventHandler<global::Windows.UI.Xaml.DependencyObject> VectorChanged { add => _eventSource_VectorChanged.Subscribe(value); remove => _eventSource_VectorChanged.Unsubscribe(value); }
 
     [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
-    [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>VectorChangedEventHandler'1<>, WinRT.Interop")]
+    [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>VectorChangedEventHandler'1<<#Windows>Windows-UI-Xaml-DependencyObject>, WinRT.Interop")]
     internal static extern object CreateVectorChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
     private ABI.Windows.Foundation.Collections.VectorChangedEventHandlerEventSource<global::Windows.UI.Xaml.DependencyObject> _vectorChangedEventSource;
