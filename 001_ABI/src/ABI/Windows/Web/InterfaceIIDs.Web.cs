@@ -114,11 +114,20 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Web.Http.Headers.IHttpNameValueHeaderValueFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Web_Http_Headers_IHttpNameValueHeaderValueFactory = FromName("Windows.Web.Http.Headers.IHttpNameValueHeaderValueFactory");
 
+        /// <summary>The IID of <c>Windows.Web.Http.Headers.IHttpNameValueHeaderValueStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Web_Http_Headers_IHttpNameValueHeaderValueStatics = FromName("Windows.Web.Http.Headers.IHttpNameValueHeaderValueStatics");
+
         /// <summary>The IID of <c>Windows.Web.Http.Headers.IHttpProductHeaderValueFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Web_Http_Headers_IHttpProductHeaderValueFactory = FromName("Windows.Web.Http.Headers.IHttpProductHeaderValueFactory");
 
+        /// <summary>The IID of <c>Windows.Web.Http.Headers.IHttpProductHeaderValueStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Web_Http_Headers_IHttpProductHeaderValueStatics = FromName("Windows.Web.Http.Headers.IHttpProductHeaderValueStatics");
+
         /// <summary>The IID of <c>Windows.Web.Http.Headers.IHttpProductInfoHeaderValueFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueFactory = FromName("Windows.Web.Http.Headers.IHttpProductInfoHeaderValueFactory");
+
+        /// <summary>The IID of <c>Windows.Web.Http.Headers.IHttpProductInfoHeaderValueStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueStatics = FromName("Windows.Web.Http.Headers.IHttpProductInfoHeaderValueStatics");
 
         /// <summary>The IID of <c>Windows.Web.Http.Headers.IHttpTransferCodingHeaderValueFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Web_Http_Headers_IHttpTransferCodingHeaderValueFactory = FromName("Windows.Web.Http.Headers.IHttpTransferCodingHeaderValueFactory");

@@ -365,7 +365,7 @@ namespace Windows.Web.Http.Headers
             return ABI.Windows.Foundation.IStringableMethods.ToString(_objRef_Windows_Foundation_IStringable);
         }
 
-        private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_IHttpNameValueHeaderValueStatics;
+        private static WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpNameValueHeaderValueStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpNameValueHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpNameValueHeaderValueStatics);
         private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_HttpNameValueHeaderValue_IActivationFactory;
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpNameValueHeaderValueFactory => _objRef_Windows_Web_Http_Headers_HttpNameValueHeaderValue_IActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpNameValueHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpNameValueHeaderValueFactory);
@@ -532,7 +532,7 @@ namespace Windows.Web.Http.Headers
             return ABI.Windows.Foundation.IStringableMethods.ToString(_objRef_Windows_Foundation_IStringable);
         }
 
-        private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_IHttpProductHeaderValueStatics;
+        private static WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpProductHeaderValueStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpProductHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpProductHeaderValueStatics);
         private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_HttpProductHeaderValue_IActivationFactory;
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpProductHeaderValueFactory => _objRef_Windows_Web_Http_Headers_HttpProductHeaderValue_IActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpProductHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpProductHeaderValueFactory);
@@ -699,7 +699,7 @@ namespace Windows.Web.Http.Headers
             return ABI.Windows.Foundation.IStringableMethods.ToString(_objRef_Windows_Foundation_IStringable);
         }
 
-        private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueStatics;
+        private static WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpProductInfoHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueStatics);
         private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_HttpProductInfoHeaderValue_IActivationFactory;
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueFactory => _objRef_Windows_Web_Http_Headers_HttpProductInfoHeaderValue_IActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpProductInfoHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueFactory);
