@@ -144,6 +144,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Graphics.Imaging.ISoftwareBitmapStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Graphics_Imaging_ISoftwareBitmapStatics = FromName("Windows.Graphics.Imaging.ISoftwareBitmapStatics");
 
+        /// <summary>The IID of <c>Windows.Graphics.Printing3D.IPrint3DManagerStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing3D_IPrint3DManagerStatics = FromName("Windows.Graphics.Printing3D.IPrint3DManagerStatics");
+
         /// <summary>The IID of <c>Windows.Graphics.Printing3D.IPrinting3D3MFPackage</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Graphics_Printing3D_IPrinting3D3MFPackage = FromName("Windows.Graphics.Printing3D.IPrinting3D3MFPackage");
 
