@@ -1134,6 +1134,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPartialMediaFailureDetectedEventArgs = Get("Windows.UI.Xaml.Media.IPartialMediaFailureDetectedEventArgs");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPartialMediaFailureDetectedEventArgs2 = Get("Windows.UI.Xaml.Media.IPartialMediaFailureDetectedEventArgs2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPathGeometry = Get("Windows.UI.Xaml.Media.IPathGeometry");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPathGeometryStatics = Get("Windows.UI.Xaml.Media.IPathGeometryStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPathSegment = Get("Windows.UI.Xaml.Media.IPathSegment");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPlaneProjection = Get("Windows.UI.Xaml.Media.IPlaneProjection");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPlaneProjectionStatics = Get("Windows.UI.Xaml.Media.IPlaneProjectionStatics");

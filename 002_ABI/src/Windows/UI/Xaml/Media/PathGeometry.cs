@@ -18,7 +18,7 @@ namespace Windows.UI.Xaml.Media
         /// <summary>
         /// Statics reference that is passed to the two dependency-property getters below.
         /// </summary>
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IPathGeometryStatics;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IPathGeometryStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.PathGeometry", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPathGeometryStatics);
 
         /// <summary>
         /// IPathGeometry is the default interface, so the base native reference is used directly
