@@ -159,6 +159,23 @@ public class JobTests
     }
 
     [Fact]
+    public void Job6_Collection_StringMapReportsItsChangesToAHandler()
+    {
+        StringMap map = new();
+        List<object> senders = [];
+        MapChangedEventHandler<string, string> handler = (sender, _) => senders.Add(sender);
+
+        map.MapChanged += handler;
+        map["banana"] = "yellow";
+        map.Remove("banana");
+        map.MapChanged -= handler;
+        map["cherry"] = "dark red";
+
+        Assert.Equal(2, senders.Count);
+        Assert.All(senders, sender => Assert.Same(map, sender));
+    }
+
+    [Fact]
     public void Job8_Exception_AKeyThatIsNotInTheMap()
     {
         IDictionary<string, string> map = new StringMap { ["banana"] = "yellow" };

@@ -1,9 +1,13 @@
 // Tests of the rules, branches and error paths that the jobs rest on, through the project's classes.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
+using Windows.Security.Cryptography.Certificates;
 using Windows.Storage.Streams;
 using Windows.System.Power;
 using Windows.System.Threading.Core;
@@ -107,4 +111,72 @@ public class RuleTests
             () => Windows.Security.Credentials.UI.UserConsentVerifierExtensions.RequestVerificationForWindowAsync(window, "Run?"));
         Assert.Equal(unchecked((int)0x80070578), exception.HResult);
     }
+
+    [Fact]
+    public unsafe void Events_AHandlerOnAnEventOfANativeObjectIsRegisteredWithItAndRuns()
+    {
+        NativeBattery native = new();
+        nint pointer = native.GetInterface();
+        Windows.Devices.Power.Battery battery = ABI.Windows.Devices.Power.BatteryMarshaller.ConvertToManaged((void*)pointer);
+        int raised = 0;
+        object sender = null;
+        EventHandler<Windows.Devices.Power.Battery, object> handler = (source, _) =>
+        {
+            raised++;
+            sender = source;
+        };
+
+        battery.ReportUpdated += handler;
+        native.ReportUpdated.Raise(pointer, 0);
+        battery.ReportUpdated -= handler;
+        native.ReportUpdated.Raise(pointer, 0);
+        HostObject.Release((void*)pointer);
+
+        Assert.Equal(1, raised);
+        Assert.Same(battery, sender);
+    }
+
+    [Fact]
+    public unsafe void Marshalling_ANativeObjectComesBackAsAnObjectOfItsOwnClass()
+    {
+        nint pointer = new CertificateStoreObject().GetInterface();
+
+        object store = ABI.Windows.Security.Cryptography.Certificates.CertificateStoreMarshaller.ConvertToManaged((void*)pointer);
+        HostObject.Release((void*)pointer);
+
+        Assert.IsType<CertificateStore>(store);
+    }
+
+    private static Guid DefaultInterfaceOf(Type projected) => projected.GetCustomAttribute<WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute>().InterfaceType.GUID;
+
+    // A native object of a class that the host stand-in doesn't serve, made for the tests above: its default
+    // interface has the IID the projection asks for; only ReportUpdated (add_ slot 8, remove_ slot 9) works.
+    private sealed unsafe class NativeBattery() : HostObject("Windows.Devices.Power.Battery", new HostInterface(DefaultInterfaceOf(typeof(Windows.Devices.Power.Battery)), Vtable(
+        (nint)(delegate* unmanaged[MemberFunction]<void*, int>)&NotImplemented,
+        (nint)(delegate* unmanaged[MemberFunction]<void*, int>)&NotImplemented,
+        (nint)(delegate* unmanaged[MemberFunction]<void*, void*, long*, int>)&AddReportUpdated,
+        (nint)(delegate* unmanaged[MemberFunction]<void*, long, int>)&RemoveReportUpdated)))
+    {
+        public HostEvent ReportUpdated { get; } = new();
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int NotImplemented(void* thisPtr) => E_NOTIMPL;
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int AddReportUpdated(void* thisPtr, void* handler, long* token)
+        {
+            *token = FromThis<NativeBattery>(thisPtr).ReportUpdated.Add(handler);
+            return S_OK;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int RemoveReportUpdated(void* thisPtr, long token)
+        {
+            FromThis<NativeBattery>(thisPtr).ReportUpdated.Remove(token);
+            return S_OK;
+        }
+    }
+
+    private sealed class CertificateStoreObject()
+        : HostObject("Windows.Security.Cryptography.Certificates.CertificateStore", new HostInterface(DefaultInterfaceOf(typeof(CertificateStore)), Vtable()));
 }
