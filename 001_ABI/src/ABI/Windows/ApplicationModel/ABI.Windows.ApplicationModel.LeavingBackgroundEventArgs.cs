@@ -26,7 +26,7 @@ namespace ABI.Windows.ApplicationModel
 
         public static global::Windows.ApplicationModel.LeavingBackgroundEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.LeavingBackgroundEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LeavingBackgroundEventArgsComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.LeavingBackgroundEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LeavingBackgroundEventArgsComWrappersCallback>(value);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace ABI.Windows.ApplicationModel
 
         public static global::Windows.ApplicationModel.LimitedAccessFeatureRequestResult ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.LimitedAccessFeatureRequestResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LimitedAccessFeatureRequestResultComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.LimitedAccessFeatureRequestResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LimitedAccessFeatureRequestResultComWrappersCallback>(value);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace ABI.Windows.ApplicationModel
 
         public static global::Windows.ApplicationModel.Package ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Package)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Package)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageComWrappersCallback>(value);
         }
     }
 }

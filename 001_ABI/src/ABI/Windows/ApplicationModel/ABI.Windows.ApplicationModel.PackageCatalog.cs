@@ -26,7 +26,7 @@ namespace ABI.Windows.ApplicationModel
 
         public static global::Windows.ApplicationModel.PackageCatalog ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.PackageCatalog)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageCatalogComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.PackageCatalog)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageCatalogComWrappersCallback>(value);
         }
     }
 }

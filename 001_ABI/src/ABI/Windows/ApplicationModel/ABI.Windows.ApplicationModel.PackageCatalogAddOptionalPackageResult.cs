@@ -26,7 +26,7 @@ namespace ABI.Windows.ApplicationModel
 
         public static global::Windows.ApplicationModel.PackageCatalogAddOptionalPackageResult ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.PackageCatalogAddOptionalPackageResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageCatalogAddOptionalPackageResultComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.PackageCatalogAddOptionalPackageResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageCatalogAddOptionalPackageResultComWrappersCallback>(value);
         }
     }
 }

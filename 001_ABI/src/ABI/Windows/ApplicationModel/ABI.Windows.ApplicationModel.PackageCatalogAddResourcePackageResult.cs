@@ -26,7 +26,7 @@ namespace ABI.Windows.ApplicationModel
 
         public static global::Windows.ApplicationModel.PackageCatalogAddResourcePackageResult ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.PackageCatalogAddResourcePackageResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageCatalogAddResourcePackageResultComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.PackageCatalogAddResourcePackageResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageCatalogAddResourcePackageResultComWrappersCallback>(value);
         }
     }
 }

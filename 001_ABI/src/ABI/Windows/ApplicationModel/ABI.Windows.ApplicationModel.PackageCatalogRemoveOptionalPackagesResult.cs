@@ -26,7 +26,7 @@ namespace ABI.Windows.ApplicationModel
 
         public static global::Windows.ApplicationModel.PackageCatalogRemoveOptionalPackagesResult ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.PackageCatalogRemoveOptionalPackagesResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageCatalogRemoveOptionalPackagesResultComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.PackageCatalogRemoveOptionalPackagesResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageCatalogRemoveOptionalPackagesResultComWrappersCallback>(value);
         }
     }
 }

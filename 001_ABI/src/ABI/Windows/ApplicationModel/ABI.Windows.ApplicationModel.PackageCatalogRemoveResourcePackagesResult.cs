@@ -26,7 +26,7 @@ namespace ABI.Windows.ApplicationModel
 
         public static global::Windows.ApplicationModel.PackageCatalogRemoveResourcePackagesResult ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.PackageCatalogRemoveResourcePackagesResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageCatalogRemoveResourcePackagesResultComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.PackageCatalogRemoveResourcePackagesResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageCatalogRemoveResourcePackagesResultComWrappersCallback>(value);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace ABI.Windows.ApplicationModel
 
         public static global::Windows.ApplicationModel.PackageContentGroup ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.PackageContentGroup)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageContentGroupComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.PackageContentGroup)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageContentGroupComWrappersCallback>(value);
         }
     }
 }

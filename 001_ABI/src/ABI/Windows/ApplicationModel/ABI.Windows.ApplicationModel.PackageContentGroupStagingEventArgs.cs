@@ -26,7 +26,7 @@ namespace ABI.Windows.ApplicationModel
 
         public static global::Windows.ApplicationModel.PackageContentGroupStagingEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.PackageContentGroupStagingEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageContentGroupStagingEventArgsComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.PackageContentGroupStagingEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PackageContentGroupStagingEventArgsComWrappersCallback>(value);
         }
     }
 }

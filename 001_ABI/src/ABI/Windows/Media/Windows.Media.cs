@@ -62,7 +62,7 @@ namespace ABI.Windows.Media
         }
         public static unsafe global::Windows.Media.MediaProcessingTriggerDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.MediaProcessingTriggerDetails)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<MediaProcessingTriggerDetailsComWrappersCallback>(value)!;
+            return (global::Windows.Media.MediaProcessingTriggerDetails)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<MediaProcessingTriggerDetailsComWrappersCallback>(value)!;
         }
     }
 
@@ -164,7 +164,7 @@ namespace ABI.Windows.Media
         }
         public static unsafe global::Windows.Media.MediaTimelineController ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.MediaTimelineController)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<MediaTimelineControllerComWrappersCallback>(value)!;
+            return (global::Windows.Media.MediaTimelineController)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<MediaTimelineControllerComWrappersCallback>(value)!;
         }
     }
 
@@ -189,7 +189,7 @@ namespace ABI.Windows.Media
         }
         public static unsafe global::Windows.Media.MediaTimelineControllerFailedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.MediaTimelineControllerFailedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<MediaTimelineControllerFailedEventArgsComWrappersCallback>(value)!;
+            return (global::Windows.Media.MediaTimelineControllerFailedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<MediaTimelineControllerFailedEventArgsComWrappersCallback>(value)!;
         }
     }
 
@@ -271,7 +271,7 @@ namespace ABI.Windows.Media
         }
         public static unsafe global::Windows.Media.MusicDisplayProperties ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.MusicDisplayProperties)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<MusicDisplayPropertiesComWrappersCallback>(value)!;
+            return (global::Windows.Media.MusicDisplayProperties)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<MusicDisplayPropertiesComWrappersCallback>(value)!;
         }
     }
 
@@ -296,7 +296,7 @@ namespace ABI.Windows.Media
         }
         public static unsafe global::Windows.Media.PlaybackPositionChangeRequestedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.PlaybackPositionChangeRequestedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PlaybackPositionChangeRequestedEventArgsComWrappersCallback>(value)!;
+            return (global::Windows.Media.PlaybackPositionChangeRequestedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PlaybackPositionChangeRequestedEventArgsComWrappersCallback>(value)!;
         }
     }
 
@@ -321,7 +321,7 @@ namespace ABI.Windows.Media
         }
         public static unsafe global::Windows.Media.PlaybackRateChangeRequestedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.PlaybackRateChangeRequestedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PlaybackRateChangeRequestedEventArgsComWrappersCallback>(value)!;
+            return (global::Windows.Media.PlaybackRateChangeRequestedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PlaybackRateChangeRequestedEventArgsComWrappersCallback>(value)!;
         }
     }
 
@@ -346,7 +346,7 @@ namespace ABI.Windows.Media
         }
         public static unsafe global::Windows.Media.ShuffleEnabledChangeRequestedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.ShuffleEnabledChangeRequestedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ShuffleEnabledChangeRequestedEventArgsComWrappersCallback>(value)!;
+            return (global::Windows.Media.ShuffleEnabledChangeRequestedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ShuffleEnabledChangeRequestedEventArgsComWrappersCallback>(value)!;
         }
     }
 
@@ -428,7 +428,7 @@ namespace ABI.Windows.Media
         }
         public static unsafe global::Windows.Media.SystemMediaTransportControls ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.SystemMediaTransportControls)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SystemMediaTransportControlsComWrappersCallback>(value)!;
+            return (global::Windows.Media.SystemMediaTransportControls)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SystemMediaTransportControlsComWrappersCallback>(value)!;
         }
     }
 

@@ -65,7 +65,7 @@ namespace ABI.Windows.Perception
         /// <returns>The managed value.</returns>
         public static global::Windows.Perception.PerceptionTimestamp ConvertToManaged(void* value)
         {
-            return (global::Windows.Perception.PerceptionTimestamp)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.PerceptionTimestampCallback>(value);
+            return (global::Windows.Perception.PerceptionTimestamp)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.PerceptionTimestampCallback>(value);
         }
     }
 

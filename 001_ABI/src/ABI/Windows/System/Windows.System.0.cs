@@ -55,7 +55,7 @@ namespace ABI.Windows.System
     public static class UserAuthenticationStatusChangeDeferralMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.UserAuthenticationStatusChangeDeferral value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.System.UserAuthenticationStatusChangeDeferral ConvertToManaged(void* value) => (global::Windows.System.UserAuthenticationStatusChangeDeferral)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserAuthenticationStatusChangeDeferralComWrappersCallback>(value);
+        public static unsafe global::Windows.System.UserAuthenticationStatusChangeDeferral ConvertToManaged(void* value) => (global::Windows.System.UserAuthenticationStatusChangeDeferral)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserAuthenticationStatusChangeDeferralComWrappersCallback>(value);
     }
     internal sealed class UserAuthenticationStatusChangeDeferralComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
     internal sealed class UserAuthenticationStatusChangeDeferralComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
@@ -65,7 +65,7 @@ namespace ABI.Windows.System
     public static class UserAuthenticationStatusChangingEventArgsMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.UserAuthenticationStatusChangingEventArgs value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.System.UserAuthenticationStatusChangingEventArgs ConvertToManaged(void* value) => (global::Windows.System.UserAuthenticationStatusChangingEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserAuthenticationStatusChangingEventArgsComWrappersCallback>(value);
+        public static unsafe global::Windows.System.UserAuthenticationStatusChangingEventArgs ConvertToManaged(void* value) => (global::Windows.System.UserAuthenticationStatusChangingEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserAuthenticationStatusChangingEventArgsComWrappersCallback>(value);
     }
     internal sealed class UserAuthenticationStatusChangingEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
     internal sealed class UserAuthenticationStatusChangingEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
@@ -75,7 +75,7 @@ namespace ABI.Windows.System
     public static class UserChangedEventArgsMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.UserChangedEventArgs value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.System.UserChangedEventArgs ConvertToManaged(void* value) => (global::Windows.System.UserChangedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserChangedEventArgsComWrappersCallback>(value);
+        public static unsafe global::Windows.System.UserChangedEventArgs ConvertToManaged(void* value) => (global::Windows.System.UserChangedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserChangedEventArgsComWrappersCallback>(value);
     }
     internal sealed class UserChangedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
     internal sealed class UserChangedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
@@ -85,7 +85,7 @@ namespace ABI.Windows.System
     public static class UserDeviceAssociationChangedEventArgsMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.UserDeviceAssociationChangedEventArgs value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.System.UserDeviceAssociationChangedEventArgs ConvertToManaged(void* value) => (global::Windows.System.UserDeviceAssociationChangedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDeviceAssociationChangedEventArgsComWrappersCallback>(value);
+        public static unsafe global::Windows.System.UserDeviceAssociationChangedEventArgs ConvertToManaged(void* value) => (global::Windows.System.UserDeviceAssociationChangedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDeviceAssociationChangedEventArgsComWrappersCallback>(value);
     }
     internal sealed class UserDeviceAssociationChangedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
     internal sealed class UserDeviceAssociationChangedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
@@ -95,7 +95,7 @@ namespace ABI.Windows.System
     public static class UserPickerMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.UserPicker value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.System.UserPicker ConvertToManaged(void* value) => (global::Windows.System.UserPicker)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserPickerComWrappersCallback>(value);
+        public static unsafe global::Windows.System.UserPicker ConvertToManaged(void* value) => (global::Windows.System.UserPicker)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserPickerComWrappersCallback>(value);
     }
     internal sealed class UserPickerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
     internal sealed class UserPickerComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
@@ -207,7 +207,7 @@ namespace ABI.Windows.System
     public static class UserWatcherMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.UserWatcher value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.System.UserWatcher ConvertToManaged(void* value) => (global::Windows.System.UserWatcher)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserWatcherComWrappersCallback>(value);
+        public static unsafe global::Windows.System.UserWatcher ConvertToManaged(void* value) => (global::Windows.System.UserWatcher)WindowsRuntimeObjectMarshaller.ConvertToManaged<UserWatcherComWrappersCallback>(value);
     }
     internal sealed class UserWatcherComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
     internal sealed class UserWatcherComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;

@@ -88,6 +88,6 @@ namespace ABI.Windows.ApplicationModel.Activation
 
     public static class IActivatedEventArgsMarshaller
     {
-        public static unsafe global::Windows.ApplicationModel.Activation.IActivatedEventArgs ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
+        public static unsafe global::Windows.ApplicationModel.Activation.IActivatedEventArgs ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
     }
 }

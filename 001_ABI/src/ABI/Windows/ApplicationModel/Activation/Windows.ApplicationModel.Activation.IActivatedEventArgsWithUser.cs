@@ -69,6 +69,6 @@ namespace ABI.Windows.ApplicationModel.Activation
 
     public static class IActivatedEventArgsWithUserMarshaller
     {
-        public static unsafe global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
+        public static unsafe global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
     }
 }

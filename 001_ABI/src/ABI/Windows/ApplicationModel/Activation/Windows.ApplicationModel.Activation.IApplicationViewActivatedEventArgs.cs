@@ -70,6 +70,6 @@ namespace ABI.Windows.ApplicationModel.Activation
 
     public static class IApplicationViewActivatedEventArgsMarshaller
     {
-        public static unsafe global::Windows.ApplicationModel.Activation.IApplicationViewActivatedEventArgs ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Activation.IApplicationViewActivatedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
+        public static unsafe global::Windows.ApplicationModel.Activation.IApplicationViewActivatedEventArgs ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Activation.IApplicationViewActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
     }
 }

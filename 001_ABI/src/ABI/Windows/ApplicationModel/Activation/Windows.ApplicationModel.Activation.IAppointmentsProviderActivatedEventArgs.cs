@@ -69,6 +69,6 @@ namespace ABI.Windows.ApplicationModel.Activation
 
     public static class IAppointmentsProviderActivatedEventArgsMarshaller
     {
-        public static unsafe global::Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgs ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
+        public static unsafe global::Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgs ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
     }
 }

@@ -70,6 +70,6 @@ namespace ABI.Windows.ApplicationModel.Activation
 
     public static class IAppointmentsProviderAddAppointmentActivatedEventArgsMarshaller
     {
-        public static unsafe global::Windows.ApplicationModel.Activation.IAppointmentsProviderAddAppointmentActivatedEventArgs ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Activation.IAppointmentsProviderAddAppointmentActivatedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
+        public static unsafe global::Windows.ApplicationModel.Activation.IAppointmentsProviderAddAppointmentActivatedEventArgs ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Activation.IAppointmentsProviderAddAppointmentActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
     }
 }

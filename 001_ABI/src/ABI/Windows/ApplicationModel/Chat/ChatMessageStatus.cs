@@ -57,7 +57,7 @@ namespace ABI.Windows.ApplicationModel.Chat
             }
             return default;
         }
-        public static unsafe global::Windows.ApplicationModel.Chat.ChatMessageStore ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatMessageStore)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatMessageStoreComWrappersCallback>(value);
+        public static unsafe global::Windows.ApplicationModel.Chat.ChatMessageStore ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatMessageStore)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatMessageStoreComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.ApplicationModel.Chat

@@ -10,7 +10,7 @@ namespace ABI.Windows.ApplicationModel.Chat
             }
             return default;
         }
-        public static unsafe global::Windows.ApplicationModel.Chat.ChatMessageStoreChangedEventArgs ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatMessageStoreChangedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatMessageStoreChangedEventArgsComWrappersCallback>(value);
+        public static unsafe global::Windows.ApplicationModel.Chat.ChatMessageStoreChangedEventArgs ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatMessageStoreChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatMessageStoreChangedEventArgsComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.ApplicationModel.Chat

@@ -10,7 +10,7 @@ namespace ABI.Windows.ApplicationModel.Chat
             }
             return default;
         }
-        public static unsafe global::Windows.ApplicationModel.Chat.ChatMessageTransport ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatMessageTransport)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatMessageTransportComWrappersCallback>(value);
+        public static unsafe global::Windows.ApplicationModel.Chat.ChatMessageTransport ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatMessageTransport)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatMessageTransportComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.ApplicationModel.Chat

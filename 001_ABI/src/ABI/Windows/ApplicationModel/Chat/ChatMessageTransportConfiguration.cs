@@ -10,7 +10,7 @@ namespace ABI.Windows.ApplicationModel.Chat
             }
             return default;
         }
-        public static unsafe global::Windows.ApplicationModel.Chat.ChatMessageTransportConfiguration ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatMessageTransportConfiguration)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatMessageTransportConfigurationComWrappersCallback>(value);
+        public static unsafe global::Windows.ApplicationModel.Chat.ChatMessageTransportConfiguration ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatMessageTransportConfiguration)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatMessageTransportConfigurationComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.ApplicationModel.Chat

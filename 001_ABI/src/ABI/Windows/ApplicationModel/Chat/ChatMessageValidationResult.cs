@@ -10,7 +10,7 @@ namespace ABI.Windows.ApplicationModel.Chat
             }
             return default;
         }
-        public static unsafe global::Windows.ApplicationModel.Chat.ChatMessageValidationResult ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatMessageValidationResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatMessageValidationResultComWrappersCallback>(value);
+        public static unsafe global::Windows.ApplicationModel.Chat.ChatMessageValidationResult ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatMessageValidationResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatMessageValidationResultComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.ApplicationModel.Chat

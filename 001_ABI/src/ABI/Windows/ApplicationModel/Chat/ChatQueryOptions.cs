@@ -10,7 +10,7 @@ namespace ABI.Windows.ApplicationModel.Chat
             }
             return default;
         }
-        public static unsafe global::Windows.ApplicationModel.Chat.ChatQueryOptions ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatQueryOptions)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatQueryOptionsComWrappersCallback>(value);
+        public static unsafe global::Windows.ApplicationModel.Chat.ChatQueryOptions ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatQueryOptions)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatQueryOptionsComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.ApplicationModel.Chat

@@ -10,7 +10,7 @@ namespace ABI.Windows.ApplicationModel.Chat
             }
             return default;
         }
-        public static unsafe global::Windows.ApplicationModel.Chat.ChatRecipientDeliveryInfo ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatRecipientDeliveryInfo)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatRecipientDeliveryInfoComWrappersCallback>(value);
+        public static unsafe global::Windows.ApplicationModel.Chat.ChatRecipientDeliveryInfo ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatRecipientDeliveryInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatRecipientDeliveryInfoComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.ApplicationModel.Chat

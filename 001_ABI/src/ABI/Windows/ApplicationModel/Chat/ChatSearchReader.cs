@@ -10,7 +10,7 @@ namespace ABI.Windows.ApplicationModel.Chat
             }
             return default;
         }
-        public static unsafe global::Windows.ApplicationModel.Chat.ChatSearchReader ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatSearchReader)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatSearchReaderComWrappersCallback>(value);
+        public static unsafe global::Windows.ApplicationModel.Chat.ChatSearchReader ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Chat.ChatSearchReader)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ChatSearchReaderComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.ApplicationModel.Chat

@@ -28,7 +28,7 @@ namespace ABI.Windows.ApplicationModel.Store
         /// <returns>The <see cref="global::Windows.ApplicationModel.Store.LicenseInformation"/> object for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.ApplicationModel.Store.LicenseInformation ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Store.LicenseInformation)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LicenseInformationComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Store.LicenseInformation)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LicenseInformationComWrappersCallback>(value);
         }
     }
 

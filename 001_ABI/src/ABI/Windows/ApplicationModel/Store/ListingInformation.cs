@@ -28,7 +28,7 @@ namespace ABI.Windows.ApplicationModel.Store
         /// <returns>The <see cref="global::Windows.ApplicationModel.Store.ListingInformation"/> object for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.ApplicationModel.Store.ListingInformation ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Store.ListingInformation)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ListingInformationComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Store.ListingInformation)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ListingInformationComWrappersCallback>(value);
         }
     }
 

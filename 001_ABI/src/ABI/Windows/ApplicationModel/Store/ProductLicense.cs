@@ -28,7 +28,7 @@ namespace ABI.Windows.ApplicationModel.Store
         /// <returns>The <see cref="global::Windows.ApplicationModel.Store.ProductLicense"/> object for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.ApplicationModel.Store.ProductLicense ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Store.ProductLicense)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProductLicenseComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Store.ProductLicense)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProductLicenseComWrappersCallback>(value);
         }
     }
 

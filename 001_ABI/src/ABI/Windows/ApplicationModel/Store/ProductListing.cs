@@ -28,7 +28,7 @@ namespace ABI.Windows.ApplicationModel.Store
         /// <returns>The <see cref="global::Windows.ApplicationModel.Store.ProductListing"/> object for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.ApplicationModel.Store.ProductListing ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Store.ProductListing)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProductListingComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Store.ProductListing)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProductListingComWrappersCallback>(value);
         }
     }
 

@@ -28,7 +28,7 @@ namespace ABI.Windows.ApplicationModel.Store
         /// <returns>The <see cref="global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties"/> object for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProductPurchaseDisplayPropertiesComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProductPurchaseDisplayPropertiesComWrappersCallback>(value);
         }
     }
 

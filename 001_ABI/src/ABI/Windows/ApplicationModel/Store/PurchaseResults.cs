@@ -28,7 +28,7 @@ namespace ABI.Windows.ApplicationModel.Store
         /// <returns>The <see cref="global::Windows.ApplicationModel.Store.PurchaseResults"/> object for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.ApplicationModel.Store.PurchaseResults ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Store.PurchaseResults)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PurchaseResultsComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Store.PurchaseResults)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PurchaseResultsComWrappersCallback>(value);
         }
     }
 

@@ -28,7 +28,7 @@ namespace ABI.Windows.ApplicationModel.Store
         /// <returns>The <see cref="global::Windows.ApplicationModel.Store.UnfulfilledConsumable"/> object for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.ApplicationModel.Store.UnfulfilledConsumable ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Store.UnfulfilledConsumable)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<StoreComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Store.UnfulfilledConsumable)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<StoreComWrappersCallback>(value);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
         }
         public static unsafe global::Windows.ApplicationModel.UserDataTasks.UserDataTask ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.UserDataTasks.UserDataTask)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.UserDataTasks.UserDataTaskComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.UserDataTasks.UserDataTask)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.UserDataTasks.UserDataTaskComWrappersCallback>(value);
         }
     }
     internal sealed class UserDataTaskComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -49,7 +49,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
         }
         public static unsafe global::Windows.ApplicationModel.UserDataTasks.UserDataTaskBatch ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.UserDataTasks.UserDataTaskBatch)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.UserDataTasks.UserDataTaskBatchComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.UserDataTasks.UserDataTaskBatch)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.UserDataTasks.UserDataTaskBatchComWrappersCallback>(value);
         }
     }
     internal sealed class UserDataTaskBatchComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

@@ -125,7 +125,7 @@ public static class UserDataTaskStoreMarshaller
     /// <returns>The managed object for the current <paramref name="value"/>.</returns>
     public static unsafe global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStore ConvertToManaged(void* value)
     {
-        return (global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStore)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskStoreComWrappersCallback>(value);
+        return (global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStore)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskStoreComWrappersCallback>(value);
     }
 }
 /// <summary>

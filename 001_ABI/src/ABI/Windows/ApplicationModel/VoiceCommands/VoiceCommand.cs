@@ -22,7 +22,7 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
         }
         public static unsafe global::Windows.ApplicationModel.VoiceCommands.VoiceCommand ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommand)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommand)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandComWrappersCallback>(value);
         }
     }
     internal sealed class VoiceCommandComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
@@ -52,7 +52,7 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
         }
         public static unsafe global::Windows.ApplicationModel.VoiceCommands.VoiceCommandCompletedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandCompletedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandCompletedEventArgsComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandCompletedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandCompletedEventArgsComWrappersCallback>(value);
         }
     }
     internal sealed class VoiceCommandCompletedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -136,7 +136,7 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
         }
         public static unsafe global::Windows.ApplicationModel.VoiceCommands.VoiceCommandConfirmationResult ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandConfirmationResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandConfirmationResultComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandConfirmationResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandConfirmationResultComWrappersCallback>(value);
         }
     }
     internal sealed class VoiceCommandConfirmationResultComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -160,7 +160,7 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
         }
         public static unsafe global::Windows.ApplicationModel.VoiceCommands.VoiceCommandContentTile ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandContentTile)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandContentTileComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandContentTile)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandContentTileComWrappersCallback>(value);
         }
     }
     internal sealed class VoiceCommandContentTileComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -244,7 +244,7 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
         }
         public static unsafe global::Windows.ApplicationModel.VoiceCommands.VoiceCommandDefinition ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandDefinition)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandDefinitionComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandDefinition)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandDefinitionComWrappersCallback>(value);
         }
     }
     internal sealed class VoiceCommandDefinitionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -268,7 +268,7 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
         }
         public static unsafe global::Windows.ApplicationModel.VoiceCommands.VoiceCommandDisambiguationResult ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandDisambiguationResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandDisambiguationResultComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandDisambiguationResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandDisambiguationResultComWrappersCallback>(value);
         }
     }
     internal sealed class VoiceCommandDisambiguationResultMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -292,7 +292,7 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
         }
         public static unsafe global::Windows.ApplicationModel.VoiceCommands.VoiceCommandResponse ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandResponse)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandResponseComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandResponse)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandResponseComWrappersCallback>(value);
         }
     }
     internal sealed class VoiceCommandResponseComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -316,7 +316,7 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
         }
         public static unsafe global::Windows.ApplicationModel.VoiceCommands.VoiceCommandServiceConnection ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandServiceConnection)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandServiceConnectionComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandServiceConnection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandServiceConnectionComWrappersCallback>(value);
         }
     }
     internal sealed class VoiceCommandServiceConnectionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -340,7 +340,7 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
         }
         public static unsafe global::Windows.ApplicationModel.VoiceCommands.VoiceCommandUserMessage ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandUserMessage)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandUserMessageComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.VoiceCommands.VoiceCommandUserMessage)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.VoiceCommands.VoiceCommandUserMessageComWrappersCallback>(value);
         }
     }
     internal sealed class VoiceCommandUserMessageComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

@@ -23,7 +23,7 @@ namespace ABI.Windows.Devices.Input
         /// <inheritdoc cref="Marshaller.ConvertToManaged"/>
         public static global::Windows.Devices.Input.TouchCapabilities ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Input.TouchCapabilities)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<TouchCapabilitiesComWrappersCallback>(value);
+            return (global::Windows.Devices.Input.TouchCapabilities)WindowsRuntimeObjectMarshaller.ConvertToManaged<TouchCapabilitiesComWrappersCallback>(value);
         }
     }
 

@@ -9,7 +9,7 @@ namespace ABI.Windows.Devices.Lights
 
         public static unsafe global::Windows.Devices.Lights.LampAvailabilityChangedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Lights.LampAvailabilityChangedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampAvailabilityChangedEventArgsComWrappersCallback>(value);
+            return (global::Windows.Devices.Lights.LampAvailabilityChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampAvailabilityChangedEventArgsComWrappersCallback>(value);
         }
     }
 

@@ -9,7 +9,7 @@ namespace ABI.Windows.Devices.Lights
 
         public static unsafe global::Windows.Devices.Lights.LampInfo ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Lights.LampInfo)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampInfoComWrappersCallback>(value);
+            return (global::Windows.Devices.Lights.LampInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampInfoComWrappersCallback>(value);
         }
     }
 

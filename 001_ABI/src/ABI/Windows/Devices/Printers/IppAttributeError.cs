@@ -45,7 +45,7 @@ namespace ABI.Windows.Devices.Printers
         /// <returns>The managed <see cref="global::Windows.Devices.Printers.IppAttributeError"/> for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Devices.Printers.IppAttributeError ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Printers.IppAttributeError)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Devices.Printers.IppAttributeErrorComWrappersCallback>(value);
+            return (global::Windows.Devices.Printers.IppAttributeError)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Devices.Printers.IppAttributeErrorComWrappersCallback>(value);
         }
     }
 }

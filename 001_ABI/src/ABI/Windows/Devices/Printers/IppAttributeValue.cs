@@ -45,7 +45,7 @@ namespace ABI.Windows.Devices.Printers
         /// <returns>The managed <see cref="global::Windows.Devices.Printers.IppAttributeValue"/> for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Devices.Printers.IppAttributeValue ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Printers.IppAttributeValue)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Devices.Printers.IppAttributeValueComWrappersCallback>(value);
+            return (global::Windows.Devices.Printers.IppAttributeValue)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Devices.Printers.IppAttributeValueComWrappersCallback>(value);
         }
     }
 }

@@ -45,7 +45,7 @@ namespace ABI.Windows.Devices.Pwm
         /// <returns>The managed <see cref="global::Windows.Devices.Pwm.PwmController"/> for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Devices.Pwm.PwmController ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Pwm.PwmController)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Devices.Pwm.PwmControllerComWrappersCallback>(value);
+            return (global::Windows.Devices.Pwm.PwmController)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Devices.Pwm.PwmControllerComWrappersCallback>(value);
         }
     }
 }

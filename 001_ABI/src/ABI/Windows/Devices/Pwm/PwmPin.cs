@@ -45,7 +45,7 @@ namespace ABI.Windows.Devices.Pwm
         /// <returns>The managed <see cref="global::Windows.Devices.Pwm.PwmPin"/> for <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Devices.Pwm.PwmPin ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Pwm.PwmPin)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Devices.Pwm.PwmPinComWrappersCallback>(value);
+            return (global::Windows.Devices.Pwm.PwmPin)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Devices.Pwm.PwmPinComWrappersCallback>(value);
         }
     }
 }

@@ -20,14 +20,14 @@ namespace ABI.Windows.Devices.Spi
     public static class ISpiDeviceStaticsMarshaller
     {
         public static unsafe global::Windows.Devices.Spi.ISpiDeviceStatics ConvertToManaged(void* value)
-            => (global::Windows.Devices.Spi.ISpiDeviceStatics)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Devices.Spi.ISpiDeviceStatics)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
     public static class SpiBusInfoMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Spi.SpiBusInfo value)
             => (object)value != null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
         public static unsafe global::Windows.Devices.Spi.SpiBusInfo ConvertToManaged(void* value)
-            => (global::Windows.Devices.Spi.SpiBusInfo)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SpiBusInfoComWrappersCallback>(value);
+            => (global::Windows.Devices.Spi.SpiBusInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SpiBusInfoComWrappersCallback>(value);
     }
     internal sealed class SpiBusInfoComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
@@ -40,7 +40,7 @@ namespace ABI.Windows.Devices.Spi
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Spi.SpiConnectionSettings value)
             => (object)value != null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
         public static unsafe global::Windows.Devices.Spi.SpiConnectionSettings ConvertToManaged(void* value)
-            => (global::Windows.Devices.Spi.SpiConnectionSettings)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SpiConnectionSettingsComWrappersCallback>(value);
+            => (global::Windows.Devices.Spi.SpiConnectionSettings)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SpiConnectionSettingsComWrappersCallback>(value);
     }
     internal sealed class SpiConnectionSettingsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
@@ -53,7 +53,7 @@ namespace ABI.Windows.Devices.Spi
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Spi.SpiController value)
             => (object)value != null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
         public static unsafe global::Windows.Devices.Spi.SpiController ConvertToManaged(void* value)
-            => (global::Windows.Devices.Spi.SpiController)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SpiControllerComWrappersCallback>(value);
+            => (global::Windows.Devices.Spi.SpiController)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SpiControllerComWrappersCallback>(value);
     }
     internal sealed class SpiControllerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
@@ -66,7 +66,7 @@ namespace ABI.Windows.Devices.Spi
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Spi.SpiDevice value)
             => (object)value != null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
         public static unsafe global::Windows.Devices.Spi.SpiDevice ConvertToManaged(void* value)
-            => (global::Windows.Devices.Spi.SpiDevice)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SpiDeviceComWrappersCallback>(value);
+            => (global::Windows.Devices.Spi.SpiDevice)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SpiDeviceComWrappersCallback>(value);
     }
     internal sealed class SpiDeviceComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
@@ -234,7 +234,7 @@ namespace ABI.Windows.Devices.Spi.Provider
     public static class ISpiControllerProviderMarshaller
     {
         public static unsafe global::Windows.Devices.Spi.Provider.ISpiControllerProvider ConvertToManaged(void* value)
-            => (global::Windows.Devices.Spi.Provider.ISpiControllerProvider)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Devices.Spi.Provider.ISpiControllerProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
     public static unsafe partial class ISpiDeviceProviderImpl
     {
@@ -380,7 +380,7 @@ namespace ABI.Windows.Devices.Spi.Provider
     public static class ISpiDeviceProviderMarshaller
     {
         public static unsafe global::Windows.Devices.Spi.Provider.ISpiDeviceProvider ConvertToManaged(void* value)
-            => (global::Windows.Devices.Spi.Provider.ISpiDeviceProvider)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Devices.Spi.Provider.ISpiDeviceProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
     public static unsafe partial class ISpiProviderImpl
     {
@@ -440,14 +440,14 @@ namespace ABI.Windows.Devices.Spi.Provider
     public static class ISpiProviderMarshaller
     {
         public static unsafe global::Windows.Devices.Spi.Provider.ISpiProvider ConvertToManaged(void* value)
-            => (global::Windows.Devices.Spi.Provider.ISpiProvider)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Devices.Spi.Provider.ISpiProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
     public static class ProviderSpiConnectionSettingsMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Spi.Provider.ProviderSpiConnectionSettings value)
             => (object)value != null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
         public static unsafe global::Windows.Devices.Spi.Provider.ProviderSpiConnectionSettings ConvertToManaged(void* value)
-            => (global::Windows.Devices.Spi.Provider.ProviderSpiConnectionSettings)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProviderSpiConnectionSettingsComWrappersCallback>(value);
+            => (global::Windows.Devices.Spi.Provider.ProviderSpiConnectionSettings)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProviderSpiConnectionSettingsComWrappersCallback>(value);
     }
     internal sealed class ProviderSpiConnectionSettingsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {

@@ -27,7 +27,7 @@ namespace ABI.Windows.Graphics.Display
 
         public static unsafe global::Windows.Graphics.Display.AdvancedColorInfo ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Display.AdvancedColorInfo)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AdvancedColorInfoComWrappersCallback>(value);
+            return (global::Windows.Graphics.Display.AdvancedColorInfo)WindowsRuntimeObjectMarshaller.ConvertToManaged<AdvancedColorInfoComWrappersCallback>(value);
         }
     }
     internal sealed class AdvancedColorInfoComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -112,7 +112,7 @@ namespace ABI.Windows.Graphics.Display
 
         public static unsafe global::Windows.Graphics.Display.BrightnessOverride ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Display.BrightnessOverride)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<BrightnessOverrideComWrappersCallback>(value);
+            return (global::Windows.Graphics.Display.BrightnessOverride)WindowsRuntimeObjectMarshaller.ConvertToManaged<BrightnessOverrideComWrappersCallback>(value);
         }
     }
     internal sealed class BrightnessOverrideComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -135,7 +135,7 @@ namespace ABI.Windows.Graphics.Display
 
         public static unsafe global::Windows.Graphics.Display.BrightnessOverrideSettings ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Display.BrightnessOverrideSettings)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<BrightnessOverrideSettingsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Display.BrightnessOverrideSettings)WindowsRuntimeObjectMarshaller.ConvertToManaged<BrightnessOverrideSettingsComWrappersCallback>(value);
         }
     }
     internal sealed class BrightnessOverrideSettingsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -158,7 +158,7 @@ namespace ABI.Windows.Graphics.Display
 
         public static unsafe global::Windows.Graphics.Display.ColorOverrideSettings ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Display.ColorOverrideSettings)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<ColorOverrideSettingsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Display.ColorOverrideSettings)WindowsRuntimeObjectMarshaller.ConvertToManaged<ColorOverrideSettingsComWrappersCallback>(value);
         }
     }
     internal sealed class ColorOverrideSettingsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

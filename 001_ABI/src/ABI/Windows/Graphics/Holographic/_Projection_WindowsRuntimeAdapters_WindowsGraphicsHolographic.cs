@@ -80,7 +80,7 @@ namespace ABI.Windows.Graphics.Holographic
 
         public static unsafe global::Windows.Graphics.Holographic.HolographicViewConfiguration ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Holographic.HolographicViewConfiguration)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<HolographicViewConfigurationComWrappersCallback>(value);
+            return (global::Windows.Graphics.Holographic.HolographicViewConfiguration)WindowsRuntimeObjectMarshaller.ConvertToManaged<HolographicViewConfigurationComWrappersCallback>(value);
         }
     }
     internal sealed class HolographicViewConfigurationComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

@@ -23,7 +23,7 @@ public static class PrintPageInfoMarshaller
     /// <inheritdoc cref="IWindowsRuntimeObjectComWrappersCallback.CreateObject"/>
     public static unsafe global::Windows.Graphics.Printing.PrintPageInfo ConvertToManaged(void* value)
     {
-        return (global::Windows.Graphics.Printing.PrintPageInfo)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintPageInfoComWrappersCallback>(value);
+        return (global::Windows.Graphics.Printing.PrintPageInfo)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintPageInfoComWrappersCallback>(value);
     }
 }
 

@@ -23,7 +23,7 @@ public static class PrintPageRangeMarshaller
     /// <inheritdoc cref="IWindowsRuntimeObjectComWrappersCallback.CreateObject"/>
     public static unsafe global::Windows.Graphics.Printing.PrintPageRange ConvertToManaged(void* value)
     {
-        return (global::Windows.Graphics.Printing.PrintPageRange)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintPageRangeComWrappersCallback>(value);
+        return (global::Windows.Graphics.Printing.PrintPageRange)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintPageRangeComWrappersCallback>(value);
     }
 }
 

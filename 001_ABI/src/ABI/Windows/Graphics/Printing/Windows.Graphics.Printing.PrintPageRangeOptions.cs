@@ -23,7 +23,7 @@ public static class PrintPageRangeOptionsMarshaller
     /// <inheritdoc cref="IWindowsRuntimeObjectComWrappersCallback.CreateObject"/>
     public static unsafe global::Windows.Graphics.Printing.PrintPageRangeOptions ConvertToManaged(void* value)
     {
-        return (global::Windows.Graphics.Printing.PrintPageRangeOptions)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintPageRangeOptionsComWrappersCallback>(value);
+        return (global::Windows.Graphics.Printing.PrintPageRangeOptions)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintPageRangeOptionsComWrappersCallback>(value);
     }
 }
 

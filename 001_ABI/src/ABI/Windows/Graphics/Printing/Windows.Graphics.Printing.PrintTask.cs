@@ -23,7 +23,7 @@ public static class PrintTaskMarshaller
     /// <inheritdoc cref="IWindowsRuntimeObjectComWrappersCallback.CreateObject"/>
     public static unsafe global::Windows.Graphics.Printing.PrintTask ConvertToManaged(void* value)
     {
-        return (global::Windows.Graphics.Printing.PrintTask)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskComWrappersCallback>(value);
+        return (global::Windows.Graphics.Printing.PrintTask)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskComWrappersCallback>(value);
     }
 }
 

@@ -23,7 +23,7 @@ public static class PrintTaskCompletedEventArgsMarshaller
     /// <inheritdoc cref="IWindowsRuntimeObjectComWrappersCallback.CreateObject"/>
     public static unsafe global::Windows.Graphics.Printing.PrintTaskCompletedEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.Graphics.Printing.PrintTaskCompletedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskCompletedEventArgsComWrappersCallback>(value);
+        return (global::Windows.Graphics.Printing.PrintTaskCompletedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskCompletedEventArgsComWrappersCallback>(value);
     }
 }
 

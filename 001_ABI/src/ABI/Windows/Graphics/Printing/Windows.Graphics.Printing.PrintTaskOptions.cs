@@ -23,7 +23,7 @@ public static class PrintTaskOptionsMarshaller
     /// <inheritdoc cref="IWindowsRuntimeObjectComWrappersCallback.CreateObject"/>
     public static unsafe global::Windows.Graphics.Printing.PrintTaskOptions ConvertToManaged(void* value)
     {
-        return (global::Windows.Graphics.Printing.PrintTaskOptions)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskOptionsComWrappersCallback>(value);
+        return (global::Windows.Graphics.Printing.PrintTaskOptions)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskOptionsComWrappersCallback>(value);
     }
 }
 

@@ -23,7 +23,7 @@ public static class PrintTaskProgressingEventArgsMarshaller
     /// <inheritdoc cref="IWindowsRuntimeObjectComWrappersCallback.CreateObject"/>
     public static unsafe global::Windows.Graphics.Printing.PrintTaskProgressingEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.Graphics.Printing.PrintTaskProgressingEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskProgressingEventArgsComWrappersCallback>(value);
+        return (global::Windows.Graphics.Printing.PrintTaskProgressingEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskProgressingEventArgsComWrappersCallback>(value);
     }
 }
 

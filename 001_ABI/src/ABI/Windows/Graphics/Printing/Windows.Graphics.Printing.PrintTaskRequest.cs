@@ -23,7 +23,7 @@ public static class PrintTaskRequestMarshaller
     /// <inheritdoc cref="IWindowsRuntimeObjectComWrappersCallback.CreateObject"/>
     public static unsafe global::Windows.Graphics.Printing.PrintTaskRequest ConvertToManaged(void* value)
     {
-        return (global::Windows.Graphics.Printing.PrintTaskRequest)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskRequestComWrappersCallback>(value);
+        return (global::Windows.Graphics.Printing.PrintTaskRequest)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskRequestComWrappersCallback>(value);
     }
 }
 

@@ -23,7 +23,7 @@ public static class PrintTaskRequestedDeferralMarshaller
     /// <inheritdoc cref="IWindowsRuntimeObjectComWrappersCallback.CreateObject"/>
     public static unsafe global::Windows.Graphics.Printing.PrintTaskRequestedDeferral ConvertToManaged(void* value)
     {
-        return (global::Windows.Graphics.Printing.PrintTaskRequestedDeferral)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskRequestedDeferralComWrappersCallback>(value);
+        return (global::Windows.Graphics.Printing.PrintTaskRequestedDeferral)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskRequestedDeferralComWrappersCallback>(value);
     }
 }
 

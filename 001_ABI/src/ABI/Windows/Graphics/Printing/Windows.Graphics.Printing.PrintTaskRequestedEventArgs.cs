@@ -23,7 +23,7 @@ public static class PrintTaskRequestedEventArgsMarshaller
     /// <inheritdoc cref="IWindowsRuntimeObjectComWrappersCallback.CreateObject"/>
     public static unsafe global::Windows.Graphics.Printing.PrintTaskRequestedEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.Graphics.Printing.PrintTaskRequestedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskRequestedEventArgsComWrappersCallback>(value);
+        return (global::Windows.Graphics.Printing.PrintTaskRequestedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskRequestedEventArgsComWrappersCallback>(value);
     }
 }
 

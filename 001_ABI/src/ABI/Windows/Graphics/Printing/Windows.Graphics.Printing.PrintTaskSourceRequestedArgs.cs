@@ -23,7 +23,7 @@ public static class PrintTaskSourceRequestedArgsMarshaller
     /// <inheritdoc cref="IWindowsRuntimeObjectComWrappersCallback.CreateObject"/>
     public static unsafe global::Windows.Graphics.Printing.PrintTaskSourceRequestedArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.Graphics.Printing.PrintTaskSourceRequestedArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskSourceRequestedArgsComWrappersCallback>(value);
+        return (global::Windows.Graphics.Printing.PrintTaskSourceRequestedArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskSourceRequestedArgsComWrappersCallback>(value);
     }
 }
 

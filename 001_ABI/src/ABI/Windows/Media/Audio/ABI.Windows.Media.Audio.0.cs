@@ -71,7 +71,7 @@ namespace ABI.Windows.Media.Audio
             => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioGraphSettings ConvertToManaged(void* value)
-            => (global::Windows.Media.Audio.AudioGraphSettings)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioGraphSettingsComWrappersCallback>(value);
+            => (global::Windows.Media.Audio.AudioGraphSettings)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioGraphSettingsComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.Media.Audio
@@ -155,7 +155,7 @@ namespace ABI.Windows.Media.Audio
             => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioGraphUnrecoverableErrorOccurredEventArgs ConvertToManaged(void* value)
-            => (global::Windows.Media.Audio.AudioGraphUnrecoverableErrorOccurredEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioGraphUnrecoverableErrorOccurredEventArgsComWrappersCallback>(value);
+            => (global::Windows.Media.Audio.AudioGraphUnrecoverableErrorOccurredEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioGraphUnrecoverableErrorOccurredEventArgsComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.Media.Audio
@@ -178,7 +178,7 @@ namespace ABI.Windows.Media.Audio
             => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioNodeEmitter ConvertToManaged(void* value)
-            => (global::Windows.Media.Audio.AudioNodeEmitter)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterComWrappersCallback>(value);
+            => (global::Windows.Media.Audio.AudioNodeEmitter)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.Media.Audio
@@ -201,7 +201,7 @@ namespace ABI.Windows.Media.Audio
             => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioNodeEmitterConeProperties ConvertToManaged(void* value)
-            => (global::Windows.Media.Audio.AudioNodeEmitterConeProperties)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterConePropertiesComWrappersCallback>(value);
+            => (global::Windows.Media.Audio.AudioNodeEmitterConeProperties)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterConePropertiesComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.Media.Audio
@@ -285,7 +285,7 @@ namespace ABI.Windows.Media.Audio
             => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioNodeEmitterDecayModel ConvertToManaged(void* value)
-            => (global::Windows.Media.Audio.AudioNodeEmitterDecayModel)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterDecayModelComWrappersCallback>(value);
+            => (global::Windows.Media.Audio.AudioNodeEmitterDecayModel)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterDecayModelComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.Media.Audio
@@ -308,7 +308,7 @@ namespace ABI.Windows.Media.Audio
             => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioNodeEmitterNaturalDecayModelProperties ConvertToManaged(void* value)
-            => (global::Windows.Media.Audio.AudioNodeEmitterNaturalDecayModelProperties)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterNaturalDecayModelPropertiesComWrappersCallback>(value);
+            => (global::Windows.Media.Audio.AudioNodeEmitterNaturalDecayModelProperties)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterNaturalDecayModelPropertiesComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.Media.Audio
@@ -392,7 +392,7 @@ namespace ABI.Windows.Media.Audio
             => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioNodeEmitterShape ConvertToManaged(void* value)
-            => (global::Windows.Media.Audio.AudioNodeEmitterShape)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterShapeComWrappersCallback>(value);
+            => (global::Windows.Media.Audio.AudioNodeEmitterShape)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterShapeComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.Media.Audio

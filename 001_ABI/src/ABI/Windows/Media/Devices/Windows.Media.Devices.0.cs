@@ -134,7 +134,7 @@ namespace ABI.Windows.Media.Devices
 
         public static unsafe global::Windows.Media.Devices.TorchControl ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.Devices.TorchControl)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<TorchControlComWrappersCallback>(value);
+            return (global::Windows.Media.Devices.TorchControl)WindowsRuntimeObjectMarshaller.ConvertToManaged<TorchControlComWrappersCallback>(value);
         }
     }
 
@@ -160,7 +160,7 @@ namespace ABI.Windows.Media.Devices
 
         public static unsafe global::Windows.Media.Devices.VideoDeviceController ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.Devices.VideoDeviceController)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<VideoDeviceControllerComWrappersCallback>(value);
+            return (global::Windows.Media.Devices.VideoDeviceController)WindowsRuntimeObjectMarshaller.ConvertToManaged<VideoDeviceControllerComWrappersCallback>(value);
         }
     }
 
@@ -186,7 +186,7 @@ namespace ABI.Windows.Media.Devices
 
         public static unsafe global::Windows.Media.Devices.VideoDeviceControllerGetDevicePropertyResult ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.Devices.VideoDeviceControllerGetDevicePropertyResult)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<VideoDeviceControllerGetDevicePropertyResultComWrappersCallback>(value);
+            return (global::Windows.Media.Devices.VideoDeviceControllerGetDevicePropertyResult)WindowsRuntimeObjectMarshaller.ConvertToManaged<VideoDeviceControllerGetDevicePropertyResultComWrappersCallback>(value);
         }
     }
 
@@ -330,7 +330,7 @@ namespace ABI.Windows.Media.Devices
 
         public static unsafe global::Windows.Media.Devices.VideoTemporalDenoisingControl ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.Devices.VideoTemporalDenoisingControl)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<VideoTemporalDenoisingControlComWrappersCallback>(value);
+            return (global::Windows.Media.Devices.VideoTemporalDenoisingControl)WindowsRuntimeObjectMarshaller.ConvertToManaged<VideoTemporalDenoisingControlComWrappersCallback>(value);
         }
     }
 
@@ -415,7 +415,7 @@ namespace ABI.Windows.Media.Devices
 
         public static unsafe global::Windows.Media.Devices.WhiteBalanceControl ConvertToManaged(void* value)
         {
-            return (global::Windows.Media.Devices.WhiteBalanceControl)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<ZoomControlInteropCallback>(value);
+            return (global::Windows.Media.Devices.WhiteBalanceControl)WindowsRuntimeObjectMarshaller.ConvertToManaged<ZoomControlInteropCallback>(value);
         }
     }
 

@@ -197,7 +197,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
         }
         public static unsafe global::Windows.Networking.BackgroundTransfer.BackgroundTransferGroup ConvertToManaged(void* value)
         {
-            return (global::Windows.Networking.BackgroundTransfer.BackgroundTransferGroup)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferGroupCallback>(value);
+            return (global::Windows.Networking.BackgroundTransfer.BackgroundTransferGroup)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferGroupCallback>(value);
         }
     }
 
@@ -272,7 +272,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
         }
         public static unsafe global::Windows.Networking.BackgroundTransfer.BackgroundTransferRangesDownloadedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Networking.BackgroundTransfer.BackgroundTransferRangesDownloadedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferRangesDownloadedEventArgsCallback>(value);
+            return (global::Windows.Networking.BackgroundTransfer.BackgroundTransferRangesDownloadedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferRangesDownloadedEventArgsCallback>(value);
         }
     }
 
@@ -402,7 +402,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
         }
         public static unsafe global::Windows.Networking.BackgroundTransfer.BackgroundUploader ConvertToManaged(void* value)
         {
-            return (global::Windows.Networking.BackgroundTransfer.BackgroundUploader)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Networking.BackgroundTransfer.BackgroundUploaderCallback>(value);
+            return (global::Windows.Networking.BackgroundTransfer.BackgroundUploader)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Networking.BackgroundTransfer.BackgroundUploaderCallback>(value);
         }
     }
 
@@ -421,7 +421,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
         }
         public static unsafe global::Windows.Networking.BackgroundTransfer.DownloadOperation ConvertToManaged(void* value)
         {
-            return (global::Windows.Networking.BackgroundTransfer.DownloadOperation)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Networking.BackgroundTransfer.DownloadOperationCallback>(value);
+            return (global::Windows.Networking.BackgroundTransfer.DownloadOperation)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Networking.BackgroundTransfer.DownloadOperationCallback>(value);
         }
     }
 

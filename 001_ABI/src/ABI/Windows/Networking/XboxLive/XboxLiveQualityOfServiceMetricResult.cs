@@ -21,7 +21,7 @@ namespace ABI.Windows.Networking.XboxLive
         }
         public static unsafe global::Windows.Networking.XboxLive.XboxLiveQualityOfServiceMetricResult ConvertToManaged(void* value)
         {
-            return (global::Windows.Networking.XboxLive.XboxLiveQualityOfServiceMetricResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<XboxLiveQualityOfServiceMetricResultComWrappersCallback>(value);
+            return (global::Windows.Networking.XboxLive.XboxLiveQualityOfServiceMetricResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<XboxLiveQualityOfServiceMetricResultComWrappersCallback>(value);
         }
     }
 }

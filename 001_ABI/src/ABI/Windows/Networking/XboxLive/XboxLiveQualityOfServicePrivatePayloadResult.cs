@@ -21,7 +21,7 @@ namespace ABI.Windows.Networking.XboxLive
         }
         public static unsafe global::Windows.Networking.XboxLive.XboxLiveQualityOfServicePrivatePayloadResult ConvertToManaged(void* value)
         {
-            return (global::Windows.Networking.XboxLive.XboxLiveQualityOfServicePrivatePayloadResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<XboxLiveQualityOfServicePrivatePayloadResultComWrappersCallback>(value);
+            return (global::Windows.Networking.XboxLive.XboxLiveQualityOfServicePrivatePayloadResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<XboxLiveQualityOfServicePrivatePayloadResultComWrappersCallback>(value);
         }
     }
 }

@@ -143,7 +143,7 @@ namespace ABI.Windows.Perception.Spatial
         /// <returns>The managed value.</returns>
         public static global::Windows.Perception.Spatial.SpatialAnchor ConvertToManaged(void* value)
         {
-            return (global::Windows.Perception.Spatial.SpatialAnchor)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.Spatial.SpatialAnchorCallback>(value);
+            return (global::Windows.Perception.Spatial.SpatialAnchor)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.Spatial.SpatialAnchorCallback>(value);
         }
     }
 
@@ -286,7 +286,7 @@ namespace ABI.Windows.Perception.Spatial
         /// <returns>The managed value.</returns>
         public static global::Windows.Perception.Spatial.SpatialAnchorExportSufficiency ConvertToManaged(void* value)
         {
-            return (global::Windows.Perception.Spatial.SpatialAnchorExportSufficiency)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.Spatial.SpatialAnchorExportSufficiencyCallback>(value);
+            return (global::Windows.Perception.Spatial.SpatialAnchorExportSufficiency)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.Spatial.SpatialAnchorExportSufficiencyCallback>(value);
         }
     }
 
@@ -335,7 +335,7 @@ namespace ABI.Windows.Perception.Spatial
         /// <returns>The managed value.</returns>
         public static global::Windows.Perception.Spatial.SpatialAnchorExporter ConvertToManaged(void* value)
         {
-            return (global::Windows.Perception.Spatial.SpatialAnchorExporter)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.Spatial.SpatialAnchorExporterCallback>(value);
+            return (global::Windows.Perception.Spatial.SpatialAnchorExporter)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.Spatial.SpatialAnchorExporterCallback>(value);
         }
     }
 
@@ -384,7 +384,7 @@ namespace ABI.Windows.Perception.Spatial
         /// <returns>The managed value.</returns>
         public static global::Windows.Perception.Spatial.SpatialAnchorRawCoordinateSystemAdjustedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Perception.Spatial.SpatialAnchorRawCoordinateSystemAdjustedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.Spatial.SpatialAnchorRawCoordinateSystemAdjustedCallback>(value);
+            return (global::Windows.Perception.Spatial.SpatialAnchorRawCoordinateSystemAdjustedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.Spatial.SpatialAnchorRawCoordinateSystemAdjustedCallback>(value);
         }
     }
 
@@ -433,7 +433,7 @@ namespace ABI.Windows.Perception.Spatial
         /// <returns>The managed value.</returns>
         public static global::Windows.Perception.Spatial.SpatialAnchorStore ConvertToManaged(void* value)
         {
-            return (global::Windows.Perception.Spatial.SpatialAnchorStore)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.Spatial.SpatialAnchorStoreCallback>(value);
+            return (global::Windows.Perception.Spatial.SpatialAnchorStore)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Perception.Spatial.SpatialAnchorStoreCallback>(value);
         }
     }
 

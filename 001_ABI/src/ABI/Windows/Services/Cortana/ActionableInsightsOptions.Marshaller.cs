@@ -11,7 +11,7 @@ public static class CortanaActionableInsightsMarshaller
     }
     public static unsafe global::Windows.Services.Cortana.CortanaActionableInsights ConvertToManaged(void* value)
     {
-        return (global::Windows.Services.Cortana.CortanaActionableInsights)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CortanaActionableInsightsCallback>(value);
+        return (global::Windows.Services.Cortana.CortanaActionableInsights)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CortanaActionableInsightsCallback>(value);
     }
 }
 internal sealed class CortanaActionableInsightsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

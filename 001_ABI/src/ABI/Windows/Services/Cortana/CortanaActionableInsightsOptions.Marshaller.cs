@@ -11,7 +11,7 @@ public static class CortanaActionableInsightsOptionsMarshaller
     }
     public static unsafe global::Windows.Services.Cortana.CortanaActionableInsightsOptions ConvertToManaged(void* value)
     {
-        return (global::Windows.Services.Cortana.CortanaActionableInsightsOptions)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CortanaActionableInsightsOptionsCallback>(value);
+        return (global::Windows.Services.Cortana.CortanaActionableInsightsOptions)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CortanaActionableInsightsOptionsCallback>(value);
     }
 }
 internal sealed class CortanaActionableInsightsOptionsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

@@ -11,7 +11,7 @@ namespace ABI.Windows.Services.TargetedContent
             return value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentAction ConvertToManaged(void* value)
-            => (global::Windows.Services.TargetedContent.TargetedContentAction)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Services.TargetedContent.TargetedContentActionComWrappersCallback>(value);
+            => (global::Windows.Services.TargetedContent.TargetedContentAction)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Services.TargetedContent.TargetedContentActionComWrappersCallback>(value);
     }
 }
 

@@ -11,7 +11,7 @@ namespace ABI.Windows.Services.TargetedContent
             return value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentAvailabilityChangedEventArgs ConvertToManaged(void* value)
-            => (global::Windows.Services.TargetedContent.TargetedContentAvailabilityChangedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Services.TargetedContent.TargetedContentAvailabilityChangedEventArgsComWrappersCallback>(value);
+            => (global::Windows.Services.TargetedContent.TargetedContentAvailabilityChangedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Services.TargetedContent.TargetedContentAvailabilityChangedEventArgsComWrappersCallback>(value);
     }
 }
 

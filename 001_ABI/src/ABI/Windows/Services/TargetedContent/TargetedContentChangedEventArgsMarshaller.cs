@@ -11,7 +11,7 @@ namespace ABI.Windows.Services.TargetedContent
             return value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentChangedEventArgs ConvertToManaged(void* value)
-            => (global::Windows.Services.TargetedContent.TargetedContentChangedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Services.TargetedContent.TargetedContentChangedEventArgsComWrappersCallback>(value);
+            => (global::Windows.Services.TargetedContent.TargetedContentChangedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Services.TargetedContent.TargetedContentChangedEventArgsComWrappersCallback>(value);
     }
 }
 

@@ -105,7 +105,7 @@ namespace ABI.Windows.Storage.AccessCache
     public static class IStorageItemAccessListMarshaller
     {
         public static unsafe global::Windows.Storage.AccessCache.IStorageItemAccessList ConvertToManaged(void* value)
-            => (global::Windows.Storage.AccessCache.IStorageItemAccessList)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Storage.AccessCache.IStorageItemAccessList)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }
 
@@ -119,7 +119,7 @@ namespace ABI.Windows.Storage.AccessCache
             return value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
         public static unsafe global::Windows.Storage.AccessCache.ItemRemovedEventArgs ConvertToManaged(void* value)
-            => (global::Windows.Storage.AccessCache.ItemRemovedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Storage.AccessCache.ItemRemovedEventArgsComWrappersCallback>(value);
+            => (global::Windows.Storage.AccessCache.ItemRemovedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Storage.AccessCache.ItemRemovedEventArgsComWrappersCallback>(value);
     }
 }
 

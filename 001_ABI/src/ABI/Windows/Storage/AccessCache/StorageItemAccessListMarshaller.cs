@@ -11,7 +11,7 @@ namespace ABI.Windows.Storage.AccessCache
             return value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
         public static unsafe global::Windows.Storage.AccessCache.StorageItemAccessList ConvertToManaged(void* value)
-            => (global::Windows.Storage.AccessCache.StorageItemAccessList)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Storage.AccessCache.StorageItemAccessListComWrappersCallback>(value);
+            => (global::Windows.Storage.AccessCache.StorageItemAccessList)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Storage.AccessCache.StorageItemAccessListComWrappersCallback>(value);
     }
 }
 

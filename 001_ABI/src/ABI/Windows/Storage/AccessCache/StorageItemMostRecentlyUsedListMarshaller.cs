@@ -11,7 +11,7 @@ namespace ABI.Windows.Storage.AccessCache
             return value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
         public static unsafe global::Windows.Storage.AccessCache.StorageItemMostRecentlyUsedList ConvertToManaged(void* value)
-            => (global::Windows.Storage.AccessCache.StorageItemMostRecentlyUsedList)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Storage.AccessCache.StorageItemMostRecentlyUsedListComWrappersCallback>(value);
+            => (global::Windows.Storage.AccessCache.StorageItemMostRecentlyUsedList)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Storage.AccessCache.StorageItemMostRecentlyUsedListComWrappersCallback>(value);
     }
 }
 

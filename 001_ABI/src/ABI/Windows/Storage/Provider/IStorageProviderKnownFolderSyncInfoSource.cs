@@ -41,7 +41,7 @@ namespace ABI.Windows.Storage.Provider
     {
         public static unsafe global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource ConvertToManaged(void* value)
         {
-            return (global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
     public static partial class IStorageProviderKnownFolderSyncInfoSourceImpl
@@ -159,7 +159,7 @@ namespace ABI.Windows.Storage.Provider
     {
         public static unsafe global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSourceFactory ConvertToManaged(void* value)
         {
-            return (global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSourceFactory)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSourceFactory)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
     public static partial class IStorageProviderKnownFolderSyncInfoSourceFactoryImpl

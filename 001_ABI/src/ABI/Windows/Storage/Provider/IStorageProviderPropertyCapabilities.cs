@@ -25,7 +25,7 @@ namespace ABI.Windows.Storage.Provider
     {
         public static unsafe global::Windows.Storage.Provider.IStorageProviderPropertyCapabilities ConvertToManaged(void* value)
         {
-            return (global::Windows.Storage.Provider.IStorageProviderPropertyCapabilities)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.Storage.Provider.IStorageProviderPropertyCapabilities)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
     public static partial class IStorageProviderPropertyCapabilitiesImpl

@@ -72,7 +72,7 @@ namespace ABI.Windows.Storage.Provider
     {
         public static unsafe global::Windows.Storage.Provider.IStorageProviderQueryResult ConvertToManaged(void* value)
         {
-            return (global::Windows.Storage.Provider.IStorageProviderQueryResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.Storage.Provider.IStorageProviderQueryResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
     public static partial class IStorageProviderQueryResultImpl

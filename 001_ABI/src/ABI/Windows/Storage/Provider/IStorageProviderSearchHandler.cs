@@ -29,7 +29,7 @@ namespace ABI.Windows.Storage.Provider
     {
         public static unsafe global::Windows.Storage.Provider.IStorageProviderSearchHandler ConvertToManaged(void* value)
         {
-            return (global::Windows.Storage.Provider.IStorageProviderSearchHandler)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.Storage.Provider.IStorageProviderSearchHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
     public static partial class IStorageProviderSearchHandlerImpl
@@ -106,7 +106,7 @@ namespace ABI.Windows.Storage.Provider
     {
         public static unsafe global::Windows.Storage.Provider.IStorageProviderSearchHandlerFactory ConvertToManaged(void* value)
         {
-            return (global::Windows.Storage.Provider.IStorageProviderSearchHandlerFactory)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.Storage.Provider.IStorageProviderSearchHandlerFactory)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
     public static partial class IStorageProviderSearchHandlerFactoryImpl

@@ -21,7 +21,7 @@ public static unsafe class InstalledDesktopAppMarshaller
 {
 	public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.Inventory.InstalledDesktopApp value) => value is null ? default : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
 
-	public static global::Windows.System.Inventory.InstalledDesktopApp ConvertToManaged(void* value) => (global::Windows.System.Inventory.InstalledDesktopApp)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Inventory.InstalledDesktopAppCallback>(value);
+	public static global::Windows.System.Inventory.InstalledDesktopApp ConvertToManaged(void* value) => (global::Windows.System.Inventory.InstalledDesktopApp)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Inventory.InstalledDesktopAppCallback>(value);
 }
 
 internal sealed class InstalledDesktopAppComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

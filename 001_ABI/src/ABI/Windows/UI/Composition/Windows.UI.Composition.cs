@@ -60,7 +60,7 @@ namespace ABI.Windows.UI.Composition
     {
         public static unsafe global::Windows.UI.Composition.IAnimationObject ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.IAnimationObject)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.UI.Composition.IAnimationObject)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
 
@@ -85,7 +85,7 @@ namespace ABI.Windows.UI.Composition
     {
         public static unsafe global::Windows.UI.Composition.ICompositionAnimationBase ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.ICompositionAnimationBase)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.UI.Composition.ICompositionAnimationBase)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
 
@@ -168,7 +168,7 @@ namespace ABI.Windows.UI.Composition
     {
         public static unsafe global::Windows.UI.Composition.ICompositionSupportsSystemBackdrop ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.ICompositionSupportsSystemBackdrop)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.UI.Composition.ICompositionSupportsSystemBackdrop)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
 
@@ -193,7 +193,7 @@ namespace ABI.Windows.UI.Composition
     {
         public static unsafe global::Windows.UI.Composition.ICompositionSurface ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.ICompositionSurface)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.UI.Composition.ICompositionSurface)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
 
@@ -258,7 +258,7 @@ namespace ABI.Windows.UI.Composition
     {
         public static unsafe global::Windows.UI.Composition.ICompositionSurfaceFacade ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.ICompositionSurfaceFacade)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.UI.Composition.ICompositionSurfaceFacade)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
 
@@ -283,7 +283,7 @@ namespace ABI.Windows.UI.Composition
     {
         public static unsafe global::Windows.UI.Composition.IVisualElement ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.IVisualElement)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.UI.Composition.IVisualElement)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
 
@@ -348,7 +348,7 @@ namespace ABI.Windows.UI.Composition
     {
         public static unsafe global::Windows.UI.Composition.IVisualElement2 ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.IVisualElement2)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.UI.Composition.IVisualElement2)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
 

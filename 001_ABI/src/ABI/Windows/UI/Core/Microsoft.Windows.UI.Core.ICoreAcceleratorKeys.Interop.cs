@@ -32,7 +32,7 @@ namespace ABI.Windows.UI.Core
         /// <returns>The managed <see cref="global::Windows.UI.Core.ICoreAcceleratorKeys"/> value.</returns>
         public static unsafe global::Windows.UI.Core.ICoreAcceleratorKeys ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Core.ICoreAcceleratorKeys)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.UI.Core.ICoreAcceleratorKeys)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
 

@@ -119,7 +119,7 @@ namespace ABI.Windows.UI.Input
             return default;
         }
         /// <summary>Converts the given unmanaged value to a managed representation.</summary>
-        public static unsafe global::Windows.UI.Input.GestureRecognizer ConvertToManaged(void* value) => (global::Windows.UI.Input.GestureRecognizer)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GestureRecognizerComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Input.GestureRecognizer ConvertToManaged(void* value) => (global::Windows.UI.Input.GestureRecognizer)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GestureRecognizerComWrappersCallback>(value);
     }
 
     internal sealed class GestureRecognizerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -200,7 +200,7 @@ namespace ABI.Windows.UI.Input
             return default;
         }
         /// <summary>Converts the given unmanaged value to a managed representation.</summary>
-        public static unsafe global::Windows.UI.Input.HoldingEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Input.HoldingEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<HoldingEventArgsComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Input.HoldingEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Input.HoldingEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<HoldingEventArgsComWrappersCallback>(value);
     }
 
     internal sealed class HoldingEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -363,7 +363,7 @@ namespace ABI.Windows.UI.Input
     public static class IPointerPointTransformMarshaller
     {
         /// <summary>Converts the given unmanaged value to a managed value.</summary>
-        public static unsafe global::Windows.UI.Input.IPointerPointTransform ConvertToManaged(void* value) => (global::Windows.UI.Input.IPointerPointTransform)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        public static unsafe global::Windows.UI.Input.IPointerPointTransform ConvertToManaged(void* value) => (global::Windows.UI.Input.IPointerPointTransform)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 
     /// <summary>Marshaller for the Windows.UI.Input.InputActivationListener class.</summary>
@@ -380,7 +380,7 @@ namespace ABI.Windows.UI.Input
             return default;
         }
         /// <summary>Converts the given unmanaged value to a managed representation.</summary>
-        public static unsafe global::Windows.UI.Input.InputActivationListener ConvertToManaged(void* value) => (global::Windows.UI.Input.InputActivationListener)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<InputActivationListenerComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Input.InputActivationListener ConvertToManaged(void* value) => (global::Windows.UI.Input.InputActivationListener)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<InputActivationListenerComWrappersCallback>(value);
     }
 
     internal sealed class InputActivationListenerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -405,7 +405,7 @@ namespace ABI.Windows.UI.Input
             return default;
         }
         /// <summary>Converts the given unmanaged value to a managed representation.</summary>
-        public static unsafe global::Windows.UI.Input.InputActivationListenerActivationChangedEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Input.InputActivationListenerActivationChangedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<InputActivationListenerActivationChangedEventArgsComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Input.InputActivationListenerActivationChangedEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Input.InputActivationListenerActivationChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<InputActivationListenerActivationChangedEventArgsComWrappersCallback>(value);
     }
 
     internal sealed class InputActivationListenerActivationChangedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -486,7 +486,7 @@ namespace ABI.Windows.UI.Input
             return default;
         }
         /// <summary>Converts the given unmanaged value to a managed representation.</summary>
-        public static unsafe global::Windows.UI.Input.KeyboardDeliveryInterceptor ConvertToManaged(void* value) => (global::Windows.UI.Input.KeyboardDeliveryInterceptor)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<KeyboardDeliveryInterceptorComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Input.KeyboardDeliveryInterceptor ConvertToManaged(void* value) => (global::Windows.UI.Input.KeyboardDeliveryInterceptor)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<KeyboardDeliveryInterceptorComWrappersCallback>(value);
     }
 
     internal sealed class KeyboardDeliveryInterceptorComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -511,7 +511,7 @@ namespace ABI.Windows.UI.Input
             return default;
         }
         /// <summary>Converts the given unmanaged value to a managed representation.</summary>
-        public static unsafe global::Windows.UI.Input.ManipulationCompletedEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Input.ManipulationCompletedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ManipulationCompletedEventArgsComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Input.ManipulationCompletedEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Input.ManipulationCompletedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ManipulationCompletedEventArgsComWrappersCallback>(value);
     }
 
     internal sealed class ManipulationCompletedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

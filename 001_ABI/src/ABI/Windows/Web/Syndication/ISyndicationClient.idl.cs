@@ -51,6 +51,6 @@ namespace ABI.Windows.Web.Syndication
     public static class ISyndicationClientMarshaller
     {
         public static unsafe global::Windows.Web.Syndication.ISyndicationClient ConvertToManaged(void* value)
-        => (global::Windows.Web.Syndication.ISyndicationClient)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        => (global::Windows.Web.Syndication.ISyndicationClient)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }

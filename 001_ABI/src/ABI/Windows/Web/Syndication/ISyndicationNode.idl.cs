@@ -231,6 +231,6 @@ namespace ABI.Windows.Web.Syndication
     public static class ISyndicationNodeMarshaller
     {
         public static unsafe global::Windows.Web.Syndication.ISyndicationNode ConvertToManaged(void* value)
-        => (global::Windows.Web.Syndication.ISyndicationNode)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        => (global::Windows.Web.Syndication.ISyndicationNode)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }

@@ -170,6 +170,6 @@ namespace ABI.Windows.Web.Syndication
     public static class ISyndicationTextMarshaller
     {
         public static unsafe global::Windows.Web.Syndication.ISyndicationText ConvertToManaged(void* value)
-        => (global::Windows.Web.Syndication.ISyndicationText)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        => (global::Windows.Web.Syndication.ISyndicationText)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }

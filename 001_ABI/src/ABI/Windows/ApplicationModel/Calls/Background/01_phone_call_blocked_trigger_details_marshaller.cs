@@ -21,7 +21,7 @@ namespace ABI.Windows.ApplicationModel.Calls.Background
 
         public static unsafe global::Windows.ApplicationModel.Calls.Background.PhoneCallBlockedTriggerDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Calls.Background.PhoneCallBlockedTriggerDetails)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PhoneCallBlockedTriggerDetailsComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Calls.Background.PhoneCallBlockedTriggerDetails)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PhoneCallBlockedTriggerDetailsComWrappersCallback>(value);
         }
     }
 

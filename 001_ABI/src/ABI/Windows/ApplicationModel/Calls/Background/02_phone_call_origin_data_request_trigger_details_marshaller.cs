@@ -21,7 +21,7 @@ namespace ABI.Windows.ApplicationModel.Calls.Background
 
         public static unsafe global::Windows.ApplicationModel.Calls.Background.PhoneCallOriginDataRequestTriggerDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Calls.Background.PhoneCallOriginDataRequestTriggerDetails)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PhoneCallOriginDataRequestTriggerDetailsComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Calls.Background.PhoneCallOriginDataRequestTriggerDetails)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PhoneCallOriginDataRequestTriggerDetailsComWrappersCallback>(value);
         }
     }
 

@@ -21,7 +21,7 @@ namespace ABI.Windows.ApplicationModel.Calls.Provider
 
         public static unsafe global::Windows.ApplicationModel.Calls.Provider.PhoneCallOrigin ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Calls.Provider.PhoneCallOrigin)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PhoneCallOriginComWrappersCallback>(value);
+            return (global::Windows.ApplicationModel.Calls.Provider.PhoneCallOrigin)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PhoneCallOriginComWrappersCallback>(value);
         }
     }
 

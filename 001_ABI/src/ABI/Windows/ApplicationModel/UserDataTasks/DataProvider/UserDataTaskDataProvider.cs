@@ -24,7 +24,7 @@ public static class UserDataTaskDataProviderConnectionMarshaller
     /// <returns>The managed object for the current <paramref name="value"/>.</returns>
     public static unsafe global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskDataProviderConnection ConvertToManaged(void* value)
     {
-        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskDataProviderConnection)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskDataProviderConnectionComWrappersCallback>(value);
+        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskDataProviderConnection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskDataProviderConnectionComWrappersCallback>(value);
     }
 }
 /// <summary>
@@ -61,7 +61,7 @@ public static class UserDataTaskDataProviderTriggerDetailsMarshaller
     /// <returns>The managed object for the current <paramref name="value"/>.</returns>
     public static unsafe global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskDataProviderTriggerDetails ConvertToManaged(void* value)
     {
-        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskDataProviderTriggerDetails)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskDataProviderTriggerDetailsComWrappersCallback>(value);
+        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskDataProviderTriggerDetails)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskDataProviderTriggerDetailsComWrappersCallback>(value);
     }
 }
 /// <summary>
@@ -98,7 +98,7 @@ public static class UserDataTaskListCompleteTaskRequestMarshaller
     /// <returns>The managed object for the current <paramref name="value"/>.</returns>
     public static unsafe global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCompleteTaskRequest ConvertToManaged(void* value)
     {
-        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCompleteTaskRequest)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListCompleteTaskRequestComWrappersCallback>(value);
+        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCompleteTaskRequest)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListCompleteTaskRequestComWrappersCallback>(value);
     }
 }
 /// <summary>
@@ -135,7 +135,7 @@ public static class UserDataTaskListCompleteTaskRequestEventArgsMarshaller
     /// <returns>The managed object for the current <paramref name="value"/>.</returns>
     public static unsafe global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCompleteTaskRequestEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCompleteTaskRequestEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListCompleteTaskRequestEventArgsComWrappersCallback>(value);
+        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCompleteTaskRequestEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListCompleteTaskRequestEventArgsComWrappersCallback>(value);
     }
 }
 /// <summary>
@@ -172,7 +172,7 @@ public static class UserDataTaskListCreateOrUpdateTaskRequestMarshaller
     /// <returns>The managed object for the current <paramref name="value"/>.</returns>
     public static unsafe global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCreateOrUpdateTaskRequest ConvertToManaged(void* value)
     {
-        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCreateOrUpdateTaskRequest)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListCreateOrUpdateTaskRequestComWrappersCallback>(value);
+        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCreateOrUpdateTaskRequest)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListCreateOrUpdateTaskRequestComWrappersCallback>(value);
     }
 }
 /// <summary>
@@ -209,7 +209,7 @@ public static class UserDataTaskListCreateOrUpdateTaskRequestEventArgsMarshaller
     /// <returns>The managed object for the current <paramref name="value"/>.</returns>
     public static unsafe global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCreateOrUpdateTaskRequestEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCreateOrUpdateTaskRequestEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListCreateOrUpdateTaskRequestEventArgsComWrappersCallback>(value);
+        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListCreateOrUpdateTaskRequestEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListCreateOrUpdateTaskRequestEventArgsComWrappersCallback>(value);
     }
 }
 /// <summary>
@@ -246,7 +246,7 @@ public static class UserDataTaskListDeleteTaskRequestMarshaller
     /// <returns>The managed object for the current <paramref name="value"/>.</returns>
     public static unsafe global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListDeleteTaskRequest ConvertToManaged(void* value)
     {
-        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListDeleteTaskRequest)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListDeleteTaskRequestComWrappersCallback>(value);
+        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListDeleteTaskRequest)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListDeleteTaskRequestComWrappersCallback>(value);
     }
 }
 /// <summary>
@@ -283,7 +283,7 @@ public static class UserDataTaskListDeleteTaskRequestEventArgsMarshaller
     /// <returns>The managed object for the current <paramref name="value"/>.</returns>
     public static unsafe global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListDeleteTaskRequestEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListDeleteTaskRequestEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListDeleteTaskRequestEventArgsComWrappersCallback>(value);
+        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListDeleteTaskRequestEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListDeleteTaskRequestEventArgsComWrappersCallback>(value);
     }
 }
 /// <summary>
@@ -320,7 +320,7 @@ public static class UserDataTaskListSkipOccurrenceRequestMarshaller
     /// <returns>The managed object for the current <paramref name="value"/>.</returns>
     public static unsafe global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListSkipOccurrenceRequest ConvertToManaged(void* value)
     {
-        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListSkipOccurrenceRequest)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListSkipOccurrenceRequestComWrappersCallback>(value);
+        return (global::Windows.ApplicationModel.UserDataTasks.DataProvider.UserDataTaskListSkipOccurrenceRequest)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskListSkipOccurrenceRequestComWrappersCallback>(value);
     }
 }
 /// <summary>

@@ -22,7 +22,7 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
 
         public static unsafe global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementBytePattern ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementBytePattern)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementBytePatternComWrappersCallback>(value);
+            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementBytePattern)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementBytePatternComWrappersCallback>(value);
         }
     }
 
@@ -48,7 +48,7 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
 
         public static unsafe global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementDataSection ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementDataSection)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementDataSectionComWrappersCallback>(value);
+            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementDataSection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementDataSectionComWrappersCallback>(value);
         }
     }
 
@@ -74,7 +74,7 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
 
         public static unsafe global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementFilter ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementFilter)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementFilterComWrappersCallback>(value);
+            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementFilter)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementFilterComWrappersCallback>(value);
         }
     }
 
@@ -222,7 +222,7 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
 
         public static unsafe global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementPublisherComWrappersCallback>(value);
+            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementPublisherComWrappersCallback>(value);
         }
     }
 
@@ -310,7 +310,7 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
 
         public static unsafe global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisherStatusChangedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisherStatusChangedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WindowsDevicesBluetoothAdvertisementBluetoothLEAdvertisementPublisherStatusChangedEventArgsComWrappersCallback>(value);
+            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisherStatusChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WindowsDevicesBluetoothAdvertisementBluetoothLEAdvertisementPublisherStatusChangedEventArgsComWrappersCallback>(value);
         }
     }
 
@@ -336,7 +336,7 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
 
         public static unsafe global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementReceivedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementReceivedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementReceivedEventArgsComWrappersCallback>(value);
+            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementReceivedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementReceivedEventArgsComWrappersCallback>(value);
         }
     }
 
@@ -362,7 +362,7 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
 
         public static unsafe global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementScanParameters ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementScanParameters)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementScanParametersComWrappersCallback>(value);
+            return (global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementScanParameters)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BluetoothLEAdvertisementScanParametersComWrappersCallback>(value);
         }
     }
 

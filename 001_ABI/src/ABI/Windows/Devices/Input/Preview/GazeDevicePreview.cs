@@ -22,7 +22,7 @@ namespace ABI.Windows.Devices.Input.Preview
         /// <inheritdoc cref="Marshaller.ConvertToManaged"/>
         public static global::Windows.Devices.Input.Preview.GazeDevicePreview ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Input.Preview.GazeDevicePreview)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeDevicePreviewComWrappersCallback>(value);
+            return (global::Windows.Devices.Input.Preview.GazeDevicePreview)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeDevicePreviewComWrappersCallback>(value);
         }
     }
 

@@ -22,7 +22,7 @@ namespace ABI.Windows.Devices.Input.Preview
         /// <inheritdoc cref="Marshaller.ConvertToManaged"/>
         public static global::Windows.Devices.Input.Preview.GazeDeviceWatcherAddedPreviewEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Input.Preview.GazeDeviceWatcherAddedPreviewEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeDeviceWatcherAddedPreviewEventArgsComWrappersCallback>(value);
+            return (global::Windows.Devices.Input.Preview.GazeDeviceWatcherAddedPreviewEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeDeviceWatcherAddedPreviewEventArgsComWrappersCallback>(value);
         }
     }
 

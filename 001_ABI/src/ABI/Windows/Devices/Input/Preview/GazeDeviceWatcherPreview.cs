@@ -24,7 +24,7 @@ namespace ABI.Windows.Devices.Input.Preview
         /// <inheritdoc cref="Marshaller.ConvertToManaged"/>
         public static global::Windows.Devices.Input.Preview.GazeDeviceWatcherPreview ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Input.Preview.GazeDeviceWatcherPreview)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeDeviceWatcherPreviewComWrappersCallback>(value);
+            return (global::Windows.Devices.Input.Preview.GazeDeviceWatcherPreview)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeDeviceWatcherPreviewComWrappersCallback>(value);
         }
     }
 

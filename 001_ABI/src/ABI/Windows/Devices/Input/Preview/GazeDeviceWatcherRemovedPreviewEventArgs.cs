@@ -22,7 +22,7 @@ namespace ABI.Windows.Devices.Input.Preview
         /// <inheritdoc cref="Marshaller.ConvertToManaged"/>
         public static global::Windows.Devices.Input.Preview.GazeDeviceWatcherRemovedPreviewEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Input.Preview.GazeDeviceWatcherRemovedPreviewEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeDeviceWatcherRemovedPreviewEventArgsComWrappersCallback>(value);
+            return (global::Windows.Devices.Input.Preview.GazeDeviceWatcherRemovedPreviewEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeDeviceWatcherRemovedPreviewEventArgsComWrappersCallback>(value);
         }
     }
 

@@ -22,7 +22,7 @@ namespace ABI.Windows.Devices.Input.Preview
         /// <inheritdoc cref="Marshaller.ConvertToManaged"/>
         public static global::Windows.Devices.Input.Preview.GazeDeviceWatcherUpdatedPreviewEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Input.Preview.GazeDeviceWatcherUpdatedPreviewEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeDeviceWatcherUpdatedPreviewEventArgsComWrappersCallback>(value);
+            return (global::Windows.Devices.Input.Preview.GazeDeviceWatcherUpdatedPreviewEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeDeviceWatcherUpdatedPreviewEventArgsComWrappersCallback>(value);
         }
     }
 

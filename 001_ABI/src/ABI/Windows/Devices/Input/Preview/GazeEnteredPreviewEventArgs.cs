@@ -22,7 +22,7 @@ namespace ABI.Windows.Devices.Input.Preview
         /// <inheritdoc cref="Marshaller.ConvertToManaged"/>
         public static global::Windows.Devices.Input.Preview.GazeEnteredPreviewEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Input.Preview.GazeEnteredPreviewEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeEnteredPreviewEventArgsComWrappersCallback>(value);
+            return (global::Windows.Devices.Input.Preview.GazeEnteredPreviewEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeEnteredPreviewEventArgsComWrappersCallback>(value);
         }
     }
 

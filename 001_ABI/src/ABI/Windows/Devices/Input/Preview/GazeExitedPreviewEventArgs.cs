@@ -22,7 +22,7 @@ namespace ABI.Windows.Devices.Input.Preview
         /// <inheritdoc cref="Marshaller.ConvertToManaged"/>
         public static global::Windows.Devices.Input.Preview.GazeExitedPreviewEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Input.Preview.GazeExitedPreviewEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeExitedPreviewEventArgsComWrappersCallback>(value);
+            return (global::Windows.Devices.Input.Preview.GazeExitedPreviewEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeExitedPreviewEventArgsComWrappersCallback>(value);
         }
     }
 

@@ -23,7 +23,7 @@ namespace ABI.Windows.Devices.Input.Preview
         /// <inheritdoc cref="Marshaller.ConvertToManaged"/>
         public static global::Windows.Devices.Input.Preview.GazeInputSourcePreview ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Input.Preview.GazeInputSourcePreview)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeInputSourcePreviewComWrappersCallback>(value);
+            return (global::Windows.Devices.Input.Preview.GazeInputSourcePreview)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeInputSourcePreviewComWrappersCallback>(value);
         }
     }
 

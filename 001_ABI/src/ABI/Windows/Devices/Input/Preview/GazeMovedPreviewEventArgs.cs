@@ -22,7 +22,7 @@ namespace ABI.Windows.Devices.Input.Preview
         /// <inheritdoc cref="Marshaller.ConvertToManaged"/>
         public static global::Windows.Devices.Input.Preview.GazeMovedPreviewEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Input.Preview.GazeMovedPreviewEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeMovedPreviewEventArgsComWrappersCallback>(value);
+            return (global::Windows.Devices.Input.Preview.GazeMovedPreviewEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazeMovedPreviewEventArgsComWrappersCallback>(value);
         }
     }
 

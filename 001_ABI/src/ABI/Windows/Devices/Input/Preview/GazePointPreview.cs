@@ -23,7 +23,7 @@ namespace ABI.Windows.Devices.Input.Preview
         /// <inheritdoc cref="Marshaller.ConvertToManaged"/>
         public static global::Windows.Devices.Input.Preview.GazePointPreview ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Input.Preview.GazePointPreview)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazePointPreviewComWrappersCallback>(value);
+            return (global::Windows.Devices.Input.Preview.GazePointPreview)WindowsRuntimeObjectMarshaller.ConvertToManaged<GazePointPreviewComWrappersCallback>(value);
         }
     }
 

@@ -9,7 +9,7 @@ namespace ABI.Windows.Devices.Lights.Effects
 
         public static unsafe global::Windows.Devices.Lights.Effects.LampArrayBitmapEffect ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Lights.Effects.LampArrayBitmapEffect)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayBitmapEffectComWrappersCallback>(value);
+            return (global::Windows.Devices.Lights.Effects.LampArrayBitmapEffect)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayBitmapEffectComWrappersCallback>(value);
         }
     }
 

@@ -9,7 +9,7 @@ namespace ABI.Windows.Devices.Lights.Effects
 
         public static unsafe global::Windows.Devices.Lights.Effects.LampArrayBitmapRequestedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Lights.Effects.LampArrayBitmapRequestedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayBitmapRequestedEventArgsComWrappersCallback>(value);
+            return (global::Windows.Devices.Lights.Effects.LampArrayBitmapRequestedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayBitmapRequestedEventArgsComWrappersCallback>(value);
         }
     }
 

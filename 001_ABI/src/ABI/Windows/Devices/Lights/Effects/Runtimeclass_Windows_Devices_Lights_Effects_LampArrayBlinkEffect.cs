@@ -9,7 +9,7 @@ namespace ABI.Windows.Devices.Lights.Effects
 
         public static unsafe global::Windows.Devices.Lights.Effects.LampArrayBlinkEffect ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Lights.Effects.LampArrayBlinkEffect)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayBlinkEffectComWrappersCallback>(value);
+            return (global::Windows.Devices.Lights.Effects.LampArrayBlinkEffect)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayBlinkEffectComWrappersCallback>(value);
         }
     }
 

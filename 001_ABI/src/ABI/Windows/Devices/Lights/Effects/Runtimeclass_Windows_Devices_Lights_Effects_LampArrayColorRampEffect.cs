@@ -9,7 +9,7 @@ namespace ABI.Windows.Devices.Lights.Effects
 
         public static unsafe global::Windows.Devices.Lights.Effects.LampArrayColorRampEffect ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Lights.Effects.LampArrayColorRampEffect)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayColorRampEffectComWrappersCallback>(value);
+            return (global::Windows.Devices.Lights.Effects.LampArrayColorRampEffect)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayColorRampEffectComWrappersCallback>(value);
         }
     }
 

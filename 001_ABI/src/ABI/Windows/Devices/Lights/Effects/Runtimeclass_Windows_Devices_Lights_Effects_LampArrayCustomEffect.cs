@@ -9,7 +9,7 @@ namespace ABI.Windows.Devices.Lights.Effects
 
         public static unsafe global::Windows.Devices.Lights.Effects.LampArrayCustomEffect ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Lights.Effects.LampArrayCustomEffect)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayCustomEffectComWrappersCallback>(value);
+            return (global::Windows.Devices.Lights.Effects.LampArrayCustomEffect)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayCustomEffectComWrappersCallback>(value);
         }
     }
 

@@ -9,7 +9,7 @@ namespace ABI.Windows.Devices.Lights.Effects
 
         public static unsafe global::Windows.Devices.Lights.Effects.LampArrayEffectPlaylist ConvertToManaged(void* value)
         {
-            return (global::Windows.Devices.Lights.Effects.LampArrayEffectPlaylist)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayEffectPlaylistComWrappersCallback>(value);
+            return (global::Windows.Devices.Lights.Effects.LampArrayEffectPlaylist)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LampArrayEffectPlaylistComWrappersCallback>(value);
         }
     }
 

@@ -244,7 +244,7 @@ namespace ABI.Windows.Gaming.Input.ForceFeedback
         /// <returns>The converted managed value.</returns>
         public static unsafe global::Windows.Gaming.Input.ForceFeedback.ForceFeedbackMotor ConvertToManaged(void* value)
         {
-            return (global::Windows.Gaming.Input.ForceFeedback.ForceFeedbackMotor)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Gaming.Input.ForceFeedback.ForceFeedbackMotorComWrappersCallback>(value);
+            return (global::Windows.Gaming.Input.ForceFeedback.ForceFeedbackMotor)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Gaming.Input.ForceFeedback.ForceFeedbackMotorComWrappersCallback>(value);
         }
     }
 

@@ -201,7 +201,7 @@ namespace ABI.Windows.Gaming.Input.ForceFeedback
         /// <returns>The converted managed value.</returns>
         public static unsafe global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect ConvertToManaged(void* value)
         {
-            return (global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
 }

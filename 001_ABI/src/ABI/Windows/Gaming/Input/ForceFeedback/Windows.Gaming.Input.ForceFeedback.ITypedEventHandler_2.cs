@@ -27,7 +27,7 @@ namespace ABI.Windows.Gaming.Input.ForceFeedback
         /// <returns>The converted managed value.</returns>
         public static unsafe global::Windows.Gaming.Input.ForceFeedback.PeriodicForceEffect ConvertToManaged(void* value)
         {
-            return (global::Windows.Gaming.Input.ForceFeedback.PeriodicForceEffect)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Gaming.Input.ForceFeedback.PeriodicForceEffectComWrappersCallback>(value);
+            return (global::Windows.Gaming.Input.ForceFeedback.PeriodicForceEffect)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Gaming.Input.ForceFeedback.PeriodicForceEffectComWrappersCallback>(value);
         }
     }
 

@@ -27,7 +27,7 @@ namespace ABI.Windows.Gaming.Input.ForceFeedback
         /// <returns>The converted managed value.</returns>
         public static unsafe global::Windows.Gaming.Input.ForceFeedback.RampForceEffect ConvertToManaged(void* value)
         {
-            return (global::Windows.Gaming.Input.ForceFeedback.RampForceEffect)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Gaming.Input.ForceFeedback.ForceFeedbackComWrappersCallback>(value);
+            return (global::Windows.Gaming.Input.ForceFeedback.RampForceEffect)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Gaming.Input.ForceFeedback.ForceFeedbackComWrappersCallback>(value);
         }
     }
 }

@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintBorderingOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintBorderingOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintBorderingOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintBorderingOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintBorderingOptionDetailsComWrappersCallback>(value);
         }
     }
 

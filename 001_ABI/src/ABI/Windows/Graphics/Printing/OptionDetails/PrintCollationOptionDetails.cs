@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintCollationOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintCollationOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCollationOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintCollationOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCollationOptionDetailsComWrappersCallback>(value);
         }
     }
 

@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintColorModeOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintColorModeOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintColorModeOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintColorModeOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintColorModeOptionDetailsComWrappersCallback>(value);
         }
     }
 

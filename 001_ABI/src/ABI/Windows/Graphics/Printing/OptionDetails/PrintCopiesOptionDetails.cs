@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintCopiesOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintCopiesOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCopiesOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintCopiesOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCopiesOptionDetailsComWrappersCallback>(value);
         }
     }
 

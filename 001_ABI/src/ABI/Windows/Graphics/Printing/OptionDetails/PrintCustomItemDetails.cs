@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCustomItemDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCustomItemDetailsComWrappersCallback>(value);
         }
     }
 

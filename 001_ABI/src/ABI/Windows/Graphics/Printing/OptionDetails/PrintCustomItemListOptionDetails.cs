@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemListOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemListOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCustomItemListOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemListOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCustomItemListOptionDetailsComWrappersCallback>(value);
         }
     }
 

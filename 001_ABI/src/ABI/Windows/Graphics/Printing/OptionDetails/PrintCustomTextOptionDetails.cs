@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintCustomTextOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintCustomTextOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCustomTextOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintCustomTextOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCustomTextOptionDetailsComWrappersCallback>(value);
         }
     }
 

@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintCustomToggleOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintCustomToggleOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCustomToggleOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintCustomToggleOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCustomToggleOptionDetailsComWrappersCallback>(value);
         }
     }
 

@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintDuplexOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintDuplexOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintDuplexOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintDuplexOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintDuplexOptionDetailsComWrappersCallback>(value);
         }
     }
 

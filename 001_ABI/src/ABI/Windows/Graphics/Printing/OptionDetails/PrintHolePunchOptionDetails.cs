@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintHolePunchOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintHolePunchOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintHolePunchOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintHolePunchOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintHolePunchOptionDetailsComWrappersCallback>(value);
         }
     }
 

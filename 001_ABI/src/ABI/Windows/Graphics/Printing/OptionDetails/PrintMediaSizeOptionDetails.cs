@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintMediaSizeOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintMediaSizeOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintMediaSizeOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintMediaSizeOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintMediaSizeOptionDetailsComWrappersCallback>(value);
         }
     }
 

@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintMediaTypeOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintMediaTypeOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintMediaTypeOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintMediaTypeOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintMediaTypeOptionDetailsComWrappersCallback>(value);
         }
     }
 

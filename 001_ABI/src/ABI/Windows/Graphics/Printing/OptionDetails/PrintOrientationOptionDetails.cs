@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintOrientationOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintOrientationOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintOrientationOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintOrientationOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintOrientationOptionDetailsComWrappersCallback>(value);
         }
     }
 

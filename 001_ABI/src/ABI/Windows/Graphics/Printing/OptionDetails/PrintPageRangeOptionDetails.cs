@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintPageRangeOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintPageRangeOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintPageRangeOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintPageRangeOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintPageRangeOptionDetailsComWrappersCallback>(value);
         }
     }
 

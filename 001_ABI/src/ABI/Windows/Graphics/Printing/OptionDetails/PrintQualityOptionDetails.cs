@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintQualityOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintQualityOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintQualityOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintQualityOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintQualityOptionDetailsComWrappersCallback>(value);
         }
     }
 

@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         /// </summary>
         public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintStapleOptionDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.OptionDetails.PrintStapleOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintStapleOptionDetailsComWrappersCallback>(value);
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintStapleOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintStapleOptionDetailsComWrappersCallback>(value);
         }
     }
 

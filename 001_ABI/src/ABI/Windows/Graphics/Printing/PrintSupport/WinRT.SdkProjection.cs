@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
 
         public unsafe static global::Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationConfiguration ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationConfiguration)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportIppCommunicationConfigurationComWrappersCallback>(value)!;
+            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationConfiguration)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportIppCommunicationConfigurationComWrappersCallback>(value)!;
         }
     }
 }
@@ -73,7 +73,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
 
         public unsafe static global::Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationTimeouts ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationTimeouts)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportIppCommunicationTimeoutsComWrappersCallback>(value)!;
+            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationTimeouts)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportIppCommunicationTimeoutsComWrappersCallback>(value)!;
         }
     }
 }
@@ -113,7 +113,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
 
         public unsafe static global::Windows.Graphics.Printing.PrintSupport.PrintSupportMxdcImageQualityConfiguration ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportMxdcImageQualityConfiguration)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportMxdcImageQualityConfigurationComWrappersCallback>(value)!;
+            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportMxdcImageQualityConfiguration)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportMxdcImageQualityConfigurationComWrappersCallback>(value)!;
         }
     }
 }
@@ -153,7 +153,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
 
         public unsafe static global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesChangedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesChangedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportPrintDeviceCapabilitiesChangedEventArgsComWrappersCallback>(value)!;
+            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportPrintDeviceCapabilitiesChangedEventArgsComWrappersCallback>(value)!;
         }
     }
 }
@@ -193,7 +193,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
 
         public unsafe static global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesUpdatePolicy ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesUpdatePolicy)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportPrintDeviceCapabilitiesUpdatePolicyComWrappersCallback>(value)!;
+            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintDeviceCapabilitiesUpdatePolicy)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportPrintDeviceCapabilitiesUpdatePolicyComWrappersCallback>(value)!;
         }
     }
 }
@@ -233,7 +233,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
 
         public unsafe static global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketElement ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketElement)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportPrintTicketElementComWrappersCallback>(value)!;
+            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketElement)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportPrintTicketElementComWrappersCallback>(value)!;
         }
     }
 }
@@ -273,7 +273,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
 
         public unsafe static global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketValidationRequestedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketValidationRequestedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportPrintTicketValidationRequestedEventArgsComWrappersCallback>(value)!;
+            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrintTicketValidationRequestedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportPrintTicketValidationRequestedEventArgsComWrappersCallback>(value)!;
         }
     }
 }
@@ -313,7 +313,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
 
         public unsafe static global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrinterSelectedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrinterSelectedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportPrinterSelectedEventArgsComWrappersCallback>(value)!;
+            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportPrinterSelectedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportPrinterSelectedEventArgsComWrappersCallback>(value)!;
         }
     }
 }
@@ -353,7 +353,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
 
         public unsafe static global::Windows.Graphics.Printing.PrintSupport.PrintSupportSessionInfo ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportSessionInfo)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportSessionInfoComWrappersCallback>(value)!;
+            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportSessionInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportSessionInfoComWrappersCallback>(value)!;
         }
     }
 }
@@ -393,7 +393,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
 
         public unsafe static global::Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsActivatedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsActivatedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportSettingsActivatedEventArgsComWrappersCallback>(value)!;
+            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportSettingsActivatedEventArgsComWrappersCallback>(value)!;
         }
     }
 }
@@ -433,7 +433,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
 
         public unsafe static global::Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsUISession ConvertToManaged(void* value)
         {
-            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsUISession)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportSettingsUISessionComWrappersCallback>(value)!;
+            return (global::Windows.Graphics.Printing.PrintSupport.PrintSupportSettingsUISession)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintSupportSettingsUISessionComWrappersCallback>(value)!;
         }
     }
 }

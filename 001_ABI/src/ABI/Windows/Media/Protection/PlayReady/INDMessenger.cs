@@ -136,6 +136,6 @@ namespace ABI.Windows.Media.Protection.PlayReady
     static class INDMessengerMarshaller
     {
         public static unsafe global::Windows.Media.Protection.PlayReady.INDMessenger ConvertToManaged(void* value)
-            => (global::Windows.Media.Protection.PlayReady.INDMessenger)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Media.Protection.PlayReady.INDMessenger)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }

@@ -113,6 +113,6 @@ namespace ABI.Windows.Media.Protection.PlayReady
     static class INDProximityDetectionCompletedEventArgsMarshaller
     {
         public static unsafe global::Windows.Media.Protection.PlayReady.INDProximityDetectionCompletedEventArgs ConvertToManaged(void* value)
-            => (global::Windows.Media.Protection.PlayReady.INDProximityDetectionCompletedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Media.Protection.PlayReady.INDProximityDetectionCompletedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }

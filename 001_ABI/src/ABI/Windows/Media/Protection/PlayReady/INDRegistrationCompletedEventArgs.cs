@@ -136,6 +136,6 @@ namespace ABI.Windows.Media.Protection.PlayReady
     static class INDRegistrationCompletedEventArgsMarshaller
     {
         public static unsafe global::Windows.Media.Protection.PlayReady.INDRegistrationCompletedEventArgs ConvertToManaged(void* value)
-            => (global::Windows.Media.Protection.PlayReady.INDRegistrationCompletedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Media.Protection.PlayReady.INDRegistrationCompletedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }

@@ -103,6 +103,6 @@ namespace ABI.Windows.Media.Protection.PlayReady
     static class INDSendResultMarshaller
     {
         public static unsafe global::Windows.Media.Protection.PlayReady.INDSendResult ConvertToManaged(void* value)
-            => (global::Windows.Media.Protection.PlayReady.INDSendResult)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Media.Protection.PlayReady.INDSendResult)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }

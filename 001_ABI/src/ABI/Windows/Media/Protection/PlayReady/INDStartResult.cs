@@ -95,6 +95,6 @@ namespace ABI.Windows.Media.Protection.PlayReady
     static class INDStartResultMarshaller
     {
         public static unsafe global::Windows.Media.Protection.PlayReady.INDStartResult ConvertToManaged(void* value)
-            => (global::Windows.Media.Protection.PlayReady.INDStartResult)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Media.Protection.PlayReady.INDStartResult)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }

@@ -103,6 +103,6 @@ namespace ABI.Windows.Media.Protection.PlayReady
     static class INDStorageFileHelperMarshaller
     {
         public static unsafe global::Windows.Media.Protection.PlayReady.INDStorageFileHelper ConvertToManaged(void* value)
-            => (global::Windows.Media.Protection.PlayReady.INDStorageFileHelper)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Media.Protection.PlayReady.INDStorageFileHelper)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }

@@ -172,6 +172,6 @@ namespace ABI.Windows.Media.Protection.PlayReady
     static class INDStreamParserMarshaller
     {
         public static unsafe global::Windows.Media.Protection.PlayReady.INDStreamParser ConvertToManaged(void* value)
-            => (global::Windows.Media.Protection.PlayReady.INDStreamParser)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.Media.Protection.PlayReady.INDStreamParser)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }

@@ -11,7 +11,7 @@ public static class GuidanceManeuverMarshaller
     }
     public static unsafe global::Windows.Services.Maps.Guidance.GuidanceManeuver ConvertToManaged(void* value)
     {
-        return (global::Windows.Services.Maps.Guidance.GuidanceManeuver)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceManeuverCallback>(value);
+        return (global::Windows.Services.Maps.Guidance.GuidanceManeuver)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceManeuverCallback>(value);
     }
 }
 internal sealed class GuidanceManeuverComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

@@ -11,7 +11,7 @@ public static class GuidanceMapMatchedCoordinateMarshaller
     }
     public static unsafe global::Windows.Services.Maps.Guidance.GuidanceMapMatchedCoordinate ConvertToManaged(void* value)
     {
-        return (global::Windows.Services.Maps.Guidance.GuidanceMapMatchedCoordinate)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceMapMatchedCoordinateCallback>(value);
+        return (global::Windows.Services.Maps.Guidance.GuidanceMapMatchedCoordinate)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceMapMatchedCoordinateCallback>(value);
     }
 }
 internal sealed class GuidanceMapMatchedCoordinateComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

@@ -11,7 +11,7 @@ public static class GuidanceNavigatorMarshaller
     }
     public static unsafe global::Windows.Services.Maps.Guidance.GuidanceNavigator ConvertToManaged(void* value)
     {
-        return (global::Windows.Services.Maps.Guidance.GuidanceNavigator)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceNavigatorCallback>(value);
+        return (global::Windows.Services.Maps.Guidance.GuidanceNavigator)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceNavigatorCallback>(value);
     }
 }
 internal sealed class GuidanceNavigatorComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

@@ -11,7 +11,7 @@ public static class GuidanceReroutedEventArgsMarshaller
     }
     public static unsafe global::Windows.Services.Maps.Guidance.GuidanceReroutedEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.Services.Maps.Guidance.GuidanceReroutedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceReroutedEventArgsCallback>(value);
+        return (global::Windows.Services.Maps.Guidance.GuidanceReroutedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceReroutedEventArgsCallback>(value);
     }
 }
 internal sealed class GuidanceReroutedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

@@ -11,7 +11,7 @@ public static class GuidanceRoadSegmentMarshaller
     }
     public static unsafe global::Windows.Services.Maps.Guidance.GuidanceRoadSegment ConvertToManaged(void* value)
     {
-        return (global::Windows.Services.Maps.Guidance.GuidanceRoadSegment)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceRoadSegmentCallback>(value);
+        return (global::Windows.Services.Maps.Guidance.GuidanceRoadSegment)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceRoadSegmentCallback>(value);
     }
 }
 internal sealed class GuidanceRoadSegmentComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

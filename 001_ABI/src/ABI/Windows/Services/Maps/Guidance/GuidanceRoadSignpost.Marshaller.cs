@@ -11,7 +11,7 @@ public static class GuidanceRoadSignpostMarshaller
     }
     public static unsafe global::Windows.Services.Maps.Guidance.GuidanceRoadSignpost ConvertToManaged(void* value)
     {
-        return (global::Windows.Services.Maps.Guidance.GuidanceRoadSignpost)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceRoadSignpostCallback>(value);
+        return (global::Windows.Services.Maps.Guidance.GuidanceRoadSignpost)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceRoadSignpostCallback>(value);
     }
 }
 internal sealed class GuidanceRoadSignpostComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

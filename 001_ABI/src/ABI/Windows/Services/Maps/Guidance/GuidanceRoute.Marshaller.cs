@@ -11,7 +11,7 @@ public static class GuidanceRouteMarshaller
     }
     public static unsafe global::Windows.Services.Maps.Guidance.GuidanceRoute ConvertToManaged(void* value)
     {
-        return (global::Windows.Services.Maps.Guidance.GuidanceRoute)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceRouteCallback>(value);
+        return (global::Windows.Services.Maps.Guidance.GuidanceRoute)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceRouteCallback>(value);
     }
 }
 internal sealed class GuidanceRouteComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

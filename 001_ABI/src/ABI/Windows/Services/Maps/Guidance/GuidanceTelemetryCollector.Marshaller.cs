@@ -11,7 +11,7 @@ public static class GuidanceTelemetryCollectorMarshaller
     }
     public static unsafe global::Windows.Services.Maps.Guidance.GuidanceTelemetryCollector ConvertToManaged(void* value)
     {
-        return (global::Windows.Services.Maps.Guidance.GuidanceTelemetryCollector)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceTelemetryCollectorCallback>(value);
+        return (global::Windows.Services.Maps.Guidance.GuidanceTelemetryCollector)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceTelemetryCollectorCallback>(value);
     }
 }
 internal sealed class GuidanceTelemetryCollectorComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

@@ -11,7 +11,7 @@ public static class GuidanceUpdatedEventArgsMarshaller
     }
     public static unsafe global::Windows.Services.Maps.Guidance.GuidanceUpdatedEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.Services.Maps.Guidance.GuidanceUpdatedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceUpdatedEventArgsCallback>(value);
+        return (global::Windows.Services.Maps.Guidance.GuidanceUpdatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GuidanceUpdatedEventArgsCallback>(value);
     }
 }
 internal sealed class GuidanceUpdatedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

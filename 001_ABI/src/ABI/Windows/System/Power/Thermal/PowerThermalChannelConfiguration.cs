@@ -21,7 +21,7 @@ public static unsafe class PowerThermalChannelConfigurationMarshaller
 {
 	public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.Power.Thermal.PowerThermalChannelConfiguration value) => value is null ? default : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
 
-	public static global::Windows.System.Power.Thermal.PowerThermalChannelConfiguration ConvertToManaged(void* value) => (global::Windows.System.Power.Thermal.PowerThermalChannelConfiguration)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Power.Thermal.PowerThermalChannelConfigurationCallback>(value);
+	public static global::Windows.System.Power.Thermal.PowerThermalChannelConfiguration ConvertToManaged(void* value) => (global::Windows.System.Power.Thermal.PowerThermalChannelConfiguration)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Power.Thermal.PowerThermalChannelConfigurationCallback>(value);
 }
 
 internal sealed class PowerThermalChannelConfigurationMarshaller2 : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

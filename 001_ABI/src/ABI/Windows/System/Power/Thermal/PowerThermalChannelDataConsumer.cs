@@ -21,7 +21,7 @@ public static unsafe class PowerThermalChannelDataConsumerMarshaller
 {
 	public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.Power.Thermal.PowerThermalChannelDataConsumer value) => value is null ? default : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
 
-	public static global::Windows.System.Power.Thermal.PowerThermalChannelDataConsumer ConvertToManaged(void* value) => (global::Windows.System.Power.Thermal.PowerThermalChannelDataConsumer)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Power.Thermal.PowerThermalChannelDataConsumerCallback>(value);
+	public static global::Windows.System.Power.Thermal.PowerThermalChannelDataConsumer ConvertToManaged(void* value) => (global::Windows.System.Power.Thermal.PowerThermalChannelDataConsumer)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Power.Thermal.PowerThermalChannelDataConsumerCallback>(value);
 }
 
 internal sealed class PowerThermalChannelDataConsumerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

@@ -21,7 +21,7 @@ public static unsafe class PowerThermalChannelDataProducerMarshaller
 {
 	public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.Power.Thermal.PowerThermalChannelDataProducer value) => value is null ? default : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
 
-	public static global::Windows.System.Power.Thermal.PowerThermalChannelDataProducer ConvertToManaged(void* value) => (global::Windows.System.Power.Thermal.PowerThermalChannelDataProducer)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Power.Thermal.PowerThermalChannelDataProducerCallback>(value);
+	public static global::Windows.System.Power.Thermal.PowerThermalChannelDataProducer ConvertToManaged(void* value) => (global::Windows.System.Power.Thermal.PowerThermalChannelDataProducer)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Power.Thermal.PowerThermalChannelDataProducerCallback>(value);
 }
 
 internal sealed class PowerThermalChannelDataProducerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

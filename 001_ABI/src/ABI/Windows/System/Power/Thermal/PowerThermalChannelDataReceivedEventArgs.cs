@@ -21,7 +21,7 @@ public static unsafe class PowerThermalChannelDataReceivedEventArgsMarshaller
 {
 	public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.Power.Thermal.PowerThermalChannelDataReceivedEventArgs value) => value is null ? default : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
 
-	public static global::Windows.System.Power.Thermal.PowerThermalChannelDataReceivedEventArgs ConvertToManaged(void* value) => (global::Windows.System.Power.Thermal.PowerThermalChannelDataReceivedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Power.Thermal.PowerThermalChannelDataReceivedEventArgsCallback>(value);
+	public static global::Windows.System.Power.Thermal.PowerThermalChannelDataReceivedEventArgs ConvertToManaged(void* value) => (global::Windows.System.Power.Thermal.PowerThermalChannelDataReceivedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Power.Thermal.PowerThermalChannelDataReceivedEventArgsCallback>(value);
 }
 
 internal sealed class PowerThermalChannelDataReceivedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

@@ -21,7 +21,7 @@ public static unsafe class PowerThermalChannelDiagnosticsMarshaller
 {
 	public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.Power.Thermal.PowerThermalChannelDiagnostics value) => value is null ? default : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
 
-	public static global::Windows.System.Power.Thermal.PowerThermalChannelDiagnostics ConvertToManaged(void* value) => (global::Windows.System.Power.Thermal.PowerThermalChannelDiagnostics)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Power.Thermal.PowerThermalChannelDiagnosticsCallback>(value);
+	public static global::Windows.System.Power.Thermal.PowerThermalChannelDiagnostics ConvertToManaged(void* value) => (global::Windows.System.Power.Thermal.PowerThermalChannelDiagnostics)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Power.Thermal.PowerThermalChannelDiagnosticsCallback>(value);
 }
 
 internal sealed class PowerThermalChannelDiagnosticsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

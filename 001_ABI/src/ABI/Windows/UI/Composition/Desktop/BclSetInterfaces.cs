@@ -21,7 +21,7 @@ namespace ABI.Windows.UI.Composition.Desktop
 
         public static unsafe global::Windows.UI.Composition.Desktop.DesktopWindowTarget ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.Desktop.DesktopWindowTarget)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<DesktopWindowTargetComWrappersCallback>(value);
+            return (global::Windows.UI.Composition.Desktop.DesktopWindowTarget)WindowsRuntimeObjectMarshaller.ConvertToManaged<DesktopWindowTargetComWrappersCallback>(value);
         }
     }
 
@@ -51,7 +51,7 @@ namespace ABI.Windows.UI.Composition.Core
 
         public static unsafe global::Windows.UI.Composition.Core.CompositorController ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Composition.Core.CompositorController)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositorControllerComWrappersCallback>(value);
+            return (global::Windows.UI.Composition.Core.CompositorController)WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositorControllerComWrappersCallback>(value);
         }
     }
 
@@ -81,7 +81,7 @@ namespace ABI.Windows.UI.ApplicationSettings
 
         public static unsafe global::Windows.UI.ApplicationSettings.AccountsSettingsPane ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.ApplicationSettings.AccountsSettingsPane)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AccountsSettingsPaneComWrappersCallback>(value);
+            return (global::Windows.UI.ApplicationSettings.AccountsSettingsPane)WindowsRuntimeObjectMarshaller.ConvertToManaged<AccountsSettingsPaneComWrappersCallback>(value);
         }
     }
 
@@ -107,7 +107,7 @@ namespace ABI.Windows.UI.ApplicationSettings
 
         public static unsafe global::Windows.UI.ApplicationSettings.AccountsSettingsPaneCommandsRequestedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.ApplicationSettings.AccountsSettingsPaneCommandsRequestedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AccountsSettingsPaneCommandsRequestedEventArgsComWrappersCallback>(value);
+            return (global::Windows.UI.ApplicationSettings.AccountsSettingsPaneCommandsRequestedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<AccountsSettingsPaneCommandsRequestedEventArgsComWrappersCallback>(value);
         }
     }
 
@@ -133,7 +133,7 @@ namespace ABI.Windows.UI.ApplicationSettings
 
         public static unsafe global::Windows.UI.ApplicationSettings.AccountsSettingsPaneEventDeferral ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.ApplicationSettings.AccountsSettingsPaneEventDeferral)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AccountsSettingsPaneEventDeferralComWrappersCallback>(value);
+            return (global::Windows.UI.ApplicationSettings.AccountsSettingsPaneEventDeferral)WindowsRuntimeObjectMarshaller.ConvertToManaged<AccountsSettingsPaneEventDeferralComWrappersCallback>(value);
         }
     }
 
@@ -159,7 +159,7 @@ namespace ABI.Windows.UI.ApplicationSettings
 
         public static unsafe global::Windows.UI.ApplicationSettings.CredentialCommand ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.ApplicationSettings.CredentialCommand)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<CredentialCommandComWrappersCallback>(value);
+            return (global::Windows.UI.ApplicationSettings.CredentialCommand)WindowsRuntimeObjectMarshaller.ConvertToManaged<CredentialCommandComWrappersCallback>(value);
         }
     }
 
@@ -330,7 +330,7 @@ namespace ABI.Windows.UI.ApplicationSettings
 
         public static unsafe global::Windows.UI.ApplicationSettings.SettingsCommand ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.ApplicationSettings.SettingsCommand)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsCommandComWrappersCallback>(value);
+            return (global::Windows.UI.ApplicationSettings.SettingsCommand)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsCommandComWrappersCallback>(value);
         }
     }
 
@@ -415,7 +415,7 @@ namespace ABI.Windows.UI.ApplicationSettings
 
         public static unsafe global::Windows.UI.ApplicationSettings.SettingsPane ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.ApplicationSettings.SettingsPane)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsPaneComWrappersCallback>(value);
+            return (global::Windows.UI.ApplicationSettings.SettingsPane)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsPaneComWrappersCallback>(value);
         }
     }
 
@@ -441,7 +441,7 @@ namespace ABI.Windows.UI.ApplicationSettings
 
         public static unsafe global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequest ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequest)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsPaneCommandsRequestComWrappersCallback>(value);
+            return (global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequest)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsPaneCommandsRequestComWrappersCallback>(value);
         }
     }
 
@@ -467,7 +467,7 @@ namespace ABI.Windows.UI.ApplicationSettings
 
         public static unsafe global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequestedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequestedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsPaneCommandsRequestedEventArgsComWrappersCallback>(value);
+            return (global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequestedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsPaneCommandsRequestedEventArgsComWrappersCallback>(value);
         }
     }
 

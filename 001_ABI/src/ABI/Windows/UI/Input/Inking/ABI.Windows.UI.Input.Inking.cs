@@ -406,7 +406,7 @@ namespace ABI.Windows.UI.Input.Inking
     {
         public static unsafe global::Windows.UI.Input.Inking.IInkStrokeContainer ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Input.Inking.IInkStrokeContainer)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            return (global::Windows.UI.Input.Inking.IInkStrokeContainer)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
         }
     }
 

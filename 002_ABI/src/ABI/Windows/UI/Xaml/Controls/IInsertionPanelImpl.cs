@@ -83,7 +83,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     {
         public static global::Windows.UI.Xaml.Controls.IInsertionPanel ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.IInsertionPanel)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
+            return (global::Windows.UI.Xaml.Controls.IInsertionPanel)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
         }
     }
 }

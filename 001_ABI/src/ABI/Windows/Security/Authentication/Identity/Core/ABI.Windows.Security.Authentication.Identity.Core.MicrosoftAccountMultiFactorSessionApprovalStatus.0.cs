@@ -232,7 +232,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Core
         /// <returns>The managed value.</returns>
         public static global::Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorSessionInfo ConvertToManaged(void* value)
         {
-            return (global::Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorSessionInfo)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Security.Authentication.Identity.Core.MultiFactorSessionInfoCallback>(value);
+            return (global::Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorSessionInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Security.Authentication.Identity.Core.MultiFactorSessionInfoCallback>(value);
         }
     }
 
@@ -281,7 +281,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Core
         /// <returns>The managed value.</returns>
         public static global::Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorUnregisteredAccountsAndSessionInfo ConvertToManaged(void* value)
         {
-            return (global::Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorUnregisteredAccountsAndSessionInfo)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Security.Authentication.Identity.Core.MultiFactorUnregisteredAccountsAndSessionInfoCallback>(value);
+            return (global::Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorUnregisteredAccountsAndSessionInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Security.Authentication.Identity.Core.MultiFactorUnregisteredAccountsAndSessionInfoCallback>(value);
         }
     }
 

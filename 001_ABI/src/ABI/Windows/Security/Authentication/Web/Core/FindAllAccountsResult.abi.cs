@@ -28,7 +28,7 @@ public static unsafe class FindAllAccountsResultMarshaller
     }
     public static global::Windows.Security.Authentication.Web.Core.FindAllAccountsResult ConvertToManaged(void* value)
     {
-        return (global::Windows.Security.Authentication.Web.Core.FindAllAccountsResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<FindAllAccountsResultCallback>(value);
+        return (global::Windows.Security.Authentication.Web.Core.FindAllAccountsResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<FindAllAccountsResultCallback>(value);
     }
 }
 

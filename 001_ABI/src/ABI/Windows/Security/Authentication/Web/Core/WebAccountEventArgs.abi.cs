@@ -28,7 +28,7 @@ public static unsafe class WebAccountEventArgsMarshaller
     }
     public static global::Windows.Security.Authentication.Web.Core.WebAccountEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.Security.Authentication.Web.Core.WebAccountEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountEventArgsCallback>(value);
+        return (global::Windows.Security.Authentication.Web.Core.WebAccountEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountEventArgsCallback>(value);
     }
 }
 

@@ -28,7 +28,7 @@ public static unsafe class WebAccountMonitorMarshaller
     }
     public static global::Windows.Security.Authentication.Web.Core.WebAccountMonitor ConvertToManaged(void* value)
     {
-        return (global::Windows.Security.Authentication.Web.Core.WebAccountMonitor)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountMonitorCallback>(value);
+        return (global::Windows.Security.Authentication.Web.Core.WebAccountMonitor)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountMonitorCallback>(value);
     }
 }
 

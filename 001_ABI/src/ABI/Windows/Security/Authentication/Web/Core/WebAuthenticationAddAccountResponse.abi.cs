@@ -28,7 +28,7 @@ public static unsafe class WebAuthenticationAddAccountResponseMarshaller
     }
     public static global::Windows.Security.Authentication.Web.Core.WebAuthenticationAddAccountResponse ConvertToManaged(void* value)
     {
-        return (global::Windows.Security.Authentication.Web.Core.WebAuthenticationAddAccountResponse)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAuthenticationAddAccountResponseCallback>(value);
+        return (global::Windows.Security.Authentication.Web.Core.WebAuthenticationAddAccountResponse)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAuthenticationAddAccountResponseCallback>(value);
     }
 }
 

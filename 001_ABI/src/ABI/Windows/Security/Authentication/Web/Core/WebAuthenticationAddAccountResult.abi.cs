@@ -28,7 +28,7 @@ public static unsafe class WebAuthenticationAddAccountResultMarshaller
     }
     public static global::Windows.Security.Authentication.Web.Core.WebAuthenticationAddAccountResult ConvertToManaged(void* value)
     {
-        return (global::Windows.Security.Authentication.Web.Core.WebAuthenticationAddAccountResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAuthenticationAddAccountResultCallback>(value);
+        return (global::Windows.Security.Authentication.Web.Core.WebAuthenticationAddAccountResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAuthenticationAddAccountResultCallback>(value);
     }
 }
 

@@ -28,7 +28,7 @@ public static unsafe class WebAuthenticationTransferTokenRequestMarshaller
     }
     public static global::Windows.Security.Authentication.Web.Core.WebAuthenticationTransferTokenRequest ConvertToManaged(void* value)
     {
-        return (global::Windows.Security.Authentication.Web.Core.WebAuthenticationTransferTokenRequest)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAuthenticationTransferTokenRequestCallback>(value);
+        return (global::Windows.Security.Authentication.Web.Core.WebAuthenticationTransferTokenRequest)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAuthenticationTransferTokenRequestCallback>(value);
     }
 }
 

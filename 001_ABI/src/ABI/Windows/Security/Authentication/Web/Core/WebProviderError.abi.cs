@@ -28,7 +28,7 @@ public static unsafe class WebProviderErrorMarshaller
     }
     public static global::Windows.Security.Authentication.Web.Core.WebProviderError ConvertToManaged(void* value)
     {
-        return (global::Windows.Security.Authentication.Web.Core.WebProviderError)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebProviderErrorCallback>(value);
+        return (global::Windows.Security.Authentication.Web.Core.WebProviderError)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebProviderErrorCallback>(value);
     }
 }
 

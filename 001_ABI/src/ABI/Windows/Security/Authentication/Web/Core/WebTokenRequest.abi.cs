@@ -28,7 +28,7 @@ public static unsafe class WebTokenRequestMarshaller
     }
     public static global::Windows.Security.Authentication.Web.Core.WebTokenRequest ConvertToManaged(void* value)
     {
-        return (global::Windows.Security.Authentication.Web.Core.WebTokenRequest)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebTokenRequestCallback>(value);
+        return (global::Windows.Security.Authentication.Web.Core.WebTokenRequest)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebTokenRequestCallback>(value);
     }
 }
 

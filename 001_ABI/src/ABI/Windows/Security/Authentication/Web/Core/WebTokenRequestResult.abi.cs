@@ -28,7 +28,7 @@ public static unsafe class WebTokenRequestResultMarshaller
     }
     public static global::Windows.Security.Authentication.Web.Core.WebTokenRequestResult ConvertToManaged(void* value)
     {
-        return (global::Windows.Security.Authentication.Web.Core.WebTokenRequestResult)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebTokenRequestResultCallback>(value);
+        return (global::Windows.Security.Authentication.Web.Core.WebTokenRequestResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebTokenRequestResultCallback>(value);
     }
 }
 

@@ -28,7 +28,7 @@ public static unsafe class WebProviderTokenRequestMarshaller
     }
     public static global::Windows.Security.Authentication.Web.Provider.WebProviderTokenRequest ConvertToManaged(void* value)
     {
-        return (global::Windows.Security.Authentication.Web.Provider.WebProviderTokenRequest)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebProviderTokenRequestCallback>(value);
+        return (global::Windows.Security.Authentication.Web.Provider.WebProviderTokenRequest)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebProviderTokenRequestCallback>(value);
     }
 }
 

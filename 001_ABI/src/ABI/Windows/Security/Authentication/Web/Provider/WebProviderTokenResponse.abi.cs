@@ -28,7 +28,7 @@ public static unsafe class WebProviderTokenResponseMarshaller
     }
     public static global::Windows.Security.Authentication.Web.Provider.WebProviderTokenResponse ConvertToManaged(void* value)
     {
-        return (global::Windows.Security.Authentication.Web.Provider.WebProviderTokenResponse)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebProviderTokenResponseCallback>(value);
+        return (global::Windows.Security.Authentication.Web.Provider.WebProviderTokenResponse)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebProviderTokenResponseCallback>(value);
     }
 }
 

@@ -78,7 +78,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         /// <returns>The managed value represented by <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Security.Authentication.Web.Provider.WebAccountProviderAddAccountOperation ConvertToManaged(void* value)
         {
-            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderAddAccountOperation)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderAddAccountOperationCallback>(value);
+            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderAddAccountOperation)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderAddAccountOperationCallback>(value);
         }
     }
 
@@ -113,7 +113,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         /// <returns>The managed value represented by <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Security.Authentication.Web.Provider.WebAccountProviderDeleteAccountOperation ConvertToManaged(void* value)
         {
-            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderDeleteAccountOperation)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderDeleteAccountOperationCallback>(value);
+            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderDeleteAccountOperation)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderDeleteAccountOperationCallback>(value);
         }
     }
 
@@ -148,7 +148,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         /// <returns>The managed value represented by <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Security.Authentication.Web.Provider.WebAccountProviderGetTokenSilentOperation ConvertToManaged(void* value)
         {
-            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderGetTokenSilentOperation)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderGetTokenSilentOperationCallback>(value);
+            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderGetTokenSilentOperation)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderGetTokenSilentOperationCallback>(value);
         }
     }
 
@@ -183,7 +183,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         /// <returns>The managed value represented by <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Security.Authentication.Web.Provider.WebAccountProviderManageAccountOperation ConvertToManaged(void* value)
         {
-            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderManageAccountOperation)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderManageAccountOperationCallback>(value);
+            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderManageAccountOperation)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderManageAccountOperationCallback>(value);
         }
     }
 
@@ -283,7 +283,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         /// <returns>The managed value represented by <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Security.Authentication.Web.Provider.WebAccountProviderRequestTokenOperation ConvertToManaged(void* value)
         {
-            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderRequestTokenOperation)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderRequestTokenOperationCallback>(value);
+            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderRequestTokenOperation)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderRequestTokenOperationCallback>(value);
         }
     }
 
@@ -318,7 +318,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         /// <returns>The managed value represented by <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Security.Authentication.Web.Provider.WebAccountProviderRetrieveCookiesOperation ConvertToManaged(void* value)
         {
-            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderRetrieveCookiesOperation)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderRetrieveCookiesOperationCallback>(value);
+            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderRetrieveCookiesOperation)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderRetrieveCookiesOperationCallback>(value);
         }
     }
 
@@ -353,7 +353,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         /// <returns>The managed value represented by <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Security.Authentication.Web.Provider.WebAccountProviderSignOutAccountOperation ConvertToManaged(void* value)
         {
-            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderSignOutAccountOperation)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderSignOutAccountOperationCallback>(value);
+            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderSignOutAccountOperation)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderSignOutAccountOperationCallback>(value);
         }
     }
 
@@ -388,7 +388,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         /// <returns>The managed value represented by <paramref name="value"/>.</returns>
         public static unsafe global::Windows.Security.Authentication.Web.Provider.WebAccountProviderTriggerDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderTriggerDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderTriggerDetailsCallback>(value);
+            return (global::Windows.Security.Authentication.Web.Provider.WebAccountProviderTriggerDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAccountProviderTriggerDetailsCallback>(value);
         }
     }
 

@@ -29,7 +29,7 @@ public static class IInkAnalysisNodeMarshaller
 {
     public static unsafe global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode ConvertToManaged(void* value)
     {
-        return (global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        return (global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }
 
@@ -121,7 +121,7 @@ public static class IInkAnalyzerFactoryMarshaller
 {
     public static unsafe global::Windows.UI.Input.Inking.Analysis.IInkAnalyzerFactory ConvertToManaged(void* value)
     {
-        return (global::Windows.UI.Input.Inking.Analysis.IInkAnalyzerFactory)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        return (global::Windows.UI.Input.Inking.Analysis.IInkAnalyzerFactory)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 }
 

@@ -20,7 +20,7 @@ public static class CoreIncrementalInkStrokeMarshaller
 
     public static unsafe CoreIncrementalInkStroke ConvertToManaged(void* value)
     {
-        return (CoreIncrementalInkStroke)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreIncrementalInkStrokeComWrappersCallback>(value);
+        return (CoreIncrementalInkStroke)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreIncrementalInkStrokeComWrappersCallback>(value);
     }
 }
 
@@ -45,7 +45,7 @@ public static class CoreInkIndependentInputSourceMarshaller
 
     public static unsafe CoreInkIndependentInputSource ConvertToManaged(void* value)
     {
-        return (CoreInkIndependentInputSource)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreInkIndependentInputSourceComWrappersCallback>(value);
+        return (CoreInkIndependentInputSource)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreInkIndependentInputSourceComWrappersCallback>(value);
     }
 }
 
@@ -70,7 +70,7 @@ public static class CoreInkPresenterHostMarshaller
 
     public static unsafe CoreInkPresenterHost ConvertToManaged(void* value)
     {
-        return (CoreInkPresenterHost)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreInkPresenterHostComWrappersCallback>(value);
+        return (CoreInkPresenterHost)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreInkPresenterHostComWrappersCallback>(value);
     }
 }
 
@@ -165,7 +165,7 @@ public static class CoreWetStrokeUpdateEventArgsMarshaller
 
     public static unsafe CoreWetStrokeUpdateEventArgs ConvertToManaged(void* value)
     {
-        return (CoreWetStrokeUpdateEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreWetStrokeUpdateEventArgsComWrappersCallback>(value);
+        return (CoreWetStrokeUpdateEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreWetStrokeUpdateEventArgsComWrappersCallback>(value);
     }
 }
 
@@ -190,7 +190,7 @@ public static class CoreWetStrokeUpdateSourceMarshaller
 
     public static unsafe CoreWetStrokeUpdateSource ConvertToManaged(void* value)
     {
-        return (CoreWetStrokeUpdateSource)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreWetStrokeUpdateSourceComWrappersCallback>(value);
+        return (CoreWetStrokeUpdateSource)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreWetStrokeUpdateSourceComWrappersCallback>(value);
     }
 }
 

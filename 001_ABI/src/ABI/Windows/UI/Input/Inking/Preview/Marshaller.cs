@@ -19,7 +19,7 @@ public static class PalmRejectionDelayZonePreviewMarshaller
 
     public static unsafe PalmRejectionDelayZonePreview ConvertToManaged(void* value)
     {
-        return (PalmRejectionDelayZonePreview)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PalmRejectionDelayZonePreviewComWrappersCallback>(value);
+        return (PalmRejectionDelayZonePreview)WindowsRuntimeObjectMarshaller.ConvertToManaged<PalmRejectionDelayZonePreviewComWrappersCallback>(value);
     }
 }
 

@@ -26,7 +26,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     public static class IObjectModelProviderMarshaller
     {
         public static unsafe global::Windows.UI.Xaml.Automation.Provider.IObjectModelProvider ConvertToManaged(void* value)
-            => (global::Windows.UI.Xaml.Automation.Provider.IObjectModelProvider)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.UI.Xaml.Automation.Provider.IObjectModelProvider)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 
     public static partial class IObjectModelProviderImpl
@@ -135,7 +135,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     public static class IRangeValueProviderMarshaller
     {
         public static unsafe global::Windows.UI.Xaml.Automation.Provider.IRangeValueProvider ConvertToManaged(void* value)
-            => (global::Windows.UI.Xaml.Automation.Provider.IRangeValueProvider)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.UI.Xaml.Automation.Provider.IRangeValueProvider)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 
     public static partial class IRangeValueProviderImpl
@@ -308,7 +308,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     public static class IScrollItemProviderMarshaller
     {
         public static unsafe global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider ConvertToManaged(void* value)
-            => (global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 
     public static partial class IScrollItemProviderImpl
@@ -420,7 +420,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     public static class IScrollProviderMarshaller
     {
         public static unsafe global::Windows.UI.Xaml.Automation.Provider.IScrollProvider ConvertToManaged(void* value)
-            => (global::Windows.UI.Xaml.Automation.Provider.IScrollProvider)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.UI.Xaml.Automation.Provider.IScrollProvider)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
 
     public static partial class IScrollProviderImpl
@@ -721,7 +721,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             return default;
         }
         public static unsafe global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple ConvertToManaged(void* value)
-            => (global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<RawElementProviderSimpleComWrappersCallback>(value);
+            => (global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple)WindowsRuntimeObjectMarshaller.ConvertToManaged<RawElementProviderSimpleComWrappersCallback>(value);
     }
 
     internal sealed class RawElementProviderSimpleComWrappersMarshaller : WindowsRuntimeComWrappersMarshallerAttribute

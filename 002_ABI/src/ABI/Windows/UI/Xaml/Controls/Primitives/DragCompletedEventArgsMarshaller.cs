@@ -26,6 +26,6 @@ public static class DragCompletedEventArgsMarshaller
     /// <returns>The managed representation of <paramref name="value"/>.</returns>
     public static unsafe global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DragCompletedEventArgsComWrappersCallback>(value);
+        return (global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DragCompletedEventArgsComWrappersCallback>(value);
     }
 }

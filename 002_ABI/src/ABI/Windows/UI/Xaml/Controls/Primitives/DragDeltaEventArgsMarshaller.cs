@@ -26,6 +26,6 @@ public static class DragDeltaEventArgsMarshaller
     /// <returns>The managed representation of <paramref name="value"/>.</returns>
     public static unsafe global::Windows.UI.Xaml.Controls.Primitives.DragDeltaEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.UI.Xaml.Controls.Primitives.DragDeltaEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DragDeltaEventArgsComWrappersCallback>(value);
+        return (global::Windows.UI.Xaml.Controls.Primitives.DragDeltaEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DragDeltaEventArgsComWrappersCallback>(value);
     }
 }

@@ -26,6 +26,6 @@ public static class DragStartedEventArgsMarshaller
     /// <returns>The managed representation of <paramref name="value"/>.</returns>
     public static unsafe global::Windows.UI.Xaml.Controls.Primitives.DragStartedEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.UI.Xaml.Controls.Primitives.DragStartedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DragStartedEventArgsComWrappersCallback>(value);
+        return (global::Windows.UI.Xaml.Controls.Primitives.DragStartedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DragStartedEventArgsComWrappersCallback>(value);
     }
 }

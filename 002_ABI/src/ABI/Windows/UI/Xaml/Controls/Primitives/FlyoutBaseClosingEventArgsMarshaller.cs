@@ -22,6 +22,6 @@ public static class FlyoutBaseClosingEventArgsMarshaller
     /// <returns>The converted managed object.</returns>
     public static unsafe global::Windows.UI.Xaml.Controls.Primitives.FlyoutBaseClosingEventArgs ConvertToManaged(void* value)
     {
-        return (global::Windows.UI.Xaml.Controls.Primitives.FlyoutBaseClosingEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<FlyoutBaseClosingEventArgsObjectComWrappersCallback>(value);
+        return (global::Windows.UI.Xaml.Controls.Primitives.FlyoutBaseClosingEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<FlyoutBaseClosingEventArgsObjectComWrappersCallback>(value);
     }
 }

@@ -22,6 +22,6 @@ public static class FlyoutBaseMarshaller
     /// <returns>The converted managed object.</returns>
     public static unsafe global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase ConvertToManaged(void* value)
     {
-        return (global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlyoutBaseUnsealedObjectComWrappersCallback>(value);
+        return (global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlyoutBaseUnsealedObjectComWrappersCallback>(value);
     }
 }

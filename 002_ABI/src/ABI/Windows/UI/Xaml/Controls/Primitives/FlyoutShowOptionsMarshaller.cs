@@ -22,6 +22,6 @@ public static class FlyoutShowOptionsMarshaller
     /// <returns>The converted managed object.</returns>
     public static unsafe global::Windows.UI.Xaml.Controls.Primitives.FlyoutShowOptions ConvertToManaged(void* value)
     {
-        return (global::Windows.UI.Xaml.Controls.Primitives.FlyoutShowOptions)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlyoutShowOptionsUnsealedObjectComWrappersCallback>(value);
+        return (global::Windows.UI.Xaml.Controls.Primitives.FlyoutShowOptions)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlyoutShowOptionsUnsealedObjectComWrappersCallback>(value);
     }
 }
