@@ -56,7 +56,7 @@ namespace ABI.Windows.Globalization
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -242,7 +242,7 @@ namespace ABI.Windows.Globalization
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

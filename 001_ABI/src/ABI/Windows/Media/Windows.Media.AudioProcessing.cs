@@ -74,7 +74,7 @@ namespace ABI.Windows.Media
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -60,7 +60,7 @@ internal static unsafe partial class MediaPlaybackStatusReferenceImpl
     {
         if (((nuint)(nint)result) == 0)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

@@ -45,7 +45,7 @@ internal sealed class CreationCollisionOptionComWrappersMarshallerAttribute : gl
 
 internal static partial class CreationCollisionOptionReferenceImpl
 {
-    private const int E_POINTER = unchecked((int)0x80004003);
+    private const int E_POINTER = WellKnownErrorCodes.E_POINTER;
     private const int S_OK = 0;
     [global::System.Runtime.CompilerServices.FixedAddressValueType]
     private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;

@@ -242,7 +242,7 @@ namespace ABI.Windows.Storage
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -302,7 +302,7 @@ namespace ABI.Windows.Storage
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -362,7 +362,7 @@ namespace ABI.Windows.Storage
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -422,7 +422,7 @@ namespace ABI.Windows.Storage
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -66,7 +66,7 @@ namespace ABI.Windows.Storage
             // A null result pointer gets a fixed error code back, and nothing is written.
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

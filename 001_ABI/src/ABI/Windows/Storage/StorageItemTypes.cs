@@ -71,7 +71,7 @@ namespace ABI.Windows.Storage
             {
                 // With nowhere to store the value, a fixed error code is returned and nothing is
                 // written.
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

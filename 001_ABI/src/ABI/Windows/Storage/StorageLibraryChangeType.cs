@@ -70,7 +70,7 @@ namespace ABI.Windows.Storage
             if (result == null)
             {
                 // A null result pointer returns a fixed error code before anything is written.
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

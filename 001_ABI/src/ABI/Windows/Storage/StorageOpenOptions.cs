@@ -61,7 +61,7 @@ namespace ABI.Windows.Storage
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -38,7 +38,7 @@ namespace ABI.Windows.System
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -136,7 +136,7 @@ namespace ABI.Windows.System
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -187,7 +187,7 @@ namespace ABI.Windows.System
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -248,7 +248,7 @@ namespace ABI.Windows.System
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -299,7 +299,7 @@ namespace ABI.Windows.System
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -34,7 +34,7 @@ namespace ABI.Windows.UI
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -132,7 +132,7 @@ namespace ABI.Windows.Web
         {
             if (result == (void*)0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

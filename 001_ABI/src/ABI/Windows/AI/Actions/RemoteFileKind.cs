@@ -36,7 +36,7 @@ namespace ABI.Windows.AI.Actions
 
     static unsafe partial class RemoteFileKindVtable
     {
-        private const int E_POINTER = unchecked((int)0x80004003);
+        private const int E_POINTER = WellKnownErrorCodes.E_POINTER;
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
         private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
 

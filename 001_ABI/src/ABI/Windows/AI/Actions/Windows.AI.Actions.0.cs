@@ -58,7 +58,7 @@ namespace ABI.Windows.AI.Actions
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -141,7 +141,7 @@ namespace ABI.Windows.AI.Actions
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -274,7 +274,7 @@ namespace ABI.Windows.AI.Actions
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -457,7 +457,7 @@ namespace ABI.Windows.AI.Actions
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -540,7 +540,7 @@ namespace ABI.Windows.AI.Actions
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

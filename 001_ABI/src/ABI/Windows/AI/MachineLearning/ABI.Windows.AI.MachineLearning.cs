@@ -203,7 +203,7 @@ namespace ABI.Windows.AI.MachineLearning.Preview
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -597,7 +597,7 @@ namespace ABI.Windows.AI.MachineLearning.Preview
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -718,7 +718,7 @@ namespace ABI.Windows.AI.MachineLearning.Preview
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -112,7 +112,7 @@ namespace ABI.Windows.AI.MachineLearning
 
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -46,7 +46,7 @@ namespace ABI.Windows.ApplicationModel.Activation
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -111,7 +111,7 @@ namespace ABI.Windows.ApplicationModel.Activation
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

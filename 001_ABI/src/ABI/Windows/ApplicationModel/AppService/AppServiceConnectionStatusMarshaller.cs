@@ -44,7 +44,7 @@ internal static unsafe partial class AppServiceConnectionStatusVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -51,7 +51,7 @@ internal static unsafe partial class AppServiceResponseStatusVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -39,7 +39,7 @@ internal static unsafe partial class AppointmentCalendarOtherAppReadAccessVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -47,7 +47,7 @@ internal static partial class FindAppointmentCalendarsOptionsVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

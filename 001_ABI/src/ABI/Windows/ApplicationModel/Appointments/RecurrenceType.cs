@@ -56,7 +56,7 @@ internal static partial class RecurrenceTypeVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

@@ -49,7 +49,7 @@ namespace ABI.Windows.ApplicationModel.Background
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

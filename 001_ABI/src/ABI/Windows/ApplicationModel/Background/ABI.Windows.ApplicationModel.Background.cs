@@ -573,7 +573,7 @@ namespace ABI.Windows.ApplicationModel.Background
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -84,7 +84,7 @@ internal static partial class ApplicationTriggerResultImpl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {
@@ -221,7 +221,7 @@ internal static partial class BackgroundTaskCanceledEventHandlerReferenceImpl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

@@ -37,7 +37,7 @@ namespace ABI.Windows.ApplicationModel.Background
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -158,7 +158,7 @@ internal sealed class BackgroundTaskCompletedEventArgsComCallback : global::Wind
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -315,7 +315,7 @@ internal sealed class BackgroundTaskProgressEventArgsComCallback : global::Windo
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -60,7 +60,7 @@ namespace ABI.Windows.ApplicationModel.Background
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

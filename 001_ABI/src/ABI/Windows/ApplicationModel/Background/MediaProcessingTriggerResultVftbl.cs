@@ -38,7 +38,7 @@ internal static unsafe partial class MediaProcessingTriggerResultVftbl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

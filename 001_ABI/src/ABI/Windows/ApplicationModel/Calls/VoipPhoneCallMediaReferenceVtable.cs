@@ -6,7 +6,7 @@ namespace ABI.Windows.ApplicationModel.Calls
 
     static partial class VoipPhoneCallMediaReferenceVtable
     {
-        private const int E_POINTER = unchecked((int)0x80004003);
+        private const int E_POINTER = global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
         private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
 

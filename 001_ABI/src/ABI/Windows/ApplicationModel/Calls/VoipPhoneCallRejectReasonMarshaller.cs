@@ -32,7 +32,7 @@ internal static unsafe partial class VoipPhoneCallRejectReasonVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

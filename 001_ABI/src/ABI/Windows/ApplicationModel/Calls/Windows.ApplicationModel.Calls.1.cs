@@ -38,7 +38,7 @@ namespace ABI.Windows.ApplicationModel.Calls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -105,7 +105,7 @@ namespace ABI.Windows.ApplicationModel.Calls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -204,7 +204,7 @@ namespace ABI.Windows.ApplicationModel.Calls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -271,7 +271,7 @@ namespace ABI.Windows.ApplicationModel.Calls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -338,7 +338,7 @@ namespace ABI.Windows.ApplicationModel.Calls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

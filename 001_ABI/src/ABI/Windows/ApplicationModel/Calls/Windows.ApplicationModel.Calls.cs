@@ -26,7 +26,7 @@ namespace ABI.Windows.ApplicationModel.Calls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -125,7 +125,7 @@ namespace ABI.Windows.ApplicationModel.Calls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -224,7 +224,7 @@ namespace ABI.Windows.ApplicationModel.Calls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -294,7 +294,7 @@ namespace ABI.Windows.ApplicationModel.Calls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -364,7 +364,7 @@ namespace ABI.Windows.ApplicationModel.Calls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

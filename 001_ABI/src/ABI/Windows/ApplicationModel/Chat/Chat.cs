@@ -238,7 +238,7 @@ namespace ABI.Windows.ApplicationModel.Chat
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

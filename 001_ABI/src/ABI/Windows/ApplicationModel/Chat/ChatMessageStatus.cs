@@ -30,7 +30,7 @@ namespace ABI.Windows.ApplicationModel.Chat
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

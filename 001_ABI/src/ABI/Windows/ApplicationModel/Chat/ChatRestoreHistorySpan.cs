@@ -37,7 +37,7 @@ namespace ABI.Windows.ApplicationModel.Chat
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

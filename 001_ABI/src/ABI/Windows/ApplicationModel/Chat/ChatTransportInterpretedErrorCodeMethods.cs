@@ -46,7 +46,7 @@ internal static unsafe partial class ChatTransportInterpretedErrorCodeMethods
         if (result == null)
         {
             // E_POINTER
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

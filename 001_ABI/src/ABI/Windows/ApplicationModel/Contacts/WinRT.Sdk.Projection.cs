@@ -38,7 +38,7 @@ namespace ABI.Windows.ApplicationModel.Contacts
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -134,7 +134,7 @@ namespace ABI.Windows.ApplicationModel.Contacts
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -230,7 +230,7 @@ namespace ABI.Windows.ApplicationModel.Contacts
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -326,7 +326,7 @@ namespace ABI.Windows.ApplicationModel.Contacts
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -422,7 +422,7 @@ namespace ABI.Windows.ApplicationModel.Contacts
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -54,7 +54,7 @@ internal static unsafe partial class ContactAddressKindVftbl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -61,7 +61,7 @@ namespace ABI.Windows.ApplicationModel.Contacts
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -752,7 +752,7 @@ namespace ABI.Windows.ApplicationModel.Contacts
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -23,7 +23,7 @@ namespace ABI.Windows.ApplicationModel.ConversationalAgent
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -59,7 +59,7 @@ namespace ABI.Windows.ApplicationModel.ConversationalAgent
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -58,7 +58,7 @@ internal static partial class ActivationSignalDetectionConfigurationStateChangeR
     {
         if ((nuint)result == 0)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -71,7 +71,7 @@ internal static partial class ActivationSignalDetectorPowerStateVftbl
     {
         if ((nuint)result == 0)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

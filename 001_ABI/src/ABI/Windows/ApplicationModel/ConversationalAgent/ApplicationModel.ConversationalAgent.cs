@@ -111,7 +111,7 @@ namespace ABI.Windows.ApplicationModel.ConversationalAgent
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -176,7 +176,7 @@ namespace ABI.Windows.ApplicationModel.ConversationalAgent
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -241,7 +241,7 @@ namespace ABI.Windows.ApplicationModel.ConversationalAgent
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -91,7 +91,7 @@ internal static unsafe class ConversationalAgentActivationResultVftbl
     {
         if ((nuint)result == 0)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -43,7 +43,7 @@ internal static unsafe partial class DetectionConfigurationAvailabilityChangeKin
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

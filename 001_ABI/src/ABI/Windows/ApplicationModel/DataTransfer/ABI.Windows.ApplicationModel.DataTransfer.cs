@@ -86,7 +86,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
 
             try
             {

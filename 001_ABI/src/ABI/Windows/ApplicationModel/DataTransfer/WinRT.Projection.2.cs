@@ -101,7 +101,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -278,7 +278,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -42,7 +42,7 @@ internal static unsafe partial class DataPackageOperationVftbl
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
     public static int get_Value(void* thisPtr, void* result)
     {
-        if (result is null) { return unchecked((int)0x80004003); /* E_POINTER */ }
+        if (result is null) { return WellKnownErrorCodes.E_POINTER; /* E_POINTER */ }
         try
         {
             *(uint*)result = unchecked((uint)(global::Windows.ApplicationModel.DataTransfer.DataPackageOperation)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr));

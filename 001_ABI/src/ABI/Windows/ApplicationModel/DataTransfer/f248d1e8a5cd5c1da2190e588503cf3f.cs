@@ -108,7 +108,7 @@ internal static partial class DataProviderHandlerReferenceImpl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -51,7 +51,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -111,7 +111,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -249,7 +249,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -309,7 +309,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -395,7 +395,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -37,7 +37,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -79,7 +79,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -158,7 +158,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -237,7 +237,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -316,7 +316,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -432,7 +432,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -29,7 +29,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -35,7 +35,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -128,7 +128,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -337,7 +337,7 @@ namespace ABI.Windows.ApplicationModel.Email
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -119,7 +119,7 @@ namespace ABI.Windows.ApplicationModel.Payments
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003u);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

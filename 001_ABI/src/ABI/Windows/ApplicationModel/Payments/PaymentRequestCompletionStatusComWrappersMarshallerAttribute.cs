@@ -50,7 +50,7 @@ internal static unsafe partial class PaymentRequestCompletionStatusVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -237,7 +237,7 @@ namespace ABI.Windows.ApplicationModel.Search.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -460,7 +460,7 @@ namespace ABI.Windows.ApplicationModel.Resources.Management
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

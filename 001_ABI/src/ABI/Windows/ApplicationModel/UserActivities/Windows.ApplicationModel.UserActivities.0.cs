@@ -255,7 +255,7 @@ namespace ABI.Windows.ApplicationModel.UserActivities
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

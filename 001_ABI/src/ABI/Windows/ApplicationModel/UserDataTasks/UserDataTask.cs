@@ -101,7 +101,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

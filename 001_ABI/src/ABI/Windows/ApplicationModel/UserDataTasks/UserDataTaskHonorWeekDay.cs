@@ -22,7 +22,7 @@ internal static partial class UserDataTaskRegenerationUnitVtable
     {
         if (result == default)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
         try
         {
@@ -86,7 +86,7 @@ internal static partial class UserDataTaskSensitivityVtable
     {
         if (result == default)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
         try
         {
@@ -187,7 +187,7 @@ internal static partial class UserDataTaskStoreAccessTypeVtable
     {
         if (result == default)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
         try
         {
@@ -251,7 +251,7 @@ internal static partial class UserDataTaskWeekOfMonthVtable
     {
         if (result == default)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
         try
         {

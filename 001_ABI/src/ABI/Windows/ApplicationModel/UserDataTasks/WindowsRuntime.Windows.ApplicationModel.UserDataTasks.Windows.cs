@@ -41,7 +41,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
         {
             if ((nuint)result == 0u)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -96,7 +96,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
         {
             if ((nuint)result == 0u)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -177,7 +177,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
         {
             if ((nuint)result == 0u)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -284,7 +284,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
         {
             if ((nuint)result == 0u)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

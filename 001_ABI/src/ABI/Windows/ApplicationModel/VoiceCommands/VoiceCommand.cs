@@ -104,7 +104,7 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -212,7 +212,7 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -30,7 +30,7 @@ namespace ABI.Windows.ApplicationModel.Wallet
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -36,7 +36,7 @@ namespace ABI.Windows.Data.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -219,7 +219,7 @@ namespace ABI.Windows.Data.Pdf
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -525,7 +525,7 @@ namespace ABI.Windows.Data.Json
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

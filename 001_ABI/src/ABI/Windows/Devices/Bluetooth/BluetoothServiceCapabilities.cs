@@ -51,7 +51,7 @@ namespace ABI.Windows.Devices.Bluetooth
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

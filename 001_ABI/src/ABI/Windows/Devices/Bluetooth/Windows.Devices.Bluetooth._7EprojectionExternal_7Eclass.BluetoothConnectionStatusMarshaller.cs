@@ -52,7 +52,7 @@ namespace ABI.Windows.Devices.Bluetooth
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); /* E_POINTER */
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER; /* E_POINTER */
             }
 
             try

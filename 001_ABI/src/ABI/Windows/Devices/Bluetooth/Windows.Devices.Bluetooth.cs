@@ -77,7 +77,7 @@ internal static partial class BluetoothErrorVtable
         if (result == null)
         {
             // E_POINTER
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -313,7 +313,7 @@ internal static partial class BluetoothLEPreferredConnectionParametersRequestSta
         if (result == null)
         {
             // E_POINTER
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -374,7 +374,7 @@ internal static partial class BluetoothMajorClassVtable
         if (result == null)
         {
             // E_POINTER
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -435,7 +435,7 @@ internal static partial class BluetoothMinorClassVtable
         if (result == null)
         {
             // E_POINTER
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -60,7 +60,7 @@ namespace ABI.Windows.Devices.Custom
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); /* E_POINTER */
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER; /* E_POINTER */
             }
 
             try
@@ -122,7 +122,7 @@ namespace ABI.Windows.Devices.Custom
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); /* E_POINTER */
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER; /* E_POINTER */
             }
 
             try

@@ -52,7 +52,7 @@ namespace ABI.Windows.Devices.Enumeration
         {
             if ((nuint)(nint)result == (nuint)0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -87,7 +87,7 @@ namespace ABI.Windows.Devices.Gpio
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -44,7 +44,7 @@ namespace ABI.Windows.Devices.Gpio
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             try
             {
                 var __this = (global::Windows.Devices.Gpio.GpioPinValue)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);

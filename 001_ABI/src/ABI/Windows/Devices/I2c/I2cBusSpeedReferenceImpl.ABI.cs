@@ -23,7 +23,7 @@ namespace ABI.Windows.Devices.I2c
         {
             if (result is null)
             {
-                return unchecked((int)(0x80004003));
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -169,7 +169,7 @@ namespace ABI.Windows.Devices.I2c
         {
             if (result is null)
             {
-                return unchecked((int)(0x80004003));
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -231,7 +231,7 @@ namespace ABI.Windows.Devices.I2c
         {
             if (result is null)
             {
-                return unchecked((int)(0x80004003));
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -293,7 +293,7 @@ namespace ABI.Windows.Devices.I2c
         {
             if (result is null)
             {
-                return unchecked((int)(0x80004003));
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -35,7 +35,7 @@ namespace ABI.Windows.Devices.Midi
         {
             if ((nint)result == default)
             {
-                return unchecked((int)(0x80004003));
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -55,7 +55,7 @@ internal static partial class LineDisplayCursorTypeVftbl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -50,7 +50,7 @@ internal static partial class LineDisplayMarqueeFormatVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

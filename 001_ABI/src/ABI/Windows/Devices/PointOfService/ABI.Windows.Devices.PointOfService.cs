@@ -41,7 +41,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             
             try
@@ -93,7 +93,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             
             try
@@ -219,7 +219,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             
             try
@@ -278,7 +278,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             
             try

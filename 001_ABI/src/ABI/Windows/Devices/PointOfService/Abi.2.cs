@@ -63,7 +63,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -40,7 +40,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -96,7 +96,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -152,7 +152,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -208,7 +208,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -264,7 +264,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -338,7 +338,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

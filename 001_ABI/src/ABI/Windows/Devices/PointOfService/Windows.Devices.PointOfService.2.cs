@@ -31,7 +31,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -82,7 +82,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -154,7 +154,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -205,7 +205,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -256,7 +256,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

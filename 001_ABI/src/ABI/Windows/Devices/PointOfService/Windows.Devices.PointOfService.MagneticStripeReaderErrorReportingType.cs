@@ -49,7 +49,7 @@ namespace ABI.Windows.Devices.PointOfService
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

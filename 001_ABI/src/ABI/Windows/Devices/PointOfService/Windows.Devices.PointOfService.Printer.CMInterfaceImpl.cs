@@ -41,7 +41,7 @@ internal static partial class PosPrinterRotationVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -111,7 +111,7 @@ internal static partial class PosPrinterRuledLineCapabilitiesVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -207,7 +207,7 @@ internal static partial class PosPrinterStatusKindVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -355,7 +355,7 @@ internal static partial class SizeUInt32Vtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -37,7 +37,7 @@ namespace ABI.Windows.Devices.Portable
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -40,7 +40,7 @@ namespace ABI.Windows.Devices.Printers
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

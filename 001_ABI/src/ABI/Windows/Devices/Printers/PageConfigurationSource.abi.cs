@@ -273,7 +273,7 @@ internal static partial class ReplaceDevicePropertiesStatusVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

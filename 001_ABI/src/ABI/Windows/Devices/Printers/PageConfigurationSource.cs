@@ -44,7 +44,7 @@ internal static partial class PageConfigurationSourceVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -150,7 +150,7 @@ internal static partial class VirtualPrinterInstallationStatusVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -67,7 +67,7 @@ internal static partial class VirtualPrinterPreferredInputFormatVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

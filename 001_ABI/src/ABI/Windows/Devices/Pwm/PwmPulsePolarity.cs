@@ -78,7 +78,7 @@ namespace ABI.Windows.Devices.Pwm
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

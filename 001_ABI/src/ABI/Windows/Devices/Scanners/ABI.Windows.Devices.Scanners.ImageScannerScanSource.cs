@@ -64,7 +64,7 @@ namespace ABI.Windows.Devices.Scanners
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -54,7 +54,7 @@ namespace ABI.Windows.Devices.SerialCommunication
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -131,7 +131,7 @@ namespace ABI.Windows.Devices.SmartCards
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -339,7 +339,7 @@ namespace ABI.Windows.Devices.SmartCards
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -415,7 +415,7 @@ namespace ABI.Windows.Devices.SmartCards
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -491,7 +491,7 @@ namespace ABI.Windows.Devices.SmartCards
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

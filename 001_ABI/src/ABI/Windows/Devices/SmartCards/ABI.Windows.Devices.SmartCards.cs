@@ -29,7 +29,7 @@ namespace ABI.Windows.Devices.SmartCards
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -79,7 +79,7 @@ namespace ABI.Windows.Devices.SmartCards
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -171,7 +171,7 @@ namespace ABI.Windows.Devices.SmartCards
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -221,7 +221,7 @@ namespace ABI.Windows.Devices.SmartCards
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -271,7 +271,7 @@ namespace ABI.Windows.Devices.SmartCards
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

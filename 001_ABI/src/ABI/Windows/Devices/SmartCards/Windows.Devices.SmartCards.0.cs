@@ -147,7 +147,7 @@ namespace ABI.Windows.Devices.SmartCards
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

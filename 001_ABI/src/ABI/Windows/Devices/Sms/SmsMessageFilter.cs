@@ -64,7 +64,7 @@ internal static partial class SmsMessageFilterReferenceImpl
     {
         if ((nuint)result == 0)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

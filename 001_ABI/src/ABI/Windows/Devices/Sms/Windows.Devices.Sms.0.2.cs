@@ -52,7 +52,7 @@ namespace ABI.Windows.Devices.Sms
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -116,7 +116,7 @@ namespace ABI.Windows.Devices.Sms
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -49,7 +49,7 @@ namespace ABI.Windows.Devices.Sms
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -111,7 +111,7 @@ namespace ABI.Windows.Devices.Spi
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -162,7 +162,7 @@ namespace ABI.Windows.Devices.Spi
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -28,7 +28,7 @@ namespace ABI.Windows.Devices.WiFi
         {
             if ((nuint)(nint)result == 0u)
             {
-                return unchecked((int)0x80004003u);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -149,7 +149,7 @@ namespace ABI.Windows.Devices.WiFi
         {
             if ((nuint)(nint)result == 0u)
             {
-                return unchecked((int)0x80004003u);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -241,7 +241,7 @@ namespace ABI.Windows.Devices.WiFi
         {
             if ((nuint)(nint)result == 0u)
             {
-                return unchecked((int)0x80004003u);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -280,7 +280,7 @@ namespace ABI.Windows.Devices.WiFi
         {
             if ((nuint)(nint)result == 0u)
             {
-                return unchecked((int)0x80004003u);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -396,7 +396,7 @@ namespace ABI.Windows.Devices.WiFi
         {
             if ((nuint)(nint)result == 0u)
             {
-                return unchecked((int)0x80004003u);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

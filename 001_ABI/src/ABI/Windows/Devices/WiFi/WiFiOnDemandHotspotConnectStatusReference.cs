@@ -33,7 +33,7 @@ internal static unsafe partial class WiFiOnDemandHotspotConnectStatusReference
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         
         try

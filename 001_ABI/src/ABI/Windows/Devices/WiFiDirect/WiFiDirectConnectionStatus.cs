@@ -52,7 +52,7 @@ internal static partial class WiFiDirectConnectionStatusVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -52,7 +52,7 @@ internal static partial class WiFiDirectErrorVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

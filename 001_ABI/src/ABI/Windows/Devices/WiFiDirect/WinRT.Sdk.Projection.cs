@@ -99,7 +99,7 @@ namespace ABI.Windows.Devices.WiFiDirect
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -185,7 +185,7 @@ namespace ABI.Windows.Devices.WiFiDirect.Services
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -293,7 +293,7 @@ namespace ABI.Windows.Devices.WiFiDirect.Services
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -351,7 +351,7 @@ namespace ABI.Windows.Devices.WiFiDirect.Services
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -33,7 +33,7 @@ namespace ABI.Windows.Devices.WiFiDirect
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if ((nuint)(nint)result is 0) { return unchecked((int)0x80004003); }
+            if ((nuint)(nint)result is 0) { return WellKnownErrorCodes.E_POINTER; }
             try
             {
                 *(int*)result = (int)(global::Windows.Devices.WiFiDirect.WiFiDirectAdvertisementListenStateDiscoverability)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);

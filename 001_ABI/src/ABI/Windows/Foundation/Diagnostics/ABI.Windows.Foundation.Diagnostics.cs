@@ -197,7 +197,7 @@ namespace ABI.Windows.Foundation.Diagnostics
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -270,7 +270,7 @@ namespace ABI.Windows.Foundation.Diagnostics
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -329,7 +329,7 @@ namespace ABI.Windows.Foundation.Diagnostics
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -440,7 +440,7 @@ namespace ABI.Windows.Gaming.Input
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -69,7 +69,7 @@ namespace ABI.Windows.Gaming.Input
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if ((nuint)(nint)result is 0) { return unchecked((int)0x80004003); }
+            if ((nuint)(nint)result is 0) { return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER; }
             try
             {
                 global::Windows.Gaming.Input.UINavigationReading ____return_value__ = (global::Windows.Gaming.Input.UINavigationReading)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);

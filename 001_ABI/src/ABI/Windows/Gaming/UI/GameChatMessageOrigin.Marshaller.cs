@@ -58,7 +58,7 @@ namespace ABI.Windows.Gaming.UI
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -28,7 +28,7 @@ namespace ABI.Windows.Globalization.PhoneNumberFormatting
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

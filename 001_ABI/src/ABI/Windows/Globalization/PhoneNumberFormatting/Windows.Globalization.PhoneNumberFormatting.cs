@@ -56,7 +56,7 @@ namespace ABI.Windows.Globalization.PhoneNumberFormatting
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -203,7 +203,7 @@ namespace ABI.Windows.Globalization.PhoneNumberFormatting
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -109,7 +109,7 @@ namespace ABI.Windows.Graphics.Capture
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -169,7 +169,7 @@ namespace ABI.Windows.Graphics.Capture
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

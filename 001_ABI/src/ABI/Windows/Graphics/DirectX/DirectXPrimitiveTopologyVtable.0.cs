@@ -32,7 +32,7 @@ namespace ABI.Windows.Graphics.DirectX
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

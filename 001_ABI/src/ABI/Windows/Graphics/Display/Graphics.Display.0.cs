@@ -34,7 +34,7 @@ namespace ABI.Windows.Graphics.Display
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

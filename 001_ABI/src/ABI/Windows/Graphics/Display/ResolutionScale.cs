@@ -52,7 +52,7 @@ namespace ABI.Windows.Graphics.Display
         {
             if ((nuint)(nint)(result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -117,7 +117,7 @@ namespace ABI.Windows.Graphics.Display.Core
         {
             if ((nuint)(nint)(result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -182,7 +182,7 @@ namespace ABI.Windows.Graphics.Display.Core
         {
             if ((nuint)(nint)(result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -247,7 +247,7 @@ namespace ABI.Windows.Graphics.Display.Core
         {
             if ((nuint)(nint)(result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -362,7 +362,7 @@ namespace ABI.Windows.Graphics.Display.Core
         {
             if ((nuint)(nint)(result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -25,7 +25,7 @@ namespace ABI.Windows.Graphics.Display
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -83,7 +83,7 @@ namespace ABI.Windows.Graphics.Display
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -211,7 +211,7 @@ namespace ABI.Windows.Graphics.Display
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -45,7 +45,7 @@ namespace ABI.Windows.Graphics.Holographic
         {
             if ((nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -302,7 +302,7 @@ namespace ABI.Windows.Graphics.Holographic
         {
             if ((nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -469,7 +469,7 @@ namespace ABI.Windows.Graphics.Holographic
         {
             if ((nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -591,7 +591,7 @@ namespace ABI.Windows.Graphics.Holographic
         {
             if ((nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

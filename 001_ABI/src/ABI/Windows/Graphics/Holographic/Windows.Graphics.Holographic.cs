@@ -33,7 +33,7 @@ namespace ABI.Windows.Graphics.Holographic
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -233,7 +233,7 @@ namespace ABI.Windows.Graphics.Holographic
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -349,7 +349,7 @@ namespace ABI.Windows.Graphics.Holographic
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -61,7 +61,7 @@ namespace ABI.Windows.Graphics.Imaging
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -124,7 +124,7 @@ namespace ABI.Windows.Graphics.Imaging
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -193,7 +193,7 @@ namespace ABI.Windows.Graphics.Imaging
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -335,7 +335,7 @@ namespace ABI.Windows.Graphics.Imaging
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -404,7 +404,7 @@ namespace ABI.Windows.Graphics.Imaging
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

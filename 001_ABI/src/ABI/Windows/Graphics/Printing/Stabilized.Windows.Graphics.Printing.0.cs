@@ -208,7 +208,7 @@ namespace ABI.Windows.Graphics.Printing
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -270,7 +270,7 @@ namespace ABI.Windows.Graphics.Printing
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -332,7 +332,7 @@ namespace ABI.Windows.Graphics.Printing
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -397,7 +397,7 @@ namespace ABI.Windows.Graphics.Printing
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

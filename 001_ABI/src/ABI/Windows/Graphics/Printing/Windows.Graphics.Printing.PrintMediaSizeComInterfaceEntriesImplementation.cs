@@ -35,7 +35,7 @@ namespace ABI.Windows.Graphics.Printing
             // If 'result' is 'null', this call is invalid, fail immediately
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -31,7 +31,7 @@ internal static unsafe partial class PrintStapleVtable
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

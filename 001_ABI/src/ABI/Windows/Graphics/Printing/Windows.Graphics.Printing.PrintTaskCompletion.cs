@@ -31,7 +31,7 @@ internal static unsafe partial class PrintTaskCompletionVtable
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

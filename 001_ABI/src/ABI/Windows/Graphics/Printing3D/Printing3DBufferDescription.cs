@@ -55,7 +55,7 @@ namespace ABI.Windows.Graphics.Printing3D
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -35,7 +35,7 @@ internal static unsafe partial class Printing3DTextureEdgeBehaviorImpl
         if (result is null)
         {
             // E_POINTER
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         // Exceptions must not cross into native code, so any failure is caught and returned as an

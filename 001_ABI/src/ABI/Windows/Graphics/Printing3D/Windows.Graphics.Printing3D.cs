@@ -91,7 +91,7 @@ namespace ABI.Windows.Graphics.Printing3D
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -224,7 +224,7 @@ namespace ABI.Windows.Graphics.Printing3D
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -333,7 +333,7 @@ namespace ABI.Windows.Graphics.Printing3D
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -394,7 +394,7 @@ namespace ABI.Windows.Graphics.Printing3D
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -52,7 +52,7 @@ namespace ABI.Windows.Management.Deployment
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -240,7 +240,7 @@ namespace ABI.Windows.Management.Deployment
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

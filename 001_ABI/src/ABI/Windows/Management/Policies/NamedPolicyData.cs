@@ -71,7 +71,7 @@ namespace ABI.Windows.Management.Policies
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

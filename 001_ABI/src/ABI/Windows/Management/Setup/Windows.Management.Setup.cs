@@ -39,7 +39,7 @@ namespace ABI.Windows.Management.Setup
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -160,7 +160,7 @@ namespace ABI.Windows.Management.Setup
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -243,7 +243,7 @@ namespace ABI.Windows.Management.Setup
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -353,7 +353,7 @@ namespace ABI.Windows.Management.Setup
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

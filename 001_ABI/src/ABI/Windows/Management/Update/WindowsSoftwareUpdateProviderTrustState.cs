@@ -43,7 +43,7 @@ namespace ABI.Windows.Management.Update
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -46,7 +46,7 @@ namespace ABI.Windows.Media.Capture
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             try
             {
                 global::Windows.Media.Capture.AppBroadcastSignInState value = (global::Windows.Media.Capture.AppBroadcastSignInState)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);

@@ -46,7 +46,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -139,7 +139,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -262,7 +262,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -445,7 +445,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

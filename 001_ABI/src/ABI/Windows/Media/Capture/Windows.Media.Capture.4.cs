@@ -92,7 +92,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -143,7 +143,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -254,7 +254,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -313,7 +313,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -372,7 +372,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

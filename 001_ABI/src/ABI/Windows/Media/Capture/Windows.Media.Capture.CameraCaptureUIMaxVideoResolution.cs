@@ -46,7 +46,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -48,7 +48,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
  
             try
@@ -142,7 +142,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
  
             try
@@ -392,7 +392,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
  
             try
@@ -545,7 +545,7 @@ namespace ABI.Windows.Media.Capture
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
  
             try

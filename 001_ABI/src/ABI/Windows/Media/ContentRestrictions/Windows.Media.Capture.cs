@@ -67,7 +67,7 @@ namespace ABI.Windows.Media.ContentRestrictions
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -175,7 +175,7 @@ namespace ABI.Windows.Media.ClosedCaptioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -234,7 +234,7 @@ namespace ABI.Windows.Media.ClosedCaptioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -293,7 +293,7 @@ namespace ABI.Windows.Media.ClosedCaptioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -352,7 +352,7 @@ namespace ABI.Windows.Media.ClosedCaptioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -52,7 +52,7 @@ namespace ABI.Windows.Media.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -62,7 +62,7 @@ namespace ABI.Windows.Media.Core
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -297,7 +297,7 @@ namespace ABI.Windows.Media.Core
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -594,7 +594,7 @@ namespace ABI.Windows.Media.Core
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -787,7 +787,7 @@ namespace ABI.Windows.Media.Core
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

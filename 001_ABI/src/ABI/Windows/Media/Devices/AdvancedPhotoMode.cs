@@ -53,7 +53,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -22,7 +22,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (((nuint)(nint)result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -53,7 +53,7 @@ internal static partial class IsoSpeedPresetVtable
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -45,7 +45,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -104,7 +104,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -241,7 +241,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -300,7 +300,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -385,7 +385,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

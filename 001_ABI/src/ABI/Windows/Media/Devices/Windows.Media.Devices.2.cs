@@ -179,7 +179,7 @@ namespace ABI.Windows.Media.Devices
             // Check and update the 'result' value
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -389,7 +389,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -541,7 +541,7 @@ namespace ABI.Windows.Media.Devices
             // Check and update the 'result' value
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

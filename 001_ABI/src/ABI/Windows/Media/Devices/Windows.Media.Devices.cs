@@ -196,7 +196,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -281,7 +281,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -331,7 +331,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -395,7 +395,7 @@ namespace ABI.Windows.Media.Devices
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -69,7 +69,7 @@ internal static partial class AudioEffectStateVtable
         // A null output pointer is rejected before the instance is touched, so nothing is written.
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -70,7 +70,7 @@ internal static partial class AudioEffectTypeVtable
         if (result is null)
         {
             // Returns a failure code at once when there is nowhere to write the result.
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -55,7 +55,7 @@ internal static partial class PhotoImportAccessModeVftbl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -110,7 +110,7 @@ internal static partial class PhotoImportConnectionTransportVftbl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -165,7 +165,7 @@ internal static partial class PhotoImportContentTypeVftbl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -220,7 +220,7 @@ internal static partial class PhotoImportContentTypeFilterVftbl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -338,7 +338,7 @@ internal static partial class PhotoImportImportModeVftbl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -57,7 +57,7 @@ namespace ABI.Windows.Media.Import
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -26,7 +26,7 @@ internal static unsafe partial class SphericalVideoFrameFormatReferenceVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

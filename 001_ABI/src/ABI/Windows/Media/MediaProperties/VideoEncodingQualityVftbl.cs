@@ -36,7 +36,7 @@ internal static partial class VideoEncodingQualityVftbl
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

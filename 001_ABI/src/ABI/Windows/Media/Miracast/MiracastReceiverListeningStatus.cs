@@ -49,7 +49,7 @@ internal static unsafe partial class MiracastReceiverListeningStatusVtable
     {
         if ((nuint)result == 0)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

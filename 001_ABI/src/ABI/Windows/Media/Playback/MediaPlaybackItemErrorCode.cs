@@ -68,7 +68,7 @@ namespace ABI.Windows.Media.Playback
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

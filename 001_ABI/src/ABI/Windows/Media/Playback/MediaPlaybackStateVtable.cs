@@ -45,7 +45,7 @@ namespace ABI.Windows.Media.Playback
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -43,7 +43,7 @@ namespace ABI.Windows.Media.SpeechRecognition
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -110,7 +110,7 @@ namespace ABI.Windows.Media.SpeechRecognition
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -375,7 +375,7 @@ namespace ABI.Windows.Media.SpeechRecognition
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -442,7 +442,7 @@ namespace ABI.Windows.Media.SpeechRecognition
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

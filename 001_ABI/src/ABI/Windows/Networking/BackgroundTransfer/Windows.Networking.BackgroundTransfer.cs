@@ -44,7 +44,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
 
             try
             {
@@ -117,7 +117,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
 
             try
             {
@@ -172,7 +172,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
 
             try
             {
@@ -247,7 +247,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
 
             try
             {
@@ -322,7 +322,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
 
             try
             {
@@ -377,7 +377,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
 
             try
             {

@@ -288,7 +288,7 @@ namespace ABI.Windows.Networking.Connectivity
         {
             if ((nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -376,7 +376,7 @@ namespace ABI.Windows.Networking.Connectivity
         {
             if ((nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -464,7 +464,7 @@ namespace ABI.Windows.Networking.Connectivity
         {
             if ((nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -48,7 +48,7 @@ namespace ABI.Windows.Networking.Connectivity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -116,7 +116,7 @@ namespace ABI.Windows.Networking.Connectivity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -184,7 +184,7 @@ namespace ABI.Windows.Networking.Connectivity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -252,7 +252,7 @@ namespace ABI.Windows.Networking.Connectivity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -464,7 +464,7 @@ namespace ABI.Windows.Networking.Connectivity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -80,7 +80,7 @@ namespace ABI.Windows.Networking.NetworkOperators
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

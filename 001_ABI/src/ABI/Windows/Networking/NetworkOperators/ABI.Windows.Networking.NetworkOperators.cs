@@ -12,7 +12,7 @@ namespace ABI.Windows.Networking.NetworkOperators
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -124,7 +124,7 @@ namespace ABI.Windows.Networking.NetworkOperators
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -44,7 +44,7 @@ namespace ABI.Windows.Networking.NetworkOperators
     /// </summary>
     internal static partial class ESimProfileMetadataStateVtable
     {
-        private const int E_POINTER = unchecked((int)0x80004003);
+        private const int E_POINTER = WellKnownErrorCodes.E_POINTER;
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
         private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
 

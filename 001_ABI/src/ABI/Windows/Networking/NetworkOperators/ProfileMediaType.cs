@@ -34,7 +34,7 @@ internal static partial class ProfileMediaTypeVtable
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

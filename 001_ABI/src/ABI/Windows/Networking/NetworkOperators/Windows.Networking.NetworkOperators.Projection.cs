@@ -44,7 +44,7 @@ namespace ABI.Windows.Networking.NetworkOperators
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

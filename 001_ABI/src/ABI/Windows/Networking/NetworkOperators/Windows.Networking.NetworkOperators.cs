@@ -41,7 +41,7 @@ namespace ABI.Windows.Networking.NetworkOperators
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -95,7 +95,7 @@ namespace ABI.Windows.Networking.NetworkOperators
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -287,7 +287,7 @@ namespace ABI.Windows.Networking.NetworkOperators
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -118,7 +118,7 @@ namespace ABI.Windows.Networking.Proximity
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

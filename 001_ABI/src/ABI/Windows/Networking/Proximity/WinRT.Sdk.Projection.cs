@@ -121,7 +121,7 @@ namespace ABI.Windows.Networking.Proximity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -259,7 +259,7 @@ namespace ABI.Windows.Networking.Proximity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -397,7 +397,7 @@ namespace ABI.Windows.Networking.Proximity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -535,7 +535,7 @@ namespace ABI.Windows.Networking.Proximity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -727,7 +727,7 @@ namespace ABI.Windows.Networking.Proximity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -153,7 +153,7 @@ namespace ABI.Windows.Networking.Proximity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             else
             {
@@ -583,7 +583,7 @@ namespace ABI.Windows.Networking.Proximity
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             else
             {

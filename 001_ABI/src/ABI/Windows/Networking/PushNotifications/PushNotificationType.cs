@@ -64,7 +64,7 @@ internal static partial class PushNotificationTypeReferenceImpl
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

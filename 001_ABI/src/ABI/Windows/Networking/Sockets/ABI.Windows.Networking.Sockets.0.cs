@@ -37,7 +37,7 @@ namespace ABI.Windows.Networking.Sockets
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -7,7 +7,7 @@ namespace ABI.Windows.Networking.Sockets
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             
             try

@@ -57,7 +57,7 @@ namespace ABI.Windows.Networking.Vpn
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             Exception ex = null;

@@ -48,7 +48,7 @@ internal static unsafe class SpatialLookDirectionRangeVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -50,7 +50,7 @@ namespace ABI.Windows.Security.DataProtection
         {
             if ((nuint)(nint)(result) == 0)
             {
-                return unchecked((int)(0x80004003));
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -422,7 +422,7 @@ namespace ABI.Windows.Security.EnterpriseData
 
     internal static unsafe partial class ProtectedImportExportStatusVtable
     {
-        private const int E_POINTER = unchecked((int)0x80004003);
+        private const int E_POINTER = global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
         private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
 

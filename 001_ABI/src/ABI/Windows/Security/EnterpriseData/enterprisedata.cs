@@ -43,7 +43,7 @@ namespace ABI.Windows.Security.EnterpriseData
         {
             if ((nuint)(nint)(result) == 0)
             {
-                return unchecked((int)(0x80004003));
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -116,7 +116,7 @@ namespace ABI.Windows.Security.EnterpriseData
         {
             if ((nuint)(nint)(result) == 0)
             {
-                return unchecked((int)(0x80004003));
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -189,7 +189,7 @@ namespace ABI.Windows.Security.EnterpriseData
         {
             if ((nuint)(nint)(result) == 0)
             {
-                return unchecked((int)(0x80004003));
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

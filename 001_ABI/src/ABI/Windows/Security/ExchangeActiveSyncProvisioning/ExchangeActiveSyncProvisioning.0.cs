@@ -51,7 +51,7 @@ namespace ABI.Windows.Security.ExchangeActiveSyncProvisioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
     
             try
@@ -106,7 +106,7 @@ namespace ABI.Windows.Security.ExchangeActiveSyncProvisioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
     
             try
@@ -161,7 +161,7 @@ namespace ABI.Windows.Security.ExchangeActiveSyncProvisioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
     
             try
@@ -216,7 +216,7 @@ namespace ABI.Windows.Security.ExchangeActiveSyncProvisioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
     
             try
@@ -271,7 +271,7 @@ namespace ABI.Windows.Security.ExchangeActiveSyncProvisioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
     
             try
@@ -326,7 +326,7 @@ namespace ABI.Windows.Security.ExchangeActiveSyncProvisioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
     
             try

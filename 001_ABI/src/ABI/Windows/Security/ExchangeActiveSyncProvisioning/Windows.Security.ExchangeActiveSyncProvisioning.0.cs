@@ -91,7 +91,7 @@ namespace ABI.Windows.Security.ExchangeActiveSyncProvisioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -36,7 +36,7 @@ namespace ABI.Windows.Security.ExchangeActiveSyncProvisioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -92,7 +92,7 @@ namespace ABI.Windows.Security.ExchangeActiveSyncProvisioning
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -48,7 +48,7 @@ namespace ABI.Windows.Security.Isolation
             if ((nuint)result == 0u)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
     
             try

@@ -58,7 +58,7 @@ namespace ABI.Windows.Services.Maps
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

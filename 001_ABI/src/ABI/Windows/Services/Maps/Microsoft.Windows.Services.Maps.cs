@@ -121,7 +121,7 @@ namespace ABI.Windows.Services.Maps
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -248,7 +248,7 @@ namespace ABI.Windows.Services.Maps
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -311,7 +311,7 @@ namespace ABI.Windows.Services.Maps
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -374,7 +374,7 @@ namespace ABI.Windows.Services.Maps
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -437,7 +437,7 @@ namespace ABI.Windows.Services.Maps
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

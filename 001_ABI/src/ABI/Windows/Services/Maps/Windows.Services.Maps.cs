@@ -98,7 +98,7 @@ namespace ABI.Windows.Services.Maps
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -165,7 +165,7 @@ namespace ABI.Windows.Services.Maps
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

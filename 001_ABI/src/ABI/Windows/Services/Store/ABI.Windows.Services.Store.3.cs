@@ -24,7 +24,7 @@ namespace ABI.Windows.Services.Store
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

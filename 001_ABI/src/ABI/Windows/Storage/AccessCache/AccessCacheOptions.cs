@@ -45,7 +45,7 @@ internal static partial class AccessCacheOptionsReferenceVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

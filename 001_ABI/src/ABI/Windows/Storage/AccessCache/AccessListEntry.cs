@@ -46,7 +46,7 @@ internal static partial class AccessListEntryReferenceVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

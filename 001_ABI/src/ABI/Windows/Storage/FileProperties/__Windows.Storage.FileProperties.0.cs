@@ -35,7 +35,7 @@ namespace ABI.Windows.Storage.FileProperties
         {
             if(result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -96,7 +96,7 @@ namespace ABI.Windows.Storage.FileProperties
         {
             if(result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -213,7 +213,7 @@ namespace ABI.Windows.Storage.FileProperties
         {
             if(result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -274,7 +274,7 @@ namespace ABI.Windows.Storage.FileProperties
         {
             if(result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -335,7 +335,7 @@ namespace ABI.Windows.Storage.FileProperties
         {
             if(result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -396,7 +396,7 @@ namespace ABI.Windows.Storage.FileProperties
         {
             if(result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -50,7 +50,7 @@ namespace ABI.Windows.Storage.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -315,7 +315,7 @@ namespace ABI.Windows.Storage.Pickers
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -379,7 +379,7 @@ namespace ABI.Windows.Storage.Pickers
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -446,7 +446,7 @@ namespace ABI.Windows.Storage.Pickers.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

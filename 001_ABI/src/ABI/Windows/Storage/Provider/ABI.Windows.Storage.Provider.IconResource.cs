@@ -51,7 +51,7 @@ namespace ABI.Windows.Storage.Provider
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003u);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -111,7 +111,7 @@ namespace ABI.Windows.Storage.Provider
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003u);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -255,7 +255,7 @@ namespace ABI.Windows.Storage.Provider
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003u);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -315,7 +315,7 @@ namespace ABI.Windows.Storage.Provider
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003u);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -375,7 +375,7 @@ namespace ABI.Windows.Storage.Provider
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003u);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

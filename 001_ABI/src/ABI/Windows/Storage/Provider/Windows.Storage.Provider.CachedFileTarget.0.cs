@@ -21,7 +21,7 @@ namespace ABI.Windows.Storage.Provider
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

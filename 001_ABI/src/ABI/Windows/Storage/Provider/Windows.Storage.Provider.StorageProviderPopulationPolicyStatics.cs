@@ -67,7 +67,7 @@ namespace ABI.Windows.Storage.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -40,7 +40,7 @@ namespace ABI.Windows.Storage.Search
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

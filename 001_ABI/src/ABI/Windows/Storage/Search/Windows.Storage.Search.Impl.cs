@@ -80,7 +80,7 @@ namespace ABI.Windows.Storage.Search
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -138,7 +138,7 @@ namespace ABI.Windows.Storage.Search
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -235,7 +235,7 @@ namespace ABI.Windows.Storage.Search
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

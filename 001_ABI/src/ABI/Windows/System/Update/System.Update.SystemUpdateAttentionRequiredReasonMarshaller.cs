@@ -72,7 +72,7 @@ namespace ABI.Windows.System.Update
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -55,7 +55,7 @@ namespace ABI.Windows.System.UserProfile
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -135,7 +135,7 @@ namespace ABI.Windows.System.UserProfile
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -255,7 +255,7 @@ namespace ABI.Windows.UI.Composition
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -339,7 +339,7 @@ namespace ABI.Windows.UI.Composition
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -400,7 +400,7 @@ namespace ABI.Windows.UI.Composition
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -31,7 +31,7 @@ namespace ABI.Windows.UI.Composition
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -456,7 +456,7 @@ namespace ABI.Windows.UI.Composition
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

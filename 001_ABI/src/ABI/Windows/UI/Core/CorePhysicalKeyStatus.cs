@@ -61,7 +61,7 @@ internal static partial class CorePhysicalKeyStatusVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -37,7 +37,7 @@ namespace ABI.Windows.UI.Core
 
             if(result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -54,7 +54,7 @@ internal static partial class TouchpadGlobalActionVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -64,7 +64,7 @@ internal static partial class TouchpadGlobalGestureKindsVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

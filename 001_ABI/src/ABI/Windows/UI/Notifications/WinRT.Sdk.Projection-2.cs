@@ -158,7 +158,7 @@ namespace ABI.Windows.UI.Notifications
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if ((nuint)result == 0) { return unchecked((int)0x80004003); }
+            if ((nuint)result == 0) { return WellKnownErrorCodes.E_POINTER; }
             try
             {
                 var __this = (global::Windows.UI.Notifications.ToastNotificationMode)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -213,7 +213,7 @@ namespace ABI.Windows.UI.Notifications
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if ((nuint)result == 0) { return unchecked((int)0x80004003); }
+            if ((nuint)result == 0) { return WellKnownErrorCodes.E_POINTER; }
             try
             {
                 var __this = (global::Windows.UI.Notifications.ToastNotificationPriority)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -293,7 +293,7 @@ namespace ABI.Windows.UI.Notifications
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if ((nuint)result == 0) { return unchecked((int)0x80004003); }
+            if ((nuint)result == 0) { return WellKnownErrorCodes.E_POINTER; }
             try
             {
                 var __this = (global::Windows.UI.Notifications.ToastTemplateType)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -398,7 +398,7 @@ namespace ABI.Windows.UI.Notifications
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if ((nuint)result == 0) { return unchecked((int)0x80004003); }
+            if ((nuint)result == 0) { return WellKnownErrorCodes.E_POINTER; }
             try
             {
                 var __this = (global::Windows.UI.Notifications.UserNotificationChangedKind)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);

@@ -27,7 +27,7 @@ namespace ABI.Windows.UI.Notifications
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -60,7 +60,7 @@ namespace ABI.Windows.UI.Shell
             {
                 if ((nuint)(nint)result == 0)
                 {
-                    return unchecked((int)0x80004003);
+                    return WellKnownErrorCodes.E_POINTER;
                 }
 
                 try
@@ -147,7 +147,7 @@ namespace ABI.Windows.UI.Shell
             {
                 if ((nuint)(nint)result == 0)
                 {
-                    return unchecked((int)0x80004003);
+                    return WellKnownErrorCodes.E_POINTER;
                 }
 
                 try

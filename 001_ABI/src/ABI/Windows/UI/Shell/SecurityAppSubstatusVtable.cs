@@ -39,7 +39,7 @@ internal static partial class SecurityAppSubstatusVtable
     {
         if ((nuint)(nint)result == 0)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -36,7 +36,7 @@ namespace ABI.Windows.UI.StartScreen
             {
                 if((nuint)(nint)result == 0)
                 {
-                    return unchecked((int)0x80004003);
+                    return WellKnownErrorCodes.E_POINTER;
                 }
     
                 try
@@ -99,7 +99,7 @@ namespace ABI.Windows.UI.StartScreen
             {
                 if ((nuint)(nint)result == 0)
                 {
-                    return unchecked((int)0x80004003);
+                    return WellKnownErrorCodes.E_POINTER;
                 }
 
                 try

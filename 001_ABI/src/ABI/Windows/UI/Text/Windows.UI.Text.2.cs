@@ -76,7 +76,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -153,7 +153,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -306,7 +306,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -383,7 +383,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -460,7 +460,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

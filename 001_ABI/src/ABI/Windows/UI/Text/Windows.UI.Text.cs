@@ -31,7 +31,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -70,7 +70,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -131,7 +131,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -192,7 +192,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -253,7 +253,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -314,7 +314,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -375,7 +375,7 @@ namespace ABI.Windows.UI.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

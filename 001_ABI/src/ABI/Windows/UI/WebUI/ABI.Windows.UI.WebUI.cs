@@ -95,7 +95,7 @@ namespace ABI.Windows.UI.WebUI
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -259,7 +259,7 @@ namespace ABI.Windows.UI.WebUI
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -142,7 +142,7 @@ internal static partial class ActivatedEventHandlerReference
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -149,7 +149,7 @@ namespace ABI.Windows.UI.WebUI
             if (result is null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

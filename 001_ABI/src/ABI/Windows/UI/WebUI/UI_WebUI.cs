@@ -71,7 +71,7 @@ namespace ABI.Windows.UI.WebUI {
         public static unsafe int get_Value(void* thisPtr, void* result) {
                 if (result == null)
                 {
-                    return unchecked((int)0x80004003);
+                    return WellKnownErrorCodes.E_POINTER;
                 }
 
                 try {
@@ -196,7 +196,7 @@ namespace ABI.Windows.UI.WebUI {
         public static unsafe int get_Value(void* thisPtr, void* result) {
                 if (result == null)
                 {
-                    return unchecked((int)0x80004003);
+                    return WellKnownErrorCodes.E_POINTER;
                 }
 
                 try {
@@ -317,7 +317,7 @@ namespace ABI.Windows.UI.WebUI {
         public static unsafe int get_Value(void* thisPtr, void* result) {
                 if (result == null)
                 {
-                    return unchecked((int)0x80004003);
+                    return WellKnownErrorCodes.E_POINTER;
                 }
 
                 try {
@@ -542,7 +542,7 @@ namespace ABI.Windows.UI.WebUI {
         public static unsafe int get_Value(void* thisPtr, void* result) {
                 if (result == null)
                 {
-                    return unchecked((int)0x80004003);
+                    return WellKnownErrorCodes.E_POINTER;
                 }
 
                 try {

@@ -434,7 +434,7 @@ namespace ABI.Windows.UI.ViewManagement
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -597,7 +597,7 @@ namespace ABI.Windows.UI.ViewManagement
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -687,7 +687,7 @@ namespace ABI.Windows.UI.ViewManagement
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -850,7 +850,7 @@ namespace ABI.Windows.UI.ViewManagement
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -73,7 +73,7 @@ internal static partial class WindowingEnvironmentKindReference
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

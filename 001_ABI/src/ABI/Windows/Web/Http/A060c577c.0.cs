@@ -81,7 +81,7 @@ namespace ABI.Windows.Web.Http {
             // managed object.
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             // Unboxing to HttpStatusCode throws if the dispatch pointer wraps a different type. On

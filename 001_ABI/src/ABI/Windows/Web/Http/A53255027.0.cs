@@ -81,7 +81,7 @@ namespace ABI.Windows.Web.Http {
             // negative failure code as the other enum slots.
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             // The recovered object is unboxed as HttpResponseMessageSource and stored as an int; a

@@ -81,7 +81,7 @@ namespace ABI.Windows.Web.Http {
             // immediately.
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             // Unboxing as HttpVersion throws if the wrapped box holds another type. Otherwise the

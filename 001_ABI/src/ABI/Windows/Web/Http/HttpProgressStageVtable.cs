@@ -46,7 +46,7 @@ namespace ABI.Windows.Web.Http {
             // takes.
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             // Unboxing the recovered object as HttpProgressStage throws if the box holds another

@@ -57,7 +57,7 @@ namespace ABI.Windows.Web.Syndication
         {
             if ((nint)result is var abiResult && abiResult == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -245,7 +245,7 @@ namespace ABI.Windows.Web.Syndication
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -136,7 +136,7 @@ namespace ABI.Windows.UI.Xaml
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

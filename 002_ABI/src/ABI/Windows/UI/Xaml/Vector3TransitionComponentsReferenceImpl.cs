@@ -37,7 +37,7 @@ internal static partial class Vector3TransitionComponentsReferenceImpl
     {
         if ((nint)result == 0)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

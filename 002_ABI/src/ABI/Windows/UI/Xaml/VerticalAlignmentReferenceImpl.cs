@@ -33,7 +33,7 @@ internal static partial class VerticalAlignmentReferenceImpl
     {
         if ((nint)result == 0)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -34,7 +34,7 @@ internal static partial class VisibilityReferenceImpl
     {
         if ((nint)result == 0)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -48,7 +48,7 @@ internal static partial class VisualStateChangedEventHandlerReferenceImpl
     {
         if ((nint)result == 0)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -113,7 +113,7 @@ namespace ABI.Windows.UI.Xaml
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -155,7 +155,7 @@ namespace ABI.Windows.UI.Xaml
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -674,7 +674,7 @@ namespace ABI.Windows.UI.Xaml
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

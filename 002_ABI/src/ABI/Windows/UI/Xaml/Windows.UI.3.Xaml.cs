@@ -40,7 +40,7 @@ namespace ABI.Windows.UI.Xaml
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -156,7 +156,7 @@ namespace ABI.Windows.UI.Xaml
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -509,7 +509,7 @@ namespace ABI.Windows.UI.Xaml
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -43,7 +43,7 @@ namespace ABI.Windows.UI.Xaml
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -33,7 +33,7 @@ namespace ABI.Windows.ApplicationModel.Contacts.Provider
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

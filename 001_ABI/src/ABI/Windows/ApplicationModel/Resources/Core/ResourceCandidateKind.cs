@@ -49,7 +49,7 @@ internal static partial class ResourceCandidateKindVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -247,7 +247,7 @@ internal static partial class ResourceLayoutInfoVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -654,7 +654,7 @@ internal static partial class ResourceQualifierPersistenceVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

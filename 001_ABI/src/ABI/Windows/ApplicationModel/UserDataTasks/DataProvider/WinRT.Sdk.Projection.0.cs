@@ -157,7 +157,7 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -239,7 +239,7 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -321,7 +321,7 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -403,7 +403,7 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts.SystemAccess
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -131,7 +131,7 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -192,7 +192,7 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -280,7 +280,7 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -419,7 +419,7 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -53,7 +53,7 @@ namespace ABI.Windows.Devices.Bluetooth.Background
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

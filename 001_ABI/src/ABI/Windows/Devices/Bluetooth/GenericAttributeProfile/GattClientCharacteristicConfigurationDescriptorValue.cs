@@ -58,7 +58,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -45,7 +45,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

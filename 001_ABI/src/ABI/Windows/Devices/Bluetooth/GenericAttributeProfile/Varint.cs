@@ -93,7 +93,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -185,7 +185,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -314,7 +314,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

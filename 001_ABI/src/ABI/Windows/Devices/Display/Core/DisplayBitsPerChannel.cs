@@ -54,7 +54,7 @@ internal static partial class DisplayBitsPerChannelVtable
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

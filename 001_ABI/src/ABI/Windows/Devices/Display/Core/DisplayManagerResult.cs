@@ -67,7 +67,7 @@ internal static partial class DisplayManagerResultVtable
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

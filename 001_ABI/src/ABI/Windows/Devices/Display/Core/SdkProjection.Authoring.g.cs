@@ -42,7 +42,7 @@ namespace ABI.Windows.Devices.Display.Core
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         { 
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return WellKnownErrorCodes.E_POINTER;
             try
             {
                 var valueRaw = ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -96,7 +96,7 @@ namespace ABI.Windows.Devices.Display.Core
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         { 
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return WellKnownErrorCodes.E_POINTER;
             try
             {
                 var valueRaw = ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -150,7 +150,7 @@ namespace ABI.Windows.Devices.Display.Core
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         { 
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return WellKnownErrorCodes.E_POINTER;
             try
             {
                 var valueRaw = ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -231,7 +231,7 @@ namespace ABI.Windows.Devices.Custom
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         { 
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return WellKnownErrorCodes.E_POINTER;
             try
             {
                 var valueRaw = ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -285,7 +285,7 @@ namespace ABI.Windows.Devices.Custom
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         { 
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return WellKnownErrorCodes.E_POINTER;
             try
             {
                 var valueRaw = ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);

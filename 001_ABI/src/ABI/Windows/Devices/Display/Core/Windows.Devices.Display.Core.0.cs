@@ -76,7 +76,7 @@ namespace ABI.Windows.Devices.Display.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
     
             try
@@ -279,7 +279,7 @@ namespace ABI.Windows.Devices.Display.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
     
             try
@@ -372,7 +372,7 @@ namespace ABI.Windows.Devices.Display.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
     
             try
@@ -465,7 +465,7 @@ namespace ABI.Windows.Devices.Display.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
     
             try
@@ -558,7 +558,7 @@ namespace ABI.Windows.Devices.Display.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
     
             try

@@ -33,7 +33,7 @@ namespace ABI.Windows.Devices.Display.Core
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -171,7 +171,7 @@ namespace ABI.Windows.Devices.Display.Core
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -320,7 +320,7 @@ namespace ABI.Windows.Devices.Display.Core
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -440,7 +440,7 @@ namespace ABI.Windows.Devices.Display.Core
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -42,7 +42,7 @@ namespace ABI.Windows.Devices.Gpio.Provider
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if ((nint)result == 0) { return unchecked((int)0x80004003); }
+            if ((nint)result == 0) { return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER; }
 
             try
             {

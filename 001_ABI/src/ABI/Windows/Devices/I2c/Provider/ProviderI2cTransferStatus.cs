@@ -47,7 +47,7 @@ namespace ABI.Windows.Devices.I2c.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -80,7 +80,7 @@ internal static partial class PerceptionStartFaceAuthenticationHandlerReferenceI
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -124,7 +124,7 @@ internal static partial class PerceptionStopFaceAuthenticationHandlerReferenceIm
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -244,7 +244,7 @@ namespace ABI.Windows.Devices.PointOfService.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

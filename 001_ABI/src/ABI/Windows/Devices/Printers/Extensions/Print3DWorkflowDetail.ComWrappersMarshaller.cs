@@ -55,7 +55,7 @@ internal static partial class Print3DWorkflowDetailVtable
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

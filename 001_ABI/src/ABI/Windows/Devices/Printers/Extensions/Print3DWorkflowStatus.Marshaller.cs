@@ -66,7 +66,7 @@ internal static partial class Print3DWorkflowStatusVtable
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

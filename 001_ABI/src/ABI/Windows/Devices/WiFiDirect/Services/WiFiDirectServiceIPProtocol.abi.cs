@@ -41,7 +41,7 @@ namespace ABI.Windows.Devices.WiFiDirect.Services
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -224,7 +224,7 @@ namespace ABI.Windows.Devices.WiFiDirect.Services
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -342,7 +342,7 @@ namespace ABI.Windows.Devices.WiFiDirect.Services
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -413,7 +413,7 @@ namespace ABI.Windows.Devices.WiFiDirect.Services
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -180,7 +180,7 @@ namespace ABI.Windows.Gaming.Input.Custom
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -246,7 +246,7 @@ namespace ABI.Windows.Gaming.Input.Custom
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -339,7 +339,7 @@ namespace ABI.Windows.Gaming.Input.Custom
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -504,7 +504,7 @@ namespace ABI.Windows.Gaming.Input.Custom
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -596,7 +596,7 @@ internal static partial class XusbDeviceSubtypeBoxVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -670,7 +670,7 @@ internal static partial class XusbDeviceTypeBoxVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

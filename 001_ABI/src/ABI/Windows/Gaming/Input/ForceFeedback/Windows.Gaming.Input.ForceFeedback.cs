@@ -100,7 +100,7 @@ namespace ABI.Windows.Gaming.Input.ForceFeedback
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

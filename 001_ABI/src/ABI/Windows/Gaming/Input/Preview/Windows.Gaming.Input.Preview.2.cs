@@ -48,7 +48,7 @@ namespace ABI.Windows.Gaming.Input.Preview
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -110,7 +110,7 @@ namespace ABI.Windows.Gaming.Input.Preview
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -172,7 +172,7 @@ namespace ABI.Windows.Gaming.Input.Preview
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -234,7 +234,7 @@ namespace ABI.Windows.Gaming.Input.Preview
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -327,7 +327,7 @@ namespace ABI.Windows.Gaming.Input.Preview
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

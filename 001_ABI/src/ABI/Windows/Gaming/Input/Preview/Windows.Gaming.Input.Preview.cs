@@ -42,7 +42,7 @@ namespace ABI.Windows.Gaming.Input.Preview
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if ((nuint)(nint)result is 0) { return unchecked((int)0x80004003); }
+            if ((nuint)(nint)result is 0) { return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER; }
             try
             {
                 global::Windows.Gaming.Input.Preview.DeviceCommand ____return_value__ = (global::Windows.Gaming.Input.Preview.DeviceCommand)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -100,7 +100,7 @@ namespace ABI.Windows.Gaming.Input.Preview
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if ((nuint)(nint)result is 0) { return unchecked((int)0x80004003); }
+            if ((nuint)(nint)result is 0) { return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER; }
             try
             {
                 global::Windows.Gaming.Input.Preview.GameControllerBatteryChargingState ____return_value__ = (global::Windows.Gaming.Input.Preview.GameControllerBatteryChargingState)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -158,7 +158,7 @@ namespace ABI.Windows.Gaming.Input.Preview
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if ((nuint)(nint)result is 0) { return unchecked((int)0x80004003); }
+            if ((nuint)(nint)result is 0) { return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER; }
             try
             {
                 global::Windows.Gaming.Input.Preview.GameControllerBatteryKind ____return_value__ = (global::Windows.Gaming.Input.Preview.GameControllerBatteryKind)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -216,7 +216,7 @@ namespace ABI.Windows.Gaming.Input.Preview
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if ((nuint)(nint)result is 0) { return unchecked((int)0x80004003); }
+            if ((nuint)(nint)result is 0) { return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER; }
             try
             {
                 global::Windows.Gaming.Input.Preview.GameControllerBatteryLevel ____return_value__ = (global::Windows.Gaming.Input.Preview.GameControllerBatteryLevel)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);

@@ -47,7 +47,7 @@ namespace ABI.Windows.Graphics.DirectX.Direct3D11
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -107,7 +107,7 @@ namespace ABI.Windows.Graphics.DirectX.Direct3D11
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -32,7 +32,7 @@ namespace ABI.Windows.Graphics.DirectX.Direct3D11
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -39,7 +39,7 @@ internal static partial class PrintSupportAppContractsVtable
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -39,7 +39,7 @@ internal static partial class PrintTicketValueTypeVtable
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -31,7 +31,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -111,7 +111,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -194,7 +194,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -377,7 +377,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

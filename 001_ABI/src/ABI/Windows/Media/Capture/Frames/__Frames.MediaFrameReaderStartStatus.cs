@@ -49,7 +49,7 @@ namespace ABI.Windows.Media.Capture.Frames
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -32,7 +32,7 @@ namespace ABI.Windows.Media.Devices.Core
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -71,7 +71,7 @@ namespace ABI.Windows.Media.Streaming.Adaptive
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -132,7 +132,7 @@ namespace ABI.Windows.Media.Streaming.Adaptive
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -204,7 +204,7 @@ namespace ABI.Windows.Media.Streaming.Adaptive
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

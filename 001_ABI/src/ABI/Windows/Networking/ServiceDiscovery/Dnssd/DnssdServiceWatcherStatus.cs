@@ -57,7 +57,7 @@ internal static partial class DnssdServiceWatcherStatusReferenceImpl
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -42,7 +42,7 @@ namespace ABI.Windows.Security.Authentication.Web
         [UnmanagedCallersOnly(CallConvs = [ typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) ])]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if (result is null) { return unchecked((int)0x80004003); }
+            if (result is null) { return WellKnownErrorCodes.E_POINTER; }
             try
             {
                 *(uint*)result = (uint)(global::Windows.Security.Authentication.Web.WebAuthenticationOptions)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);

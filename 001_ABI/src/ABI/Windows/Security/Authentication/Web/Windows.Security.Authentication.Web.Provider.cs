@@ -35,7 +35,7 @@ namespace ABI.Windows.Security.Authentication.Web
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if (result == null) return unchecked((int)0x80004003);
+            if (result == null) return WellKnownErrorCodes.E_POINTER;
             try
             {
                 global::Windows.Security.Authentication.Web.WebAuthenticationStatus __result = (global::Windows.Security.Authentication.Web.WebAuthenticationStatus)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr)!;

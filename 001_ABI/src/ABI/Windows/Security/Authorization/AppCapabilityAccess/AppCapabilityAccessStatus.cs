@@ -42,7 +42,7 @@ namespace ABI.Windows.Security.Authorization.AppCapabilityAccess
         [UnmanagedCallersOnly(CallConvs = [ typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) ])]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
-            if (result is null) { return unchecked((int)0x80004003); }
+            if (result is null) { return WellKnownErrorCodes.E_POINTER; }
             try
             {
                 *(int*)result = (int)(global::Windows.Security.Authorization.AppCapabilityAccess.AppCapabilityAccessStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);

@@ -71,7 +71,7 @@ internal static partial class AuthenticationProtocolVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

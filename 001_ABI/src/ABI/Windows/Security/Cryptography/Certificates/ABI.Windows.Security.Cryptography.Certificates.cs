@@ -128,7 +128,7 @@ namespace ABI.Windows.Security.Cryptography.Certificates
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -302,7 +302,7 @@ namespace ABI.Windows.Security.Cryptography.Certificates
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -364,7 +364,7 @@ namespace ABI.Windows.Security.Cryptography.Certificates
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -426,7 +426,7 @@ namespace ABI.Windows.Security.Cryptography.Certificates
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -475,7 +475,7 @@ namespace ABI.Windows.Security.Cryptography.Certificates
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -77,7 +77,7 @@ namespace ABI.Windows.Security.Cryptography.Certificates
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

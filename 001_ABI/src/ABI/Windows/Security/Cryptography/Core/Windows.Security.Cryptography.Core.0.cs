@@ -46,7 +46,7 @@ namespace ABI.Windows.Security.Cryptography.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -105,7 +105,7 @@ namespace ABI.Windows.Security.Cryptography.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

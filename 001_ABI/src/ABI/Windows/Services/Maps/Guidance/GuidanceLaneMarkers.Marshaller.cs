@@ -32,7 +32,7 @@ internal static partial class GuidanceLaneMarkersVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
         try
         {

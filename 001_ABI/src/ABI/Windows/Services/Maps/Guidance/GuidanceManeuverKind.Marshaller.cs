@@ -39,7 +39,7 @@ internal static partial class GuidanceManeuverKindVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
         try
         {

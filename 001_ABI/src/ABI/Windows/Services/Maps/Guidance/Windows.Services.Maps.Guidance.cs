@@ -49,7 +49,7 @@ namespace ABI.Windows.Services.Maps.Guidance
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -108,7 +108,7 @@ namespace ABI.Windows.Services.Maps.Guidance
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -191,7 +191,7 @@ namespace ABI.Windows.Services.Maps.Guidance
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

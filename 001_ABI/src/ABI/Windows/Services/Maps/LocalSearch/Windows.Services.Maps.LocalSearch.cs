@@ -97,7 +97,7 @@ namespace ABI.Windows.Services.Maps.LocalSearch
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

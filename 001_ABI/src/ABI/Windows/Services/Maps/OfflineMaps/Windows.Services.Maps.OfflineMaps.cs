@@ -124,7 +124,7 @@ namespace ABI.Windows.Services.Maps.OfflineMaps
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -224,7 +224,7 @@ namespace ABI.Windows.Services.Maps.OfflineMaps
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -291,7 +291,7 @@ namespace ABI.Windows.Services.Maps.OfflineMaps
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

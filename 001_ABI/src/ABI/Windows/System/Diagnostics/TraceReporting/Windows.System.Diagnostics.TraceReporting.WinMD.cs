@@ -51,7 +51,7 @@ namespace ABI.Windows.System.Diagnostics.TraceReporting
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -114,7 +114,7 @@ namespace ABI.Windows.System.Diagnostics.TraceReporting
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -177,7 +177,7 @@ namespace ABI.Windows.System.Diagnostics.TraceReporting
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -270,7 +270,7 @@ namespace ABI.Windows.System.Diagnostics.TraceReporting
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

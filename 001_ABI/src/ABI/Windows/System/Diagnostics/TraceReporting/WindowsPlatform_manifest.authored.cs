@@ -39,7 +39,7 @@ namespace ABI.Windows.System.Diagnostics.TraceReporting
       [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
       public static unsafe int get_Value(void* thisPtr, void* result)
       {
-         if (result == null) return unchecked((int)0x80004003);
+         if (result == null) return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
          try
          {
             var __this = (global::Windows.System.Diagnostics.TraceReporting.PlatformDiagnosticTraceSlotState)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -86,7 +86,7 @@ namespace ABI.Windows.System.Diagnostics.TraceReporting
       [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
       public static unsafe int get_Value(void* thisPtr, void* result)
       {
-         if (result == null) return unchecked((int)0x80004003);
+         if (result == null) return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
          try
          {
             var __this = (global::Windows.System.Diagnostics.TraceReporting.PlatformDiagnosticTraceSlotType)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -164,7 +164,7 @@ namespace ABI.Windows.System.Diagnostics.Telemetry
       [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
       public static unsafe int get_Value(void* thisPtr, void* result)
       {
-         if (result == null) return unchecked((int)0x80004003);
+         if (result == null) return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
          try
          {
             var __this = (global::Windows.System.Diagnostics.Telemetry.PlatformTelemetryRegistrationStatus)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
@@ -242,7 +242,7 @@ namespace ABI.Windows.System.Diagnostics.DevicePortal
       [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
       public static unsafe int get_Value(void* thisPtr, void* result)
       {
-         if (result == null) return unchecked((int)0x80004003);
+         if (result == null) return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
          try
          {
             var __this = (global::Windows.System.Diagnostics.DevicePortal.DevicePortalConnectionClosedReason)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);

@@ -400,7 +400,7 @@ namespace ABI.Windows.System.Diagnostics
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

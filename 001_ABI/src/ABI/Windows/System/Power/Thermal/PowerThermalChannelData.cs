@@ -60,7 +60,7 @@ internal static partial class PowerThermalChannelDataVtable
 	{
 		if (result == null)
 		{
-			return unchecked((int)(0x80004003));
+			return WellKnownErrorCodes.E_POINTER;
 		}
 		try
 		{

@@ -60,7 +60,7 @@ internal static partial class PowerThermalChannelIdVtable
 	{
 		if (result == null)
 		{
-			return unchecked((int)(0x80004003));
+			return WellKnownErrorCodes.E_POINTER;
 		}
 		try
 		{

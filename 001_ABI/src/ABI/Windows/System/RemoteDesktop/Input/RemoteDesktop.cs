@@ -53,7 +53,7 @@ namespace ABI.Windows.System.RemoteDesktop.Input
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -238,7 +238,7 @@ namespace ABI.Windows.System.RemoteDesktop.Input
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

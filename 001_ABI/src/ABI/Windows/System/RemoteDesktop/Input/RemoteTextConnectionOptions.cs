@@ -70,7 +70,7 @@ namespace ABI.Windows.System.RemoteDesktop.Input
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

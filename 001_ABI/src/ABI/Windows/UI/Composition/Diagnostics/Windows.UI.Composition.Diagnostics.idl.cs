@@ -75,7 +75,7 @@ namespace ABI.Windows.UI.Composition.Diagnostics
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -75,7 +75,7 @@ namespace ABI.Windows.UI.Composition.Effects
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -30,7 +30,7 @@ namespace ABI.Windows.UI.Composition.Interactions
         {
             if (result is null)
             {
-                return unchecked((int)(0x80004003));
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -95,7 +95,7 @@ namespace ABI.Windows.UI.Composition.Interactions
         {
             if (result is null)
             {
-                return unchecked((int)(0x80004003));
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -155,7 +155,7 @@ namespace ABI.Windows.UI.Composition.Interactions
         {
             if (result is null)
             {
-                return unchecked((int)(0x80004003));
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -241,7 +241,7 @@ namespace ABI.Windows.UI.Composition.Interactions
         {
             if (result is null)
             {
-                return unchecked((int)(0x80004003));
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -45,7 +45,7 @@ namespace ABI.Windows.UI.Composition.Interactions
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -215,7 +215,7 @@ namespace ABI.Windows.UI.Composition.Interactions
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -33,7 +33,7 @@ namespace ABI.Windows.UI.Composition.Scenes
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -87,7 +87,7 @@ namespace ABI.Windows.UI.Composition.Scenes
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -208,7 +208,7 @@ namespace ABI.Windows.UI.Composition.Scenes
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

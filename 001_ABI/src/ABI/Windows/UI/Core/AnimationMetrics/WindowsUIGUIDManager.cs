@@ -35,7 +35,7 @@ namespace ABI.Windows.UI.Core.AnimationMetrics
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -95,7 +95,7 @@ namespace ABI.Windows.UI.Core.AnimationMetrics
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -259,7 +259,7 @@ namespace ABI.Windows.UI.Core.AnimationMetrics
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

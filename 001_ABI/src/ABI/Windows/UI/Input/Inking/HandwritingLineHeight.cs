@@ -70,7 +70,7 @@ namespace ABI.Windows.UI.Input.Inking
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             global::Windows.UI.Input.Inking.HandwritingLineHeight __result = default;

@@ -48,7 +48,7 @@ namespace ABI.Windows.UI.Input.Inking
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -95,7 +95,7 @@ internal static partial class SpatialGestureSettingsVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -82,7 +82,7 @@ internal static partial class AppTaskStateVtable
     {
         if ((nuint)(nint)result == 0)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

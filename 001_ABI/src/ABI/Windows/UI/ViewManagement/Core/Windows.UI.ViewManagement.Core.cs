@@ -66,7 +66,7 @@ namespace ABI.Windows.UI.ViewManagement.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -128,7 +128,7 @@ namespace ABI.Windows.UI.ViewManagement.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -330,7 +330,7 @@ namespace ABI.Windows.UI.ViewManagement.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -101,7 +101,7 @@ namespace ABI.Windows.UI.Xaml.Interop
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

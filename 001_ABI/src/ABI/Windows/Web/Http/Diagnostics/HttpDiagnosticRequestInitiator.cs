@@ -52,7 +52,7 @@ namespace ABI.Windows.Web.Http.Diagnostics
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

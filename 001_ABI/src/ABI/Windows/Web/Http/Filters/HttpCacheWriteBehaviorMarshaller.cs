@@ -45,7 +45,7 @@ internal static unsafe partial class HttpCacheWriteBehaviorReferenceVtable
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
         try
         {

@@ -64,7 +64,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -62,7 +62,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

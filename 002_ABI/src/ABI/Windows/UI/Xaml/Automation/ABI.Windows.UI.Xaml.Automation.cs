@@ -79,7 +79,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -152,7 +152,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -259,7 +259,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -337,7 +337,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -415,7 +415,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

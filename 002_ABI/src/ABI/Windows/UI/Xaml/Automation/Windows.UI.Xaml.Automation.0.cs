@@ -117,7 +117,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -212,7 +212,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -400,7 +400,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -588,7 +588,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

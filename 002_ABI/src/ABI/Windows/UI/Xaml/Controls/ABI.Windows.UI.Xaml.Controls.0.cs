@@ -70,7 +70,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try 
             {
@@ -255,7 +255,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try 
             {
@@ -383,7 +383,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try 
             {
@@ -464,7 +464,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try 
             {
@@ -545,7 +545,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try 
             {

@@ -70,7 +70,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -78,7 +78,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -106,7 +106,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -52,7 +52,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -33,7 +33,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)(0x80004003));
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -80,7 +80,7 @@ internal static partial class ListViewReorderModeReferenceVtable
         if (result == null)
         {
             // E_POINTER
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -93,7 +93,7 @@ internal static partial class NavigationViewBackButtonVisibleReferenceVtable
         if (result == null)
         {
             // E_POINTER
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -70,7 +70,7 @@ internal static partial class ScrollBarVisibilityReferenceVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -132,7 +132,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

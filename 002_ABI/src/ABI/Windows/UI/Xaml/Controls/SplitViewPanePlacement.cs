@@ -75,7 +75,7 @@ internal static partial class SplitViewPanePlacementReferenceVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003); // E_POINTER
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

@@ -117,7 +117,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -115,7 +115,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -412,7 +412,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -571,7 +571,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -800,7 +800,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -32,7 +32,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
         public unsafe static int get_Value(void* thisPtr, void* result) {
             if (result == null) {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try {
                 *(void**)result = global::ABI.Windows.UI.Xaml.Controls.BackClickEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.UI.Xaml.Controls.BackClickEventHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
@@ -165,7 +165,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
         public unsafe static int get_Value(void* thisPtr, void* result) {
             if (result == null) {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try {
                 *(global::Windows.UI.Xaml.Controls.BackgroundSizing*)result = (global::Windows.UI.Xaml.Controls.BackgroundSizing)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
@@ -571,7 +571,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
         public unsafe static int get_Value(void* thisPtr, void* result) {
             if (result == null) {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try {
                 *(void**)result = global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
@@ -665,7 +665,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

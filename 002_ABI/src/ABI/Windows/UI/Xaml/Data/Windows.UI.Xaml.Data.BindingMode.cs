@@ -106,7 +106,7 @@ internal static partial class BindingModeReferenceImpl
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

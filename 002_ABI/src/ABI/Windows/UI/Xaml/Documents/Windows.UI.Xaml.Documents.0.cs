@@ -182,7 +182,7 @@ namespace ABI.Windows.UI.Xaml.Documents
 		{
 			if (result == null)
 			{
-				return unchecked((int)0x80004003);
+				return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
 			}
 
 			try
@@ -539,7 +539,7 @@ namespace ABI.Windows.UI.Xaml.Documents
 		{
 			if (result == null)
 			{
-				return unchecked((int)0x80004003);
+				return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
 			}
 
 			try
@@ -698,7 +698,7 @@ namespace ABI.Windows.UI.Xaml.Documents
 		{
 			if (result == null)
 			{
-				return unchecked((int)0x80004003);
+				return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
 			}
 
 			try

@@ -118,7 +118,7 @@ namespace ABI.Windows.UI.Xaml.Hosting
         {
             if (result == default)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -158,7 +158,7 @@ namespace ABI.Windows.UI.Xaml.Input
         {
             if (((nuint)result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -47,7 +47,7 @@ namespace ABI.Windows.UI.Xaml.Input
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

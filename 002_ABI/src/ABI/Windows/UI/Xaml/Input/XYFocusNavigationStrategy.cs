@@ -78,7 +78,7 @@ internal static partial class XYFocusNavigationStrategyReferenceImpl
     {
         if (result == default)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

@@ -103,7 +103,7 @@ namespace ABI.Windows.UI.Xaml.Markup
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -245,7 +245,7 @@ namespace ABI.Windows.UI.Xaml.Markup
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -89,7 +89,7 @@ namespace ABI.Windows.UI.Xaml.Media
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

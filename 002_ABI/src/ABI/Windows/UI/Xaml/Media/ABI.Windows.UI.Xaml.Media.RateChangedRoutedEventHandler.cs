@@ -120,7 +120,7 @@ namespace ABI.Windows.UI.Xaml.Media
         {
             if ((nuint)(nint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

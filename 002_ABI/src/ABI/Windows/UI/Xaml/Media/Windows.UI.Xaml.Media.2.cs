@@ -547,7 +547,7 @@ namespace ABI.Windows.UI.Xaml.Media
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

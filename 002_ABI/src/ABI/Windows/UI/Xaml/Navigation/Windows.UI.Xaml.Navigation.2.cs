@@ -41,7 +41,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -174,7 +174,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -38,7 +38,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -238,7 +238,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -359,7 +359,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -551,7 +551,7 @@ namespace ABI.Windows.UI.Xaml.Navigation
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

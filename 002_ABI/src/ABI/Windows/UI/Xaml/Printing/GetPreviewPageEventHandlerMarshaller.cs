@@ -125,7 +125,7 @@ internal static partial class GetPreviewPageEventHandlerReferenceImpl
     {
         if ((ulong)(nint)result == 0)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
         try
         {

@@ -144,7 +144,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
 
             try
             {

@@ -80,7 +80,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -210,7 +210,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Core
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -55,7 +55,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -198,7 +198,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Provider
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -296,7 +296,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Provider
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -360,7 +360,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Provider
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -38,7 +38,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -202,7 +202,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -53,7 +53,7 @@ internal static unsafe partial class FindAllWebAccountsStatusVtable
     {
         if (result == null)
         {
-            return unchecked((int)0x80004003);
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try

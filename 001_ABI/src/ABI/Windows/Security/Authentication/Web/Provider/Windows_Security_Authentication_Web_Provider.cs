@@ -42,7 +42,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -247,7 +247,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -452,7 +452,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -517,7 +517,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

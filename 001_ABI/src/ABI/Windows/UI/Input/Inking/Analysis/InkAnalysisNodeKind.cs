@@ -43,7 +43,7 @@ internal static partial class InkAnalysisNodeKindReferenceVtable
     {
         if ((nuint)result == 0)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

@@ -53,7 +53,7 @@ namespace ABI.Windows.UI.Input.Inking.Analysis
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

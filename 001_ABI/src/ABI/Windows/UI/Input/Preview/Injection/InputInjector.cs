@@ -33,7 +33,7 @@ namespace ABI.Windows.UI.Input.Preview.Injection
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             global::Windows.UI.Input.Preview.Injection.InjectedInputVisualizationMode __result = default;

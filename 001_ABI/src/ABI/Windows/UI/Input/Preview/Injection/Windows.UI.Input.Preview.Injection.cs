@@ -51,7 +51,7 @@ namespace ABI.Windows.UI.Input.Preview.Injection
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -67,7 +67,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
             if (result == null)
             {
                 // 0x80004003 'E_POINTER'
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -60,7 +60,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -221,7 +221,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -292,7 +292,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -363,7 +363,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -43,7 +43,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -123,7 +123,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -182,7 +182,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -283,7 +283,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -342,7 +342,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

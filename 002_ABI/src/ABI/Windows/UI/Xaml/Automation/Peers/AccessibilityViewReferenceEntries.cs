@@ -64,7 +64,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -261,7 +261,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -350,7 +350,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -439,7 +439,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -528,7 +528,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         {
             if ((nuint)result == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

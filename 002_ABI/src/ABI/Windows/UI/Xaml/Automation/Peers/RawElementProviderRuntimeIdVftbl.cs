@@ -27,7 +27,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
 
             try
             {

@@ -75,7 +75,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         {
             if (((nuint)(nint)result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -178,7 +178,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         {
             if (((nuint)(nint)result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -281,7 +281,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         {
             if (((nuint)(nint)result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -384,7 +384,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         {
             if (((nuint)(nint)result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -487,7 +487,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
         {
             if (((nuint)(nint)result) == 0)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -69,7 +69,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Maps
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -28,7 +28,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -28,7 +28,7 @@ internal static partial class EdgeTransitionLocationReferenceVftbl
     {
         if (result is null)
         {
-            return unchecked((int)0x80004003);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try

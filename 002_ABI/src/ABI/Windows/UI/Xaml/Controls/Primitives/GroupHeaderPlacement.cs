@@ -107,7 +107,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -80,7 +80,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003); // E_POINTER
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -64,7 +64,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -223,7 +223,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
 		{
 			if (result == null)
 			{
-				return unchecked((int)0x80004003);
+				return WellKnownErrorCodes.E_POINTER;
 			}
 
 			try
@@ -568,7 +568,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -66,7 +66,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -163,7 +163,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -243,7 +243,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -365,7 +365,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -445,7 +445,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

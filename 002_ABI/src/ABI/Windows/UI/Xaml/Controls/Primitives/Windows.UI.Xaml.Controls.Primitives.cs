@@ -77,7 +77,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

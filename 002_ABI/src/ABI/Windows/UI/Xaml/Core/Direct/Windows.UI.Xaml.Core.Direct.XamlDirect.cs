@@ -198,7 +198,7 @@ namespace ABI.Windows.UI.Xaml.Core.Direct
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -322,7 +322,7 @@ namespace ABI.Windows.UI.Xaml.Core.Direct
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -41,7 +41,7 @@ namespace ABI.Windows.UI.Xaml.Core.Direct
             if (result == null)
             {
                 // E_POINTER
-                return unchecked((int)0x80004003);
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -272,7 +272,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

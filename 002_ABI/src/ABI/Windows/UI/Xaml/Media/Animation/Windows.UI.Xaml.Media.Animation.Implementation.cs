@@ -349,7 +349,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -439,7 +439,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -643,7 +643,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
         {
             if (result is null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -281,7 +281,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
@@ -548,7 +548,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -293,7 +293,7 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
         {
             if (result == null)
             {
-                return unchecked((int)0x80004003);
+                return WellKnownErrorCodes.E_POINTER;
             }
             try
             {
