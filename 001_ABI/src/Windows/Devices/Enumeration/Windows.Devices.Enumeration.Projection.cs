@@ -157,7 +157,7 @@ namespace Windows.Devices.Enumeration
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Enumeration.DeviceInformation>))]
     public sealed partial class DeviceInformationCollection : global::WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Enumeration.DeviceInformation>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Enumeration.DeviceInformation>>, global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Enumeration.DeviceInformation>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Enumeration.DeviceInformation>>
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __IReadOnlyList_DeviceInformation_;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __IEnumerable_DeviceInformation_;
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "IID_System_Collections_Generic_IReadOnlyList_DeviceInformation_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyList_DeviceInformation_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")]object _);
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "IID_System_Collections_Generic_IEnumerable_DeviceInformation_")]
@@ -169,7 +169,7 @@ namespace Windows.Devices.Enumeration
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<global::Windows.Devices.Enumeration.DeviceInformation> IEnumerableMethods_DeviceInformation_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Devices-Enumeration-DeviceInformation>Methods, WinRT.Interop")]object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IReadOnlyList_DeviceInformation_ { get => NativeObjectReference; }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_DeviceInformation_ => __IReadOnlyList_DeviceInformation_ ?? Get__IReadOnlyList_DeviceInformation_();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_DeviceInformation_ => __IEnumerable_DeviceInformation_ ?? Get__IEnumerable_DeviceInformation_();
         internal DeviceInformationCollection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -202,10 +202,10 @@ namespace Windows.Devices.Enumeration
         global::Windows.Devices.Enumeration.DeviceInformation global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Enumeration.DeviceInformation>.this[int index] { get => this[index]; }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get__IReadOnlyList_DeviceInformation_()
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get__IEnumerable_DeviceInformation_()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref __IReadOnlyList_DeviceInformation_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_DeviceInformation_(null)), null);
-            return __IReadOnlyList_DeviceInformation_;
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IEnumerable_DeviceInformation_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_DeviceInformation_(null)), null);
+            return __IEnumerable_DeviceInformation_;
         }
     }
 }
