@@ -147,6 +147,21 @@ public class RuleTests
         Assert.IsType<CertificateStore>(store);
     }
 
+    [Fact]
+    public void Activation_TheDefaultConstructorActivatesAnInstanceThroughTheClassFactory()
+    {
+        int activated = 0;
+        HostActivationFactory.Register("Windows.Security.Authentication.OnlineId.OnlineIdAuthenticator", () =>
+        {
+            activated++;
+            return new OnlineIdAuthenticatorObject();
+        });
+
+        _ = new Windows.Security.Authentication.OnlineId.OnlineIdAuthenticator();
+
+        Assert.Equal(1, activated);
+    }
+
     private static Guid DefaultInterfaceOf(Type projected) => projected.GetCustomAttribute<WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute>().InterfaceType.GUID;
 
     // A native object of a class that the host stand-in doesn't serve, made for the tests above: its default
@@ -179,4 +194,7 @@ public class RuleTests
 
     private sealed class CertificateStoreObject()
         : HostObject("Windows.Security.Cryptography.Certificates.CertificateStore", new HostInterface(DefaultInterfaceOf(typeof(CertificateStore)), Vtable()));
+
+    private sealed class OnlineIdAuthenticatorObject()
+        : HostObject("Windows.Security.Authentication.OnlineId.OnlineIdAuthenticator", new HostInterface(DefaultInterfaceOf(typeof(Windows.Security.Authentication.OnlineId.OnlineIdAuthenticator)), Vtable()));
 }

@@ -12,7 +12,7 @@ namespace Windows.Security.Authentication.OnlineId;
 public sealed class OnlineIdAuthenticator : global::WindowsRuntime.WindowsRuntimeObject
 {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("MicrosoftCodeAnalysisCorrectness", "CA1806:Do not ignore method results", Justification = "Native constructor call.")]
-    public OnlineIdAuthenticator() : this(WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.OnlineId.OnlineIdAuthenticator"))
+    public OnlineIdAuthenticator() : base(default(WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Authentication_OnlineId_OnlineIdAuthenticator, typeof(global::Windows.Security.Authentication.OnlineId.IOnlineIdAuthenticator).GUID, CreateObjectReferenceMarshalingType.Agile)
     {
     }
     internal OnlineIdAuthenticator(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
