@@ -22,8 +22,8 @@ namespace Windows.ApplicationModel.Contacts
 
         
         /// <summary>
-        /// Internal, so app code gets instances only from the interop layer wrapping an existing
-        /// native account object.
+        /// Internal: the interop layer uses it to wrap an existing native account object; app code
+        /// creates a new account with the public constructor.
         /// </summary>
         internal ContactConnectedServiceAccount(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
