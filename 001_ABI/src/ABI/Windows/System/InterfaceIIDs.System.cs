@@ -235,6 +235,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.System.RemoteDesktop.Input.IRemoteTextConnectionFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_System_RemoteDesktop_Input_IRemoteTextConnectionFactory = FromName("Windows.System.RemoteDesktop.Input.IRemoteTextConnectionFactory");
 
+        /// <summary>The IID of <c>Windows.System.RemoteDesktop.Input.IRemoteTextConnectionFactory2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_System_RemoteDesktop_Input_IRemoteTextConnectionFactory2 = FromName("Windows.System.RemoteDesktop.Input.IRemoteTextConnectionFactory2");
+
         /// <summary>The IID of <c>Windows.System.RemoteDesktop.Provider.IRemoteDesktopConnectionInfo2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionInfo2 = FromName("Windows.System.RemoteDesktop.Provider.IRemoteDesktopConnectionInfo2");
 

@@ -111,11 +111,11 @@ namespace Windows.System.RemoteDesktop.Input
             {
                 retval = null;
                 ref global::Windows.System.RemoteDesktop.Input.RemoteTextConnection.CreateInstance_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.RemoteDesktop.Input.RemoteTextConnection.CreateInstance_3Args>();
-                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnectionFactory.AsValue();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnectionFactory2.AsValue();
                 void* thisPtr = factoryValue.GetThisPtrUnsafe();
                 using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __pduForwarder = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.pduForwarder, global::ABI.Windows.System.RemoteDesktop.Input.RemoteTextConnectionDataHandlerImpl.Vtable);
                 void* __retval = null;
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid, void*, uint, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.connectionId, __pduForwarder.GetThisPtrUnsafe(), (uint)args.options, &__retval);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid, void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.connectionId, __pduForwarder.GetThisPtrUnsafe(), (uint)args.options, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                 retval = __retval;
             }
@@ -124,6 +124,7 @@ namespace Windows.System.RemoteDesktop.Input
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => _objRef_System_IDisposable.AsValue();
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnectionFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteDesktop.Input.RemoteTextConnection", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteDesktop_Input_IRemoteTextConnectionFactory);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnectionFactory2 => __objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnectionFactory2 ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteDesktop.Input.RemoteTextConnection", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteDesktop_Input_IRemoteTextConnectionFactory2);
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get__objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnection2()
