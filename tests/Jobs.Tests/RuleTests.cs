@@ -51,6 +51,16 @@ public class RuleTests
     }
 
     [Fact]
+    public unsafe void Delegates_AHandlerGivenToNativeCodeComesBackAsItself()
+    {
+        Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler handler = _ => { };
+
+        using WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue native = ABI.Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandlerMarshaller.ConvertToUnmanaged(handler);
+
+        Assert.Same(handler, ABI.Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandlerMarshaller.ConvertToManaged(native.GetThisPtrUnsafe()));
+    }
+
+    [Fact]
     public void Errors_ACallTheHostFailsThrowsTheMatchingException()
     {
         SignalNotifier notifier = SignalNotifier.AttachToEvent("rule-terminated", (_, _) => { });

@@ -2,5 +2,6 @@
 
 namespace Windows.UI.ApplicationSettings
 {
+    [global::ABI.Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandlerComWrappersMarshaller]
     public delegate void CredentialCommandCredentialDeletedHandler(global::Windows.UI.ApplicationSettings.CredentialCommand command);
 }
