@@ -2,6 +2,7 @@
 
 namespace Windows.UI.ApplicationSettings
 {
+    [global::ABI.Windows.UI.ApplicationSettings.SettingsEdgeLocationComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceTypeAttribute(typeof(global::System.Nullable<SettingsEdgeLocation>))]
     public enum SettingsEdgeLocation
     {
