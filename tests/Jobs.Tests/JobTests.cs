@@ -104,6 +104,8 @@ public class JobTests
             ["number"] = 7,
             ["text"] = "seven",
             ["quality"] = (Windows.Media.MediaProperties.VideoEncodingQuality)3,
+            ["edge"] = (Windows.UI.ApplicationSettings.SettingsEdgeLocation)1,
+            ["actions"] = (Windows.UI.ApplicationSettings.SupportedWebAccountActions)3,
         };
 
         Assert.Equal(42, Assert.IsType<int>(PropertyValue.CreateInt32(42)));
@@ -111,6 +113,8 @@ public class JobTests
         Assert.Equal(7, Assert.IsType<int>(values["number"]));
         Assert.Equal("seven", values["text"]);
         Assert.Equal((Windows.Media.MediaProperties.VideoEncodingQuality)3, Assert.IsType<Windows.Media.MediaProperties.VideoEncodingQuality>(values["quality"]));
+        Assert.Equal((Windows.UI.ApplicationSettings.SettingsEdgeLocation)1, values["edge"]);
+        Assert.Equal((Windows.UI.ApplicationSettings.SupportedWebAccountActions)3, values["actions"]);
     }
 
     [Fact]

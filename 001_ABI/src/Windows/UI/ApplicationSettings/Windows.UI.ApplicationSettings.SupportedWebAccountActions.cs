@@ -2,6 +2,7 @@
 
 namespace Windows.UI.ApplicationSettings
 {
+    [global::ABI.Windows.UI.ApplicationSettings.SupportedWebAccountActionsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceTypeAttribute(typeof(global::System.Nullable<SupportedWebAccountActions>))]
     [global::System.Flags]
     public enum SupportedWebAccountActions : uint
